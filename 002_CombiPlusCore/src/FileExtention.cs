@@ -1,0 +1,22 @@
+namespace CombiPlusCore;
+
+using System;
+
+public class FileExtention
+{
+    public static string GetFilenameWithDateTime(string additionalName)
+    {
+        return GetFilenameWithDateTime(additionalName, PublicConstants.DATETIME_FORMAT_FILENAME);
+    }
+
+    public static string GetFilenameWithDateTime(string additionalName, string dateTimeFormatFilename)
+    {
+        string filename = DateTime.Now.ToString(dateTimeFormatFilename);
+        if (!string.IsNullOrEmpty(additionalName))
+        {
+            filename += "_" + additionalName;
+        }
+
+        return filename;
+    }
+}

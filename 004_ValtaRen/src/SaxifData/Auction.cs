@@ -1,0 +1,11 @@
+namespace ValtaRen.SaxifData
+{
+    public class Auction
+    {
+        /// <summary>
+        /// Equipment values are plain strings with no format checks here.
+        /// </summary>
+        public string OptionalEquipment { get; set; }
+        public string StandardEquipment { get; set; }
+    }
+}

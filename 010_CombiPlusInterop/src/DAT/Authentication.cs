@@ -1,0 +1,34 @@
+using System;
+
+using LormeMex.DAT.Basis;
+using LormeMex.DAT.Common;
+
+namespace CombiPlusInterop.DAT
+{
+    public class Authentication : DatBasisInterop
+    {
+        public Authentication(string dbName, int userId) 
+            :
+            base(dbName, userId)
+        {
+        }
+
+        /// <summary>
+        /// Returns an empty string on any exception, with the full exception text in ErrorText.
+        /// </summary>
+        public string GetToken()
+        {
+            try
+            {
+                DatAuthorizationTokenHelper datAuthorizationTokenHelper = new DatAuthorizationTokenHelper(AuthenticationAuthorization, SettingsAuthorization);
+                return datAuthorizationTokenHelper.GetToken(DatProductVariant.SilvDatMain);
+            }
+            catch (Exception ex)
+            {
+                ErrorText = ex.ToString();
+            }
+
+            return string.Empty;
+        }
+    }
+}

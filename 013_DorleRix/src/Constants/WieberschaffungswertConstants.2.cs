@@ -1,0 +1,10 @@
+namespace DorleRix.Constants
+{
+    public class WieberschaffungswertConstants
+    {
+        /// <summary>
+        /// This is a string key, so it is compared by its exact text.
+        /// </summary>
+        public const string GKZ_CartvCheck = "car.tv check";
+    }
+}

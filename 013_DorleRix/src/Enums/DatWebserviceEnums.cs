@@ -1,0 +1,13 @@
+namespace DorleRix.Enums
+{
+    /// <summary>
+    /// Values are positional from 0; reordering changes stored numbers.
+    /// </summary>
+    public enum DatWebserviceEnums
+    {
+        CalculateExpert = 0,
+        ValuateExpert = 1,
+        RentalPrices = 2,
+        Authorization = 3,
+    }
+}

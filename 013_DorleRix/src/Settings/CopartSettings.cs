@@ -1,0 +1,49 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DorleRix.Settings
+{
+    /// <summary>
+    /// Copart marketplace settings; the login values can be written but read only inside this
+    /// class.
+    /// </summary>
+    public class CopartSettings : VermarktungSettings
+    {
+        public const string AdditionalWebserviceUrlAssignment = "assignment";
+        public const string RequestUserAgentValue = "combiplus";
+
+        public string UrlWebServiceAuthentication { get; set; }
+
+        [XmlIgnore]
+        public String LoginUsername { private get; set; }
+
+        [XmlIgnore]
+        public String LoginPassword { private get; set; }
+
+        public string AppraiserId { get; set; }
+
+        /// <summary>
+        /// Basic header from the login; empty string when either part is missing.
+        /// </summary>
+        public string Authentication
+        {
+            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ?
+                    $"Basic {Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes($"{LoginUsername}:{LoginPassword}"))}" : string.Empty; }
+        }
+
+        public string AdditionalUrlCase { get; set; }
+        public string AdditionalUrlCreateCaseVin { get; set; }
+        public string AdditionalUrlCreateCaseVsx { get; set; }
+
+        /// <summary>
+        /// The values are inserted into the JSON without escaping, so a quote or backslash in them
+        /// changes the JSON.
+        /// </summary>
+        public string AuthenticationJsonString
+        {
+            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"userName\":\"{LoginUsername}\",\"password\":\"{LoginPassword}\"}}" : string.Empty; }
+        }
+
+        public Enums.FahrzeugwertVorgangsnummer Vorgangsnummer { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
+{
+    /// <summary>
+    /// Bank details with nullable fields, so missing values stay null.
+    /// </summary>
+    public class BankAccountDto
+    {
+        public int? Id { get; set; }
+        public string Description { get; set; }
+        public string BankName { get; set; }
+        public string Iban { get; set; }
+        public string Bic { get; set; }
+        public bool? UseForGdv { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
+{
+    /// <summary>
+    /// One bid on a salvage request. IsSelected is nullable, so null stays distinct from false.
+    /// SalvageRequest points back to the request whose Bids may hold this bid.
+    /// </summary>
+    public class SalvageBidDto : BaseDto
+    {
+        #region properties
+        public int? Id { get; set; }
+        public decimal? BidValue { get; set; }
+        public int? SalvageBidderId { get; set; }
+        public ContactDto SalvageBidder { get; set; }
+        public DateTime? DayOfBid { get; set; }
+        public DateTime? ValidUntil { get; set; }
+        public string Phone { get; set; }
+        public string Fax { get; set; }
+        public string Mail { get; set; }
+        public bool? IsSelected { get; set; }
+        public int? SalvageRequestId { get; set; }
+        public SalvageRequestDto SalvageRequest { get; set; }
+        public string ExternalBidNumber { get; set; }
+        #endregion properties
+    }
+}

@@ -1,0 +1,217 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace RensaFen.DatWebService
+{
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.9032.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [XmlType(AnonymousType = true, Namespace = "http://www.dat.de/vxs")]
+    public class Admission : INotifyPropertyChanged
+    {
+        private fieldString10 customerIdField;
+        private fieldString10 buyerIdField;
+        private fieldString vehicleGroupField;
+        private fieldDateTime admissionDateField;
+        private fieldDecimal admissionPriceNetField;
+        private fieldDecimal admissionPriceGrossField;
+        private fieldDecimal purchasePriceNetField;
+        private fieldDecimal purchasePriceGrossField;
+        private fieldString taxationTypeField;
+        private fieldDateTime acceptanceDateField;
+        private fieldString acceptanceDetailsField;
+        private fieldDecimal mileageVehicleField;
+        private fieldDecimal mileageOdometerField;
+        private fieldString locationField;
+        private fieldDateTime deregistrationDateField;
+        private fieldString residualWarrantyTypeField;
+        private fieldDateTime residualWarrantyUntilField;
+        private fieldDecimal residualWarrantyValueNetField;
+        private fieldDecimal residualWarrantyValueGrossField;
+        private fieldString paymentAgreementsField;
+        private fieldString otherAgreementsField;
+        private fieldString businessTypeField;
+        private fieldString acceptanceInfoField;
+        private fieldString buyerField;
+        private fieldDateTime provisionOnField;
+        private FollowUpBusiness followUpBusinessField;
+        private Labelling labellingField;
+
+        public fieldString10 CustomerId
+        {
+            get { return customerIdField; }
+            set { customerIdField = value; RaisePropertyChanged("CustomerId"); }
+        }
+
+        public fieldString10 BuyerId
+        {
+            get { return buyerIdField; }
+            set { buyerIdField = value; RaisePropertyChanged("BuyerId"); }
+        }
+
+        public fieldString VehicleGroup
+        {
+            get { return vehicleGroupField; }
+            set { vehicleGroupField = value; RaisePropertyChanged("VehicleGroup"); }
+        }
+
+        public fieldDateTime AdmissionDate
+        {
+            get { return admissionDateField; }
+            set { admissionDateField = value; RaisePropertyChanged("AdmissionDate"); }
+        }
+
+        public fieldDecimal AdmissionPriceNet
+        {
+            get { return admissionPriceNetField; }
+            set { admissionPriceNetField = value; RaisePropertyChanged("AdmissionPriceNet"); }
+        }
+
+        public fieldDecimal AdmissionPriceGross
+        {
+            get { return admissionPriceGrossField; }
+            set { admissionPriceGrossField = value; RaisePropertyChanged("AdmissionPriceGross"); }
+        }
+
+        public fieldDecimal PurchasePriceNet
+        {
+            get { return purchasePriceNetField; }
+            set { purchasePriceNetField = value; RaisePropertyChanged("PurchasePriceNet"); }
+        }
+
+        public fieldDecimal PurchasePriceGross
+        {
+            get { return purchasePriceGrossField; }
+            set { purchasePriceGrossField = value; RaisePropertyChanged("PurchasePriceGross"); }
+        }
+
+        public fieldString TaxationType
+        {
+            get { return taxationTypeField; }
+            set { taxationTypeField = value; RaisePropertyChanged("TaxationType"); }
+        }
+
+        public fieldDateTime AcceptanceDate
+        {
+            get { return acceptanceDateField; }
+            set { acceptanceDateField = value; RaisePropertyChanged("AcceptanceDate"); }
+        }
+
+        public fieldString AcceptanceDetails
+        {
+            get { return acceptanceDetailsField; }
+            set { acceptanceDetailsField = value; RaisePropertyChanged("AcceptanceDetails"); }
+        }
+
+        public fieldDecimal MileageVehicle
+        {
+            get { return mileageVehicleField; }
+            set { mileageVehicleField = value; RaisePropertyChanged("MileageVehicle"); }
+        }
+
+        public fieldDecimal MileageOdometer
+        {
+            get { return mileageOdometerField; }
+            set { mileageOdometerField = value; RaisePropertyChanged("MileageOdometer"); }
+        }
+
+        public fieldString Location
+        {
+            get { return locationField; }
+            set { locationField = value; RaisePropertyChanged("Location"); }
+        }
+
+        public fieldDateTime DeregistrationDate
+        {
+            get { return deregistrationDateField; }
+            set { deregistrationDateField = value; RaisePropertyChanged("DeregistrationDate"); }
+        }
+
+        public fieldString ResidualWarrantyType
+        {
+            get { return residualWarrantyTypeField; }
+            set { residualWarrantyTypeField = value; RaisePropertyChanged("ResidualWarrantyType"); }
+        }
+
+        public fieldDateTime ResidualWarrantyUntil
+        {
+            get { return residualWarrantyUntilField; }
+            set { residualWarrantyUntilField = value; RaisePropertyChanged("ResidualWarrantyUntil"); }
+        }
+
+        public fieldDecimal ResidualWarrantyValueNet
+        {
+            get { return residualWarrantyValueNetField; }
+            set { residualWarrantyValueNetField = value; RaisePropertyChanged("ResidualWarrantyValueNet"); }
+        }
+
+        public fieldDecimal ResidualWarrantyValueGross
+        {
+            get { return residualWarrantyValueGrossField; }
+            set { residualWarrantyValueGrossField = value; RaisePropertyChanged("ResidualWarrantyValueGross"); }
+        }
+
+        public fieldString PaymentAgreements
+        {
+            get { return paymentAgreementsField; }
+            set { paymentAgreementsField = value; RaisePropertyChanged("PaymentAgreements"); }
+        }
+
+        public fieldString OtherAgreements
+        {
+            get { return otherAgreementsField; }
+            set { otherAgreementsField = value; RaisePropertyChanged("OtherAgreements"); }
+        }
+
+        public fieldString BusinessType
+        {
+            get { return businessTypeField; }
+            set { businessTypeField = value; RaisePropertyChanged("BusinessType"); }
+        }
+
+        public fieldString AcceptanceInfo
+        {
+            get { return acceptanceInfoField; }
+            set { acceptanceInfoField = value; RaisePropertyChanged("AcceptanceInfo"); }
+        }
+
+        public fieldString Buyer
+        {
+            get { return buyerField; }
+            set { buyerField = value; RaisePropertyChanged("Buyer"); }
+        }
+
+        public fieldDateTime ProvisionOn
+        {
+            get { return provisionOnField; }
+            set { provisionOnField = value; RaisePropertyChanged("ProvisionOn"); }
+        }
+
+        public FollowUpBusiness FollowUpBusiness
+        {
+            get { return followUpBusinessField; }
+            set { followUpBusinessField = value; RaisePropertyChanged("FollowUpBusiness"); }
+        }
+
+        public Labelling Labelling
+        {
+            get { return labellingField; }
+            set { labellingField = value; RaisePropertyChanged("Labelling"); }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            var propertyChanged = PropertyChanged;
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
