@@ -5,7 +5,7 @@ using System.Text;
 
 public static class ExceptionExtention
 {
-    public static string GetExceptionText(Exception exception)
+    public static string GetExceptionText(this Exception exception)
     {
         if (exception == null)
         {

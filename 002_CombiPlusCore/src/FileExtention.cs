@@ -2,14 +2,14 @@ namespace CombiPlusCore;
 
 using System;
 
-public class FileExtention
+public static class FileExtention
 {
-    public static string GetFilenameWithDateTime(string additionalName)
+    public static string GetFilenameWithDateTime(this string additionalName)
     {
         return GetFilenameWithDateTime(additionalName, PublicConstants.DATETIME_FORMAT_FILENAME);
     }
 
-    public static string GetFilenameWithDateTime(string additionalName, string dateTimeFormatFilename)
+    public static string GetFilenameWithDateTime(this string additionalName, string dateTimeFormatFilename)
     {
         string filename = DateTime.Now.ToString(dateTimeFormatFilename);
         if (!string.IsNullOrEmpty(additionalName))

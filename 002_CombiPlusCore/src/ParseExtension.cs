@@ -2,11 +2,11 @@ namespace CombiPlusCore;
 
 using System;
 
-public class ParseExtension
+public static class ParseExtension
 {
-    public static string ErrorText { get; protected set; }
+    public static string ErrorText { get; private set; }
 
-    public static DateTime? ToDateTimeNullable(string input)
+    public static DateTime? ToDateTimeNullable(this string input)
     {
         ErrorText = string.Empty;
         if (string.IsNullOrEmpty(input))
@@ -57,7 +57,7 @@ public class ParseExtension
     /// <returns>
     ///     null für keine Stelle nach dem Komma.
     /// </returns>
-    public static int? PositionsAfterDecimalPoint(decimal? input)
+    public static int? PositionsAfterDecimalPoint(this decimal? input)
     {
         if (input == null)
         {

@@ -1,8 +1,8 @@
 namespace CombiPlusCore;
 
-public class PathExtention
+public static class PathExtention
 {
-    public static string CheckBackslash(string path)
+    public static string CheckBackslash(this string path)
     {
         if (string.IsNullOrEmpty(path))
         {

@@ -315,6 +315,16 @@ public static class StringExtensions
         return r.IsMatch(input);
     }
 
+    public static string ToCrypt(this string input)
+    {
+        return CryptorHelper.CryptRijndael(input);
+    }
+
+    public static string ToDecrypt(this string input)
+    {
+        return CryptorHelper.DecryptRijndael(input);
+    }
+
     public static string ToBase64(this string input)
     {
         return input != null

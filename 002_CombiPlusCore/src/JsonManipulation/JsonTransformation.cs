@@ -54,7 +54,7 @@ public static class JsonTransformation
         return JsonSerializer.Serialize(obj, obj.GetType(), options);
     }
     
-    public static T Deserialize<T>(string jsonString)
+    public static T Deserialize<T>(this string jsonString)
     {
         JsonSerializerOptions options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
 

@@ -57,7 +57,7 @@ public static class XmlTransformation
     ///     Konvertiert einen XML String in ein typisiertes Object
     /// </summary>
     /// <returns>Der generische Typ</returns>
-    public static T TransformationToObject<T>(string inputXml)
+    public static T TransformationToObject<T>(this string inputXml)
     {
         T returnObject = Activator.CreateInstance<T>();
 
@@ -82,7 +82,7 @@ public static class XmlTransformation
     ///     Konvertiert einen XML String in ein typisiertes Object
     /// </summary>
     /// <returns>Der generische Typ</returns>
-    public static T TransformationToObject<T>(string inputXml, string defaultNamespace)
+    public static T TransformationToObject<T>(this string inputXml, string defaultNamespace)
     {
         T returnObject = Activator.CreateInstance<T>();
 
