@@ -859,7 +859,7 @@ namespace ValtaRen.SaxifData
         
         public bool ShouldSerializeSelected()
         {
-            return Selected != TristateTypes.@false;
+            return Selected != TristateTypes.Undefined;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PrintLongDesc")]
@@ -871,7 +871,7 @@ namespace ValtaRen.SaxifData
         
         public bool ShouldSerializePrintLongDesc()
         {
-            return PrintLongDesc != TristateTypes.@false;
+            return PrintLongDesc != TristateTypes.Undefined;
         }
         
         /// <summary>
@@ -893,11 +893,11 @@ namespace ValtaRen.SaxifData
         }
         
         /// <summary>
-        /// The element is left out when VogueCode is A, so A is only ever implied by absence.
+        /// The element is left out when VogueCode is Undefined, which an absent element reads back as.
         /// </summary>
         public bool ShouldSerializeVogueCode()
         {
-            return VogueCode != IcvVogueCodeTypes.A;
+            return VogueCode != IcvVogueCodeTypes.Undefined;
         }
         
         /// <summary>
@@ -920,7 +920,7 @@ namespace ValtaRen.SaxifData
         
         public bool ShouldSerializeChangeCode()
         {
-            return ChangeCode != ChangeCodeEnumTypes.@false;
+            return ChangeCode != ChangeCodeEnumTypes.Undefined;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("DescShort")]

@@ -103,17 +103,17 @@ namespace ValtaRen.SaxifData
         /// </summary>
         public Boolean ShouldSerializeHasAttachment()
         {
-            return HasAttachment != BooleanTypes.empty;
+            return HasAttachment != BooleanTypes.Undefined;
         }
 
         public Boolean ShouldSerializeHasCalculation()
         {
-            return HasCalculation != BooleanTypes.empty;
+            return HasCalculation != BooleanTypes.Undefined;
         }
 
         public Boolean ShouldSerializeIsMultipleParties()
         {
-            return IsMultipleParties != BooleanTypes.empty;
+            return IsMultipleParties != BooleanTypes.Undefined;
         }
 
         public Boolean ShouldSerializeNumberOfAttachments()

@@ -20,7 +20,7 @@ namespace ValtaRen.SaxifData
         public string FirstRegistrationDateAccurancy { get; set; }
         public string FirstRegistrationDateAccuracy { get; set; }
         /// <summary>
-        /// TristateTypes.empty stands for an unknown value. It is the default of the enum field, so
+        /// TristateTypes.Undefined stands for an unknown value. It is the default of the enum field, so
         /// a new instance writes no Reimported element until one is chosen.
         /// </summary>
         public TristateTypes Reimported { get; set; }
@@ -73,7 +73,7 @@ namespace ValtaRen.SaxifData
 
         public bool ShouldSerializeReimported()
         {
-            return Reimported != TristateTypes.empty;
+            return Reimported != TristateTypes.Undefined;
         }
     }
 }

@@ -35,9 +35,9 @@ namespace ValtaRen.SaxifData
         public bool? Water { get; set; }
         public bool? NoneOfAboveDamages { get; set; }
         /// <summary>
-        /// Tristate members are left out only while they equal TristateTypes.Unknown. No
-        /// constructor here assigns them, so a new instance starts at the enum's zero value. That
-        /// value is written unless Unknown happens to be the zero member.
+        /// Tristate members are left out only while they equal TristateTypes.Undefined. No
+        /// constructor here assigns them, so a new instance starts at the enum's zero value. Undefined
+        /// is that zero value, so an unset member is not written.
         /// </summary>
         public TristateTypes VehicleSafeForTraffic { get; set; }
         public TristateTypes VehicleDrivable { get; set; }
@@ -259,8 +259,8 @@ namespace ValtaRen.SaxifData
         /// For tristate fields the test compares against Unknown instead of null. Unknown therefore
         /// acts as the "unset" value for these fields.
         /// </summary>
-        public bool ShouldSerializeVehicleSafeForTraffic() { return VehicleSafeForTraffic != TristateTypes.Unknown; }
-        public bool ShouldSerializeVehicleDrivable() { return VehicleDrivable != TristateTypes.Unknown; }
+        public bool ShouldSerializeVehicleSafeForTraffic() { return VehicleSafeForTraffic != TristateTypes.Undefined; }
+        public bool ShouldSerializeVehicleDrivable() { return VehicleDrivable != TristateTypes.Undefined; }
         /// <summary>
         /// InflatedAirbags uses the null test, so a count of 0 is still sent.
         /// </summary>
@@ -323,33 +323,33 @@ namespace ValtaRen.SaxifData
         public bool ShouldSerializeThirdRowMiddleNeck() { return ThirdRowMiddleNeck != null; }
         public bool ShouldSerializeThirdRowRightTotal() { return ThirdRowRightTotal != null; }
         public bool ShouldSerializeThirdRowRightNeck() { return ThirdRowRightNeck != null; }
-        public bool ShouldSerializeAirbagsFitted() { return AirbagsFitted != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagDriverFitted() { return AirbagDriverFitted != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagPassengerFitted() { return AirbagPassengerFitted != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagRearLeftFitted() { return AirbagRearLeftFitted != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagRearRightFitted() { return AirbagRearRightFitted != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagDriverInflated() { return AirbagDriverInflated != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagPassengerInflated() { return AirbagPassengerInflated != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagRearLeftInflated() { return AirbagRearLeftInflated != TristateTypes.Unknown; }
-        public bool ShouldSerializeAirbagRearRightInflated() { return AirbagRearRightInflated != TristateTypes.Unknown; }
-        public bool ShouldSerializeSeatbeltDriverReleased() { return SeatbeltDriverReleased != TristateTypes.Unknown; }
-        public bool ShouldSerializeSeatbeltPassengerReleased() { return SeatbeltPassengerReleased != TristateTypes.Unknown; }
-        public bool ShouldSerializeSeatbeltRearLeftReleased() { return SeatbeltRearLeftReleased != TristateTypes.Unknown; }
-        public bool ShouldSerializeSeatbeltRearMiddleReleased() { return SeatbeltRearMiddleReleased != TristateTypes.Unknown; }
-        public bool ShouldSerializeSeatbeltRearRightReleased() { return SeatbeltRearRightReleased != TristateTypes.Unknown; }
-        public bool ShouldSerializeEngine() { return Engine != TristateTypes.Unknown; }
-        public bool ShouldSerializeEngineDamageVisible() { return EngineDamageVisible != TristateTypes.Unknown; }
-        public bool ShouldSerializeLowImpact() { return LowImpact != TristateTypes.Unknown; }
-        public bool ShouldSerializeVehicleMoveable() { return VehicleMoveable != TristateTypes.Unknown; }
-        public bool ShouldSerializeWaterCanEnterCabinIndicator() { return WaterCanEnterCabinIndicator != TristateTypes.Unknown; }
-        public bool ShouldSerializeDent() { return Dent != TristateTypes.Unknown; }
-        public bool ShouldSerializeScratches() { return Scratches != TristateTypes.Unknown; }
-        public bool ShouldSerializePanel() { return Panel != TristateTypes.Unknown; }
-        public bool ShouldSerializeNonRepairableDamage() { return NonRepairableDamage != TristateTypes.Unknown; }
-        public bool ShouldSerializeDamageInsideDamageArea() { return DamageInsideDamageArea != TristateTypes.Unknown; }
-        public bool ShouldSerializeEngineDamageRisk() { return EngineDamageRisk != TristateTypes.Unknown; }
-        public bool ShouldSerializeGearboxDamageRisk() { return GearboxDamageRisk != TristateTypes.Unknown; }
-        public bool ShouldSerializeAdditionalDamageRisk() { return AdditionalDamageRisk != TristateTypes.Unknown; }
+        public bool ShouldSerializeAirbagsFitted() { return AirbagsFitted != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagDriverFitted() { return AirbagDriverFitted != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagPassengerFitted() { return AirbagPassengerFitted != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagRearLeftFitted() { return AirbagRearLeftFitted != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagRearRightFitted() { return AirbagRearRightFitted != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagDriverInflated() { return AirbagDriverInflated != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagPassengerInflated() { return AirbagPassengerInflated != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagRearLeftInflated() { return AirbagRearLeftInflated != TristateTypes.Undefined; }
+        public bool ShouldSerializeAirbagRearRightInflated() { return AirbagRearRightInflated != TristateTypes.Undefined; }
+        public bool ShouldSerializeSeatbeltDriverReleased() { return SeatbeltDriverReleased != TristateTypes.Undefined; }
+        public bool ShouldSerializeSeatbeltPassengerReleased() { return SeatbeltPassengerReleased != TristateTypes.Undefined; }
+        public bool ShouldSerializeSeatbeltRearLeftReleased() { return SeatbeltRearLeftReleased != TristateTypes.Undefined; }
+        public bool ShouldSerializeSeatbeltRearMiddleReleased() { return SeatbeltRearMiddleReleased != TristateTypes.Undefined; }
+        public bool ShouldSerializeSeatbeltRearRightReleased() { return SeatbeltRearRightReleased != TristateTypes.Undefined; }
+        public bool ShouldSerializeEngine() { return Engine != TristateTypes.Undefined; }
+        public bool ShouldSerializeEngineDamageVisible() { return EngineDamageVisible != TristateTypes.Undefined; }
+        public bool ShouldSerializeLowImpact() { return LowImpact != TristateTypes.Undefined; }
+        public bool ShouldSerializeVehicleMoveable() { return VehicleMoveable != TristateTypes.Undefined; }
+        public bool ShouldSerializeWaterCanEnterCabinIndicator() { return WaterCanEnterCabinIndicator != TristateTypes.Undefined; }
+        public bool ShouldSerializeDent() { return Dent != TristateTypes.Undefined; }
+        public bool ShouldSerializeScratches() { return Scratches != TristateTypes.Undefined; }
+        public bool ShouldSerializePanel() { return Panel != TristateTypes.Undefined; }
+        public bool ShouldSerializeNonRepairableDamage() { return NonRepairableDamage != TristateTypes.Undefined; }
+        public bool ShouldSerializeDamageInsideDamageArea() { return DamageInsideDamageArea != TristateTypes.Undefined; }
+        public bool ShouldSerializeEngineDamageRisk() { return EngineDamageRisk != TristateTypes.Undefined; }
+        public bool ShouldSerializeGearboxDamageRisk() { return GearboxDamageRisk != TristateTypes.Undefined; }
+        public bool ShouldSerializeAdditionalDamageRisk() { return AdditionalDamageRisk != TristateTypes.Undefined; }
         public bool ShouldSerializeDamageAreaFML() { return DamageAreaFML != null; }
         public bool ShouldSerializeDamageAreaFMR() { return DamageAreaFMR != null; }
         public bool ShouldSerializeDamageAreaRML() { return DamageAreaRML != null; }

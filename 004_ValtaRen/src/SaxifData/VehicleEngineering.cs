@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CP.Core.Basis;
+using CombiPlusCore;
 
 namespace ValtaRen.SaxifData
 {
