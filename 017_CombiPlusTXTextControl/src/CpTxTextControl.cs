@@ -34,19 +34,19 @@ namespace CombiPlusTXTextControl
         /// <summary>
         /// Uses the font-free overload, so none of the static flags affect the result.
         /// </summary>
-        public bool ConvertTxtToRtf(string text, out string rtfText)
+        public bool ConvertTxtToRtf(string text, ref string rtfText)
         {
             rtfText = ToRtf(text);
             return !string.IsNullOrEmpty(rtfText);
         }
 
-        public bool AppendTxtToRtf(string rtfText, string text, out string newRtfText, bool addToTop = false)
+        public bool AppendTxtToRtf(string rtfText, string text, ref string newRtfText, bool addToTop = false)
         {
             newRtfText = AddToRtf(rtfText, text, addToTop);
             return !string.IsNullOrEmpty(newRtfText);
         }
 
-        public bool ConvertTextToRtfWithDefaultFont(string text, out string rtfText)
+        public bool ConvertTextToRtfWithDefaultFont(string text, ref string rtfText)
         {
             _changeFontCalculation = true;
             _fontStyleBold = false;
@@ -85,7 +85,7 @@ namespace CombiPlusTXTextControl
         /// <summary>
         /// Takes HTML markup as a string, unlike the overload above, which takes a file path.
         /// </summary>
-        public bool ConvertHtmlToRtf(string htmlText, out string rtfText)
+        public bool ConvertHtmlToRtf(string htmlText, ref string rtfText)
         {
             rtfText = ToRtf(htmlText, StringStreamType.HTMLFormat);
             return !string.IsNullOrEmpty(rtfText);
@@ -100,7 +100,7 @@ namespace CombiPlusTXTextControl
             return !string.IsNullOrEmpty(rtfText);
         }
 
-        public bool ConvertDocxToRtf(List<string> paths, out string rtfText, bool isDatDocuments = false)
+        public bool ConvertDocxToRtf(List<string> paths, ref string rtfText, bool isDatDocuments = false)
         {
             _changeFontCalculation = false;
             _fontStyleBold = false;
@@ -109,7 +109,7 @@ namespace CombiPlusTXTextControl
             return !string.IsNullOrEmpty(rtfText);
         }
 
-        public bool ConvertTextToRtf(List<string> paths, string fontName, int fontSize, out string rtfText)
+        public bool ConvertTextToRtf(List<string> paths, string fontName, int fontSize, ref string rtfText)
         {
             // The flag is computed before the defaults are filled in, so a null name or size 0
             // still forces the font, which then becomes Courier New 9.

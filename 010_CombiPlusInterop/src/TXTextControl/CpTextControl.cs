@@ -1,4 +1,3 @@
-using CombiPlusBasis.Common.TxTextControl;
 using CombiPlusTXTextControl;
 
 namespace CombiPlusInterop.TXTextControl
