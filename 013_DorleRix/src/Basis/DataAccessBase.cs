@@ -39,11 +39,18 @@ namespace DorleRix.Basis
         }
         #endregion
 
-        #region Protected Abstract Methods
-        protected abstract bool OnValidate(T value);
-        protected abstract void OnInsert(T value);
-        protected abstract void OnUpdate(T value);
-        protected abstract void OnDelete(T value);
+        #region Protected Virtual Methods
+        // A table access without own validation accepts every record; one without own
+        // insert/update/delete does not support that operation.
+        protected virtual bool OnValidate(T value) { return true; }
+        protected virtual void OnInsert(T value) { throw NotSupported("Insert"); }
+        protected virtual void OnUpdate(T value) { throw NotSupported("Update"); }
+        protected virtual void OnDelete(T value) { throw NotSupported("Delete"); }
+
+        private NotSupportedException NotSupported(string operation)
+        {
+            return new NotSupportedException(operation + " is not supported by " + GetType().Name + ".");
+        }
         #endregion
 
         #region Public Methods

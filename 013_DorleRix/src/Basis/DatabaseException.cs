@@ -1,5 +1,5 @@
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using Gupta.SQLBase.Data;
 using System;
 using System.IO;
