@@ -725,4 +725,10 @@ namespace RensaFen.DatWebService
             }
         }
     }
+
+    /// <remarks>Named by customerDataResponse above; nothing reads its members.</remarks>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://sphinx.dat.de/services/ExpertServiceN")]
+    public class customerData {
+    }
 }
