@@ -4,7 +4,7 @@ using CombiPlusCore.JsonManipulation;
 
 namespace RensaFenApiSolleren.ApiSolleren.Entities
 {
-    public class CommonFunctions
+    public static class CommonFunctions
     {
         /// <summary>
         /// Builds one JSON Patch "add" fragment. A null value gives an empty string unless
@@ -12,7 +12,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
         /// "address" and propertyName "City" give path "/address/City", and an empty parentProperty
         /// gives "/City".
         /// </summary>
-        public static string ToPatchString(object propertyValue, string propertyName, string parentProperty,
+        public static string ToPatchString(this object propertyValue, string propertyName, string parentProperty,
             bool withEmptyString = false)
         {
             if (!withEmptyString && propertyValue == null)
@@ -39,7 +39,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
                 value = JsonTransformation.ParseToPatchString(propertyValue);
             }
 
-            value = Concatenate(JsonPatchOperationsEnum.add, parentProperty + propertyName, value);
+            value = Concatenate(JsonPatchOperationsEnum.Add, parentProperty + propertyName, value);
             return value;
         }
 
@@ -48,7 +48,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
         /// Wraps already serialized elements in brackets and adds no separators, so each element
         /// must bring its own comma.
         /// </summary>
-        public static string ToAddValueListString(string propertyValue, string propertyName, string parentProperty)
+        public static string ToAddValueListString(this string propertyValue, string propertyName, string parentProperty)
         {
             if (propertyValue == null)
             {
@@ -62,7 +62,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
 
             var value = "[" + propertyValue + "]";
 
-            value = Concatenate(JsonPatchOperationsEnum.add, parentProperty + propertyName, value);
+            value = Concatenate(JsonPatchOperationsEnum.Add, parentProperty + propertyName, value);
             return value;
         }
 
@@ -70,7 +70,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
         /// Same as ToAddValueListString, but emits "replace", so the whole array on the server is
         /// overwritten.
         /// </summary>
-        public static string ToReplaceValueListString(string propertyValue, string propertyName, string parentProperty)
+        public static string ToReplaceValueListString(this string propertyValue, string propertyName, string parentProperty)
         {
             if (propertyValue == null)
             {
@@ -84,7 +84,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
 
             var value = "[" + propertyValue + "]";
 
-            value = Concatenate(JsonPatchOperationsEnum.replace, parentProperty + propertyName, value);
+            value = Concatenate(JsonPatchOperationsEnum.Replace, parentProperty + propertyName, value);
             return value;
         }
 
@@ -92,7 +92,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
         /// Returns a bare "name": value member for building objects by hand. It is empty when the
         /// value is null or serializes to nothing.
         /// </summary>
-        public static string ToPatchValueString(object propertyValue, string propertyName)
+        public static string ToPatchValueString(this object propertyValue, string propertyName)
         {
             if (propertyValue == null)
             {

@@ -1,4 +1,3 @@
-using CombiPlusCore.Exceptions;
 using CombiPlusCore.XmlManipulation;
 
 using System;

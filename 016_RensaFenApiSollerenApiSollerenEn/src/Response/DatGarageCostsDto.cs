@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RensaFenBasis.Classes;
 
 namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
 {
