@@ -10,10 +10,11 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities
     }
 
     /// <summary>
-    /// Unlike the other result wrappers, this one carries no Count at all.
+    /// Paged result wrapper: Count plus the cases returned.
     /// </summary>
     public class ResultCases
     {
+        public int Count { get; set; }
         public List<CaseDto> Result { get; set; }
     }
 }
