@@ -615,6 +615,17 @@ create table t_check_gu (
   primary key (gu_id)
 );
 
+create table t_cptexte (
+  fix varchar(254),
+  rot varchar(254),
+  rtf text,
+  tenr integer not null,
+  text text,
+  tinr integer not null,
+  titel varchar(254),
+  primary key (tinr, tenr)
+);
+
 create table t_egub_bueronummern (
   bueronr varchar(254),
   filiale_id integer,
@@ -663,7 +674,7 @@ create table t_einst_int (
 create table t_einst_str (
   id integer not null,
   bezeichnung varchar(254),
-  wert integer,
+  wert varchar(254),
   primary key (id)
 );
 
@@ -1638,7 +1649,7 @@ create table t_gu_notizen (
 create table t_gu_pad3 (
   gu_id integer not null references t_gu_gd(id),
   caseid varchar(254),
-  is_apws smallint,
+  is_apws char(1),
   taskid varchar(254),
   primary key (gu_id)
 );
@@ -2132,7 +2143,7 @@ create table t_gu_texte (
   rot varchar(254),
   rtf text,
   tenr integer,
-  text varchar(254),
+  text text,
   tinr integer,
   titel varchar(254),
   zeile integer not null,
@@ -2340,7 +2351,7 @@ create table t_mobile (
 
 create table t_mwst (
   seit date not null,
-  wert varchar(254),
+  wert numeric,
   primary key (seit)
 );
 
@@ -2351,7 +2362,7 @@ create table t_nutzausfall (
 );
 
 create table t_pkey (
-  pkey varchar(254),
+  pkey integer,
   tab_name varchar(254) not null,
   primary key (tab_name)
 );
@@ -2497,6 +2508,17 @@ create table t_sshappgrund (
   id integer not null,
   name varchar(254),
   primary key (id)
+);
+
+create table t_sshtexte (
+  fix varchar(254),
+  rot varchar(254),
+  rtf text,
+  tenr integer not null,
+  text text,
+  tinr integer not null,
+  titel varchar(254),
+  primary key (tinr, tenr)
 );
 
 create table t_status (
