@@ -1,12 +1,9 @@
 using System;
-using RensaFen.SchwackeSoap;
 using RensaFenBasis;
 using CombiPlusCore;
 using CombiPlusCore.XmlManipulation;
 using RensaFen.CrashCar24Soap;
-using RensaFen.SchwackeDataSoap;
 using RensaFen.RestwertBoersen;
-using CombiPlusCore.SqlServer;
 using System.Xml.Serialization;
 
 namespace RensaFen.RestwertBoersen
