@@ -10,6 +10,7 @@ namespace ValtaRen.TaskService {
     public class checkPermissionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="checkPermissionsResponse", Namespace="http://serviceinterface_v1.b2b.audatex.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://serviceinterface_v1.b2b.audatex.com")]
         public ValtaRen.TaskService.B2BResponse checkPermissionsResponse1;
         
         public checkPermissionsResponse() {
