@@ -64,6 +64,11 @@ def load(key, path, filt, options=""):
         raise RuntimeError("cannot load " + path)
     docs.pop(key).close(True)
     docs[key] = doc
+    # A page break read as a change of page style is lost when saved as RTF; a break before the
+    # paragraph keeps it.
+    for i, par in enumerate(doc.Text.createEnumeration()):
+        if i > 0 and par.supportsService("com.sun.star.text.Paragraph") and par.PageDescName:
+            par.BreakType = uno.Enum("com.sun.star.style.BreakType", "PAGE_BEFORE")
 
 
 def settext(key, path):
@@ -93,9 +98,18 @@ def start(doc, mode):
 
 
 def append(key, path, filt, mode, options=""):
-    start(docs[key], mode).insertDocumentFromURL(url(path), props(FilterName=filt, FilterOptions=options))
-    # the inserted document brings an empty paragraph after its last one
-    cursor = docs[key].Text.createTextCursor()
+    doc = docs[key]
+    cursor = start(doc, mode)
+    count = len(list(doc.Text.createEnumeration()))
+    empty = cursor.isStartOfParagraph()
+    cursor.insertDocumentFromURL(url(path), props(FilterName=filt, FilterOptions=options))
+    # the inserted document may bring an empty paragraph before its first one and after its last one
+    pars = list(doc.Text.createEnumeration())
+    if empty and len(pars) > count and pars[count - 1].String == "":
+        cursor = doc.Text.createTextCursorByRange(pars[count - 1].Start)
+        cursor.goRight(1, True)
+        cursor.String = ""
+    cursor = doc.Text.createTextCursor()
     cursor.gotoEnd(False)
     if cursor.goLeft(1, True) and cursor.String in ("\n", "\r\n"):
         cursor.String = ""

@@ -89,6 +89,30 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void TextFilesStartOnNewPagesInTheChosenFont()
+        {
+            string rtf = null;
+            var files = new List<string> { Write("Seite eins"), Write(Encoding.GetEncoding(1252).GetBytes("Seite zwei äöü")) };
+            Assert.True(new CpTxTextControl().ConvertTextToRtf(files, "Arial", 12, ref rtf));
+            Assert.Contains("Arial", rtf);
+            Assert.Contains(@"\fs24", rtf);
+            var pdf = Write(new CpTxTextControl().ConvertRtfToPdf(rtf));
+            Assert.Contains("Pages:           2", Tool("pdfinfo", pdf));
+            var text = new CpTxTextControl().ConvertRtfToText(rtf);
+            Assert.StartsWith("Seite eins", text);
+            Assert.EndsWith("Seite zwei äöü", text);
+        }
+
+        [Fact]
+        public void SchwackeTextComesBold()
+        {
+            Assert.True(new CpTxTextControl().ConvertSchwackeTxtToRtf(Write("Fahrzeugwert"), true, out var rtf));
+            Assert.Contains(@"\b", rtf);
+            Assert.Contains("Courier New", rtf);
+            Assert.Equal("Fahrzeugwert", new CpTxTextControl().ConvertRtfToText(rtf));
+        }
+
+        [Fact]
         public void MissingFileIsNoConversion()
         {
             string rtf = null;
