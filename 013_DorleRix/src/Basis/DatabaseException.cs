@@ -95,8 +95,8 @@ namespace DorleRix.Basis
       StringBuilder sb = new StringBuilder();
 
       sb.AppendLine();
-      // GetEntryAssembly returns null when called from unmanaged hosts, which would throw here.
-      sb.AppendLine("Benutzer: " + Environment.UserName + " \\ Computer: " + Environment.MachineName + " \\ " + Assembly.GetEntryAssembly().GetName().Name);
+      // GetEntryAssembly returns null when called from unmanaged hosts; the name is then left empty.
+      sb.AppendLine("Benutzer: " + Environment.UserName + " \\ Computer: " + Environment.MachineName + " \\ " + Assembly.GetEntryAssembly()?.GetName().Name);
       sb.AppendLine();
       sb.AppendLine(this.SqlStatement);
       sb.AppendLine();

@@ -1,3 +1,5 @@
+using CombiPlusCore;
+using System.Xml.Serialization;
 namespace DorleRix.Data
 {
     /// <summary>
@@ -13,9 +15,25 @@ namespace DorleRix.Data
 
         public int Standard { get; set; }
 
-        public string Kundennr { get; set; }
+        // Kundennr wird verschluesselt gespeichert, siehe CryptKundennr
+        [XmlElement("Kundennr")]
+        public string CryptKundennr { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Kundennr
+        {
+            get { return this.CryptKundennr.ToDecrypt(); }
+            set { this.CryptKundennr = value == null ? string.Empty : value.ToCrypt(); }
+        }
 
-        public string Passwort { get; set; }
+        // Passwort wird verschluesselt gespeichert, siehe CryptPasswort
+        [XmlElement("Passwort")]
+        public string CryptPasswort { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Passwort
+        {
+            get { return this.CryptPasswort.ToDecrypt(); }
+            set { this.CryptPasswort = value == null ? string.Empty : value.ToCrypt(); }
+        }
 
         public string Emailadresse { get; set; }
 

@@ -1,3 +1,5 @@
+using CombiPlusCore;
+using System.Xml.Serialization;
 using System.Text;
 
 namespace DorleRix.Data
@@ -14,11 +16,35 @@ namespace DorleRix.Data
 
         public string Bueronr { get; set; }
 
-        public string Pi_bueronr { get; set; }
+        // Pi_bueronr wird verschluesselt gespeichert, siehe CryptPi_bueronr
+        [XmlElement("Pi_bueronr")]
+        public string CryptPi_bueronr { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Pi_bueronr
+        {
+            get { return this.CryptPi_bueronr.ToDecrypt(); }
+            set { this.CryptPi_bueronr = value == null ? string.Empty : value.ToCrypt(); }
+        }
 
-        public string Pi_nr { get; set; }
+        // Pi_nr wird verschluesselt gespeichert, siehe CryptPi_nr
+        [XmlElement("Pi_nr")]
+        public string CryptPi_nr { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Pi_nr
+        {
+            get { return this.CryptPi_nr.ToDecrypt(); }
+            set { this.CryptPi_nr = value == null ? string.Empty : value.ToCrypt(); }
+        }
 
-        public string Pi_pw { get; set; }
+        // Pi_pw wird verschluesselt gespeichert, siehe CryptPi_pw
+        [XmlElement("Pi_pw")]
+        public string CryptPi_pw { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Pi_pw
+        {
+            get { return this.CryptPi_pw.ToDecrypt(); }
+            set { this.CryptPi_pw = value == null ? string.Empty : value.ToCrypt(); }
+        }
 
         public int Mahncode_id { get; set; }
 

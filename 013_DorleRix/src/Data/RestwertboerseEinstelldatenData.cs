@@ -70,6 +70,7 @@ namespace DorleRix.Data
         /// </summary>
         public int? Dachschaden { get; set; }
         public int? Haendlerfahrzeug { get; set; }
+        public int WiederbeschaffungUebertragen { get; set; }
 
         /// <summary>
         /// Computed text only. It is not written to XML and is rebuilt on every read.

@@ -1,3 +1,4 @@
+using System.Xml.Serialization;
 using CombiPlusCore;
 
 namespace DorleRix.Data
@@ -23,7 +24,15 @@ namespace DorleRix.Data
         public int Datev { get; set; }
         public string Pruefung { get; set; }
         public int Inaktiv { get; set; }
-        public string Upassw { get; set; }
+        // Upassw wird verschluesselt gespeichert, siehe CryptUpassw
+        [XmlElement("Upassw")]
+        public string CryptUpassw { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Upassw
+        {
+            get { return this.CryptUpassw.ToDecrypt(); }
+            set { this.CryptUpassw = value == null ? string.Empty : value.ToCrypt(); }
+        }
         public string Strasse { get; set; }
         public string Plz { get; set; }
         public string Ort { get; set; }

@@ -1,3 +1,5 @@
+using CombiPlusCore;
+using System.Xml.Serialization;
 namespace DorleRix.Data
 {
     /// <summary>
@@ -8,7 +10,15 @@ namespace DorleRix.Data
     {
         public int Id { get; set; }
         public string Name { get; set; }
-        public string Pw { get; set; }
+        // Pw wird verschluesselt gespeichert, siehe CryptPw
+        [XmlElement("Pw")]
+        public string CryptPw { get; set; } = string.Empty;
+        [XmlIgnore]
+        public string Pw
+        {
+            get { return this.CryptPw.ToDecrypt(); }
+            set { this.CryptPw = value == null ? string.Empty : value.ToCrypt(); }
+        }
         public string Url { get; set; }
         public string Server { get; set; }
         public int? Https { get; set; }

@@ -479,7 +479,7 @@ namespace DorleRix.DataAccess
             _einstellungData.Bezeichnung_Mahnungen = GetIntWert(523);
             _einstellungData.MahnungenPerMailVersenden = GetIntWert(524).Equals(1);
             _einstellungData.RWB_Crashcar24_Aktiv = GetIntWert(530).Equals(1);
-            _einstellungData.RWB_Hueskes_Aktiv = GetIntWert(531).Equals(1);
+            _einstellungData.RWB_Fenvotor_Aktiv = GetIntWert(531).Equals(1);
             _einstellungData.Auktionen_Claiton = GetIntWert(532).Equals(1);
             _einstellungData.RWB_Crashcar24_Testmodus_Aktiv = GetIntWert(533).Equals(1);
             _einstellungData.RWB_Restwert24_Aktiv = GetIntWert(534).Equals(1);

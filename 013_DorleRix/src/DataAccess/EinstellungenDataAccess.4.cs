@@ -12,10 +12,6 @@ namespace DorleRix.DataAccess
 {
     public partial class EinstellungenDataAccess : DataAccessBase<EinstellungData>
     {
-        private List<EinstellungIntData> _listIntEinstellungen;
-        private List<EinstellungStrData> _listStrEinstellungen;
-        private EinstellungData _einstellungData;
-        private bool _isLoaded = false;
 
         /// <summary>
         /// Marks the cache as loaded before the two queries run, so the getters below read

@@ -5,7 +5,6 @@ namespace DorleRix.DataAccess
 	using System.Collections.Generic;
 	using DorleRix.Basis;
 	using DorleRix.Data;
-	using DorleRix.Helper;
 
 	/// <summary>
 	/// Data access for table T_GU_FZ_DATVIN; rows are keyed by the pair GU_ID and GKZ, so one

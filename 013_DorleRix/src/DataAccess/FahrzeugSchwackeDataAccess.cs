@@ -5,7 +5,6 @@ namespace DorleRix.DataAccess
 	using System.Collections.Generic;
 	using DorleRix.Basis;
 	using DorleRix.Data;
-	using DorleRix.Helper;
 
 	/// <summary>
 	/// Data access for table T_GU_FZ_SCHWACKE; rows are keyed by GU_ID and GKZ and hold the

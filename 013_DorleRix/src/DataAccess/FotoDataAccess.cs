@@ -52,6 +52,15 @@ namespace DorleRix.DataAccess
         }
 
         /// <summary>
+        /// Liefert true, wenn die Fotoreihenfolge aktiv ist (Einstellung 238 = 1); die Fotos tragen
+        /// dann die BNR als Präfix im Dateinamen.
+        /// </summary>
+        public bool IsFotoreihenfolge()
+        {
+            return new EinstellungenDataAccess(Engine).GetEinstellungData().Fotoreihenfolge.Equals(1);
+        }
+
+        /// <summary>
         /// Removes every photo row of the appraisal regardless of GKZ. An id with no photos deletes
         /// nothing and raises no error.
         /// </summary>

@@ -1,4 +1,3 @@
-using CombiPlus.Logic.Enum;
 using DorleRix.Basis;
 using DorleRix.Data;
 using System.Collections.Generic;

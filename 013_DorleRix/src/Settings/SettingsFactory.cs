@@ -846,8 +846,8 @@ namespace DorleRix.Settings
                             VerzeichnisLog = this.GetLogOrdner("XML-LOGFILES\\"),
                             VerzeichnisTransfer = this._einstellungData.Verzeichnis_Transfer,
                             LogFilename = FileManipulation.CreateFileName(string.Empty, "protokoll.log", true, false),
-                            VersionDevk = this._einstellungData.DEVK_SV,
-                            VersionWundW = this._einstellungData.Wuerttembergische_Versicherung
+                            VersionIxvavel = this._einstellungData.DEVK_SV,
+                            VersionCalriFen = this._einstellungData.Wuerttembergische_Versicherung
                         };
 
             // A stored value of zero or a negative value means "not set"; in that case the log

@@ -34,8 +34,8 @@ namespace DorleRix.Settings
         (vermarktungSettings as VermarktungSettings).IstAktiv = this.IstAktiv;
         (vermarktungSettings as VermarktungSettings).UrlWebService = this.UrlWebService;
         (vermarktungSettings as VermarktungSettings).NamaspaceWebservice = this.NamaspaceWebservice;
-        (vermarktungSettings as VermarktungSettings).VersionDevk = this.VersionDevk;
-        (vermarktungSettings as VermarktungSettings).VersionWundW = this.VersionWundW;
+        (vermarktungSettings as VermarktungSettings).VersionIxvavel = this.VersionIxvavel;
+        (vermarktungSettings as VermarktungSettings).VersionCalriFen = this.VersionCalriFen;
         (vermarktungSettings as VermarktungSettings).BildKomprimieren = this.BildKomprimieren;
         (vermarktungSettings as VermarktungSettings).BildBreite = this.BildBreite;
         (vermarktungSettings as VermarktungSettings).BildHoehe = this.BildHoehe;
