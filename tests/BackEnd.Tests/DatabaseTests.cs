@@ -1,34 +1,137 @@
 using System;
-using System.Data;
 using DorleRix.Basis;
+using DorleRix.Data;
+using DorleRix.DataAccess;
 using Xunit;
 
 namespace BackEnd.Tests
 {
+    /// <summary>The data layer 013 over the Gupta.SQLBase.Data stand-in and the CPDB test database.</summary>
     public class DatabaseTests
     {
-        [Fact]
-        public void Smoke()
+        private static readonly Random Ids = new Random();
+
+        private static DatabaseEngine Connect()
         {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM"));
+            engine.Connect();
+            return engine;
+        }
+
+        private static int NewGutachten(DatabaseEngine engine)
+        {
+            int id = 900000000 + Ids.Next(90000000);
+            engine.Command.CommandText = "insert into T_GU_GD (ID) values (:pID)";
+            engine.ClearParameters();
+            engine.AddParamter("pID", id);
+            engine.ExecuteNonQuery();
+            return id;
+        }
+
+        private static void DeleteGutachten(DatabaseEngine engine, int id)
+        {
+            engine.Command.CommandText = "delete from T_GU_GD where ID = :pID";
+            engine.ClearParameters();
+            engine.AddParamter("pID", id);
+            engine.ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void SaveLoadUpdateDelete()
+        {
+            using (var engine = Connect())
             {
-                engine.Connect();
-                engine.Command.CommandText = "select ID, NAME, DT, BETRAG, @IF(@ISNA(NAME), 'x', @UPPER(NAME)) as U from T_SMOKE where ID = :pID";
-                engine.AddParamter("pID", "1");
-                engine.ExecuteReader();
-                Assert.True(engine.Read());
-                Assert.Equal(1, engine.GetValue<int>("ID"));
-                Assert.Equal("A", engine.GetValue<string>("U"));
-                var ds = new DataSet();
-                engine.FillSchema(ds, "T");
-                engine.Fill(ds, "T");
-                Assert.Equal(1, ds.Tables["T"].Rows.Count);
-                Assert.Equal("BETRAG", ds.Tables["T"].Columns[3].ColumnName);
-                engine.Command.CommandText = "insert into T_SMOKE (ID, NAME, BETRAG) values (:pID, :pN, :pB)";
+                int guId = NewGutachten(engine);
+                try
+                {
+                    var access = new ErgebnisPlausibilitaetDataAccess(engine);
+                    access.Save(new ErgebnisPlausibilitaetData { Gu_id = guId, Plausibel_id = 1 });
+                    Assert.Equal(1, access.Load(guId).Plausibel_id);
+
+                    access.Save(new ErgebnisPlausibilitaetData { Gu_id = guId, Plausibel_id = 5 });
+                    Assert.Equal(5, access.Load(guId).Plausibel_id);
+
+                    access.Delete(new ErgebnisPlausibilitaetData { Gu_id = guId });
+                    Assert.Equal(int.MinValue, access.Load(guId).Gu_id);
+                }
+                finally
+                {
+                    DeleteGutachten(engine, guId);
+                }
+            }
+        }
+
+        [Fact]
+        public void DuplicateKeyGivesSqlBaseCode()
+        {
+            using (var engine = Connect())
+            {
+                int guId = NewGutachten(engine);
+                try
+                {
+                    var access = new ErgebnisPlausibilitaetDataAccess(engine);
+                    var data = new ErgebnisPlausibilitaetData { Gu_id = guId, Plausibel_id = 1 };
+                    access.SaveOnlyInsert(data);
+                    var ex = Assert.Throws<DatabaseException>(() => access.SaveOnlyInsert(data));
+                    Assert.Equal(DatabaseError.SQL_DuplicateDataPrimaryKey, ex.SqlErrorCode);
+                    Assert.Contains("T_GU_ERGEBNIS_PLAUSIBILITAET", ex.SqlStatement);
+                    access.Delete(data);
+                }
+                finally
+                {
+                    DeleteGutachten(engine, guId);
+                }
+            }
+        }
+
+        [Fact]
+        public void TransactionRollbackDropsTheRow()
+        {
+            using (var engine = Connect())
+            {
+                engine.BeginTransaction();
+                int guId = NewGutachten(engine);
+                engine.Rollback();
+                Assert.Equal(0, engine.ExecuteSingleQuery<int>("select count(*) from T_GU_GD where ID = " + guId));
+            }
+        }
+
+        [Fact]
+        public void NewPrimaryKeyFromCounterOrMaximum()
+        {
+            using (var engine = Connect())
+            {
+                var einstellungen = new EinstellungenDataAccess(engine);
+                string table = "T_TEST_" + Ids.Next(1000000);
+                engine.Command.CommandText = "insert into T_PKEY (TAB_NAME, PKEY) values (:pTAB, :pKEY)";
                 engine.ClearParameters();
-                engine.AddParamter("pID", 1); engine.AddParamter("pN", true); engine.AddParamter("pB", 2.5m);
-                var ex = Assert.Throws<DatabaseException>(() => engine.ExecuteNonQuery());
-                Assert.Equal(805, ex.SqlErrorCode);
+                engine.AddParamter("pTAB", table);
+                engine.AddParamter("pKEY", 41);
+                engine.ExecuteNonQuery();
+                try
+                {
+                    Assert.Equal(42, einstellungen.GetNewPrimaryKey(table, "ID"));
+                    Assert.Equal(43, einstellungen.GetNewPrimaryKey(table, "ID"));
+                }
+                finally
+                {
+                    engine.Command.CommandText = "delete from T_PKEY where TAB_NAME = :pTAB";
+                    engine.ClearParameters();
+                    engine.AddParamter("pTAB", table);
+                    engine.ExecuteNonQuery();
+                }
+
+                // no counter row: @IF(@ISNA(MAX(ID)), 0, MAX(ID)) + 1 over the table
+                int guId = NewGutachten(engine);
+                try
+                {
+                    Assert.True(einstellungen.GetNewPrimaryKey("T_GU_GD", "ID") > guId);
+                    Assert.Equal(-99, einstellungen.GetNewPrimaryKey("", "ID"));
+                }
+                finally
+                {
+                    DeleteGutachten(engine, guId);
+                }
             }
         }
     }
