@@ -1,7 +1,10 @@
 -- CPDB schema (PostgreSQL 15) for the data layer DorleRix: the tables the code of 013_DorleRix, 005_LormeMex
 -- and 009 reads and writes, with the columns of its SQL and Data classes, and the SQLBase catalog
 -- views SYSCOLUMNS and SYSFKCONSTRAINTS. Unquoted names (folded to lower case); truth values as
--- smallint (1/0) or char(1) ('J'/'N', '1'/'0') as the code writes them. Loaded by create-database.sh.
+-- smallint (1/0) or char(1) ('J'/'N', '1'/'0') as the code writes them. Primary keys as the code's
+-- Update/Load WHERE clauses use them (the log T_GU_HIS has none); every GU_ID column but T_GU_GD's
+-- own references T_GU_GD(ID). T_CPTEXTE and T_SSHTEXTE are the text tables ExportTexte names.
+-- Loaded by create-database.sh.
 
 create table t_gu_gd (
   id integer not null,
@@ -1666,12 +1669,11 @@ create table t_gu_gd2 (
 );
 
 create table t_gu_his (
-  gu_id integer not null references t_gu_gd(id),
+  gu_id integer references t_gu_gd(id),
   bemerkung varchar(254),
-  his_id integer not null,
+  his_id integer,
   user_id integer,
-  zeit timestamp,
-  primary key (gu_id, his_id)
+  zeit timestamp
 );
 
 create table t_gu_kalk (
