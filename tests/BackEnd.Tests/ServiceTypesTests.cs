@@ -25,10 +25,13 @@ namespace BackEnd.Tests
             // Mileage is left out while MileageSpecified is false
             Assert.Null(xml.Element("vehicle").Element("Mileage"));
 
-            var response = XmlTransformation.TransformationToObject<RensaFen.Schwacke.Calculation.LoginResponse>(
-                "<LoginResponse><token>abc</token><login_id>12</login_id><status><success>true</success><code>0</code></status></LoginResponse>");
-            Assert.Equal("abc", response.token);
-            Assert.Equal(12, response.login_id);
+            var response = XmlTransformation.TransformationToObject<RensaFen.Schwacke.Calculation.getRepairCalculationResponse>(
+                "<getRepairCalculationResponse><vehicle><WE_Number>4711</WE_Number><Kernel_Data><RetailPrice>8900.5</RetailPrice></Kernel_Data>" +
+                "<LossOfUseClass>D</LossOfUseClass></vehicle><calculation_id>33</calculation_id><status><success>true</success></status></getRepairCalculationResponse>");
+            Assert.Equal(4711, response.vehicle.WE_Number);
+            Assert.Equal(8900.5f, response.vehicle.Kernel_Data.RetailPrice);
+            Assert.Equal("D", response.vehicle.LossOfUseClass.ToString("G"));
+            Assert.Equal(33, response.calculation_id);
             Assert.True(response.status.success);
         }
 
@@ -64,6 +67,35 @@ namespace BackEnd.Tests
             Assert.Equal(1250.50m, answer.Gebote[0].Betrag);
             Assert.Equal("Huber", answer.Gebote[0].Nachname);
             Assert.Equal("r.pdf", answer.Gebotsübersicht_regional.Dateiname);
+        }
+
+        [Fact]
+        public void AltedexDocumentRoundTrip()
+        {
+            var doc = new RensaFen.Altedex.docType
+            {
+                @case = new RensaFen.Altedex.caseType
+                {
+                    vehicle = new RensaFen.Altedex.vehicleType { vin = "WDB1234", mileage_read = 5000, mileage_read_unit_code = RensaFen.Altedex.mileageUnitType.Item1, mileage_read_unit_codeSpecified = true },
+                    admin_data = new RensaFen.Altedex.adminDataType { claim_number = "S-77" },
+                    result = new RensaFen.Altedex.resultType
+                    {
+                        valuation = new RensaFen.Altedex.caseResultValuationData { replacement_value_tax_type = RensaFen.Altedex.taxationType.fullValue, replacement_value_tax_typeSpecified = true },
+                        vehicle = new RensaFen.Altedex.caseResultVehicleData { downtime_group = "D", costs_downtime = 59m, costs_downtimeSpecified = true }
+                    }
+                },
+                claimnetDistribution = new RensaFen.Altedex.claimNet { order_id = "GU-1" }
+            };
+            string text = XmlTransformation.TransformationToXmlText(doc, true);
+            XElement @case = XElement.Parse(text).Element("case");
+            Assert.Equal("1", (string)@case.Element("vehicle").Element("mileage_read_unit_code"));
+            Assert.Equal("S-77", (string)@case.Element("admin_data").Element("claim_number"));
+
+            var back = XmlTransformation.TransformationToObject<RensaFen.Altedex.docType>(text);
+            Assert.Equal("WDB1234", back.@case.vehicle.vin);
+            Assert.Equal(RensaFen.Altedex.taxationType.fullValue, back.@case.result.valuation.replacement_value_tax_type);
+            Assert.Equal(59m, back.@case.result.vehicle.costs_downtime);
+            Assert.Equal("GU-1", back.claimnetDistribution.order_id);
         }
     }
 }

@@ -1,5 +1,6 @@
 // Payload types of the SchwackeNet calculation service, with the members its callers use
-// (005_LormeMex/src/Schwacke); the rest of the schema is not needed by this program.
+// (005_LormeMex/src/Schwacke); the rest of the schema is not needed by this program. XmlSerializer
+// needs one value at least in each enum: where the code names none, the enum has the value "1" only.
 namespace RensaFen.Schwacke.Calculation {
     using System.Xml.Schema;
     using System.Xml.Serialization;
@@ -257,35 +258,47 @@ namespace RensaFen.Schwacke.Calculation {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.schwackenet.de/SchwackeNet/")]
     public enum VehicleSearchModul {
+        [XmlEnumAttribute("1")]
+        Item1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.schwackenet.de/SchwackeNet/")]
     public enum VehicleTypeCode {
+        [XmlEnumAttribute("1")]
+        Item1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.schwackenet.de/SchwackeNet/")]
     public enum PaintColourCode {
+        [XmlEnumAttribute("1")]
+        Item1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.schwackenet.de/SchwackeNet/")]
     public enum PaintColourLightness {
+        [XmlEnumAttribute("1")]
+        Item1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.schwackenet.de/SchwackeNet/")]
     public enum PaintColourType {
+        [XmlEnumAttribute("1")]
+        Item1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.schwackenet.de/SchwackeNet/")]
     public enum taxation {
+        [XmlEnumAttribute("1")]
+        Item1,
     }
 }
