@@ -615,6 +615,17 @@ create table t_check_gu (
   primary key (gu_id)
 );
 
+create table t_cptexte (
+  fix varchar(254),
+  rot varchar(254),
+  rtf text,
+  tenr integer not null,
+  text text,
+  tinr integer not null,
+  titel varchar(254),
+  primary key (tinr, tenr)
+);
+
 create table t_egub_bueronummern (
   bueronr varchar(254),
   filiale_id integer,
@@ -663,14 +674,76 @@ create table t_einst_int (
 create table t_einst_str (
   id integer not null,
   bezeichnung varchar(254),
-  wert integer,
+  wert varchar(254),
   primary key (id)
 );
 
 create table t_export (
+  id integer,
+  gu_id integer references t_gu_gd(id),
+  adatum timestamp,
+  asname varchar(254),
+  aufbau varchar(254),
+  baujahr1 timestamp,
+  betrag_gez numeric,
+  dat_art varchar(254),
+  dat_fabrikat varchar(254),
+  dat_ggewicht integer,
+  dat_hubraum integer,
+  dat_lgewicht integer,
+  dat_motor varchar(254),
+  dat_nutzlast integer,
+  dat_plaetze integer,
+  dat_radstand varchar(254),
+  dat_tueren integer,
+  dat_typ varchar(254),
+  dat_untertyp varchar(254),
+  export integer,
+  ezulass1 timestamp,
+  farbe varchar(254),
+  fart varchar(254),
+  faufbau varchar(254),
+  feinstaub integer,
+  ffabrikat varchar(254),
+  filiale_id integer,
+  firma_id integer,
+  fkba varchar(254),
   fkz varchar(254),
   fkz_s varchar(254),
-  fnr varchar(254)
+  fnr varchar(254),
+  ftyp varchar(254),
+  funtertyp varchar(254),
+  gdatum timestamp,
+  ggewicht integer,
+  gnr varchar(254),
+  hubraum integer,
+  leistung1 integer,
+  leistung2 integer,
+  leistung3 varchar(254),
+  lgewicht integer,
+  motor varchar(254),
+  mups_bild varchar(254),
+  nutzlast integer,
+  plaetze integer,
+  radstand varchar(254),
+  rebetrb numeric,
+  rebetrm numeric,
+  rebetrn numeric,
+  redatum timestamp,
+  renr varchar(254),
+  rgname varchar(254),
+  schadnr varchar(254),
+  schadstoff varchar(254),
+  schw_fabrikat varchar(254),
+  schw_typ varchar(254),
+  sshmod integer,
+  sv_id integer,
+  tueren integer,
+  versch integer,
+  versnr varchar(254),
+  verz varchar(254),
+  vnname varchar(254),
+  vsname varchar(254)
 );
 
 create table t_filiale (
@@ -1638,7 +1711,7 @@ create table t_gu_notizen (
 create table t_gu_pad3 (
   gu_id integer not null references t_gu_gd(id),
   caseid varchar(254),
-  is_apws smallint,
+  is_apws char(1),
   taskid varchar(254),
   primary key (gu_id)
 );
@@ -2132,7 +2205,7 @@ create table t_gu_texte (
   rot varchar(254),
   rtf text,
   tenr integer,
-  text varchar(254),
+  text text,
   tinr integer,
   titel varchar(254),
   zeile integer not null,
@@ -2340,7 +2413,7 @@ create table t_mobile (
 
 create table t_mwst (
   seit date not null,
-  wert varchar(254),
+  wert numeric,
   primary key (seit)
 );
 
@@ -2351,7 +2424,7 @@ create table t_nutzausfall (
 );
 
 create table t_pkey (
-  pkey varchar(254),
+  pkey integer,
   tab_name varchar(254) not null,
   primary key (tab_name)
 );
@@ -2497,6 +2570,17 @@ create table t_sshappgrund (
   id integer not null,
   name varchar(254),
   primary key (id)
+);
+
+create table t_sshtexte (
+  fix varchar(254),
+  rot varchar(254),
+  rtf text,
+  tenr integer not null,
+  text text,
+  tinr integer not null,
+  titel varchar(254),
+  primary key (tinr, tenr)
 );
 
 create table t_status (
