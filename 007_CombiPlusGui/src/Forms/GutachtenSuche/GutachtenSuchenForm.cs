@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CombiPlusCore;
-using DorleRix.DataAccessLayer;
 using CombiPlusGui.Basis;
 using CombiPlusGui.Properties;
 

@@ -3,7 +3,6 @@ using DorleRix;
 using DorleRix.Data;
 using DorleRix.Ini;
 using CombiPlusGui.Basis;
-using CombiPlusGui.Common;
 using CombiPlusGui.Controls;
 using CombiPlusGui.Forms.GutachtenSuche;
 using CombiPlusGui.Properties;

@@ -1,7 +1,6 @@
 using DorleRix.Ini;
 using CombiPlusGui.Basis;
 using CombiPlusGui.Controls;
-using CombiPlusGui.Extensions;
 using System;
 using System.Windows.Forms;
 
