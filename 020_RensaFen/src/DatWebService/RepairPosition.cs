@@ -311,6 +311,8 @@ namespace RensaFen.DatWebService {
         
         private fieldInteger entryNumberField;
         
+        private fieldString rpCommentField;
+        
         private fieldInteger dentNumberMoreThan50Field;
         
         private fieldInteger dentNumberLessThan40Field;
@@ -1981,6 +1983,16 @@ namespace RensaFen.DatWebService {
             set {
                 this.entryNumberField = value;
                 this.RaisePropertyChanged("EntryNumber");
+            }
+        }
+        
+        public fieldString RpComment {
+            get {
+                return this.rpCommentField;
+            }
+            set {
+                this.rpCommentField = value;
+                this.RaisePropertyChanged("RpComment");
             }
         }
         

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using CpWebserviceBasis;
 
 namespace RensaFen.DatWebService
 {
@@ -15,11 +14,11 @@ namespace RensaFen.DatWebService
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.dat.de/vxs")]
 public class MarketplacePreparation : object, System.ComponentModel.INotifyPropertyChanged
 {
-    private CpWebserviceBasis.fieldString vehicleNumberField;
+    private fieldString vehicleNumberField;
 
-    private CpWebserviceBasis.fieldBoolean exportFlagField;
+    private fieldBoolean exportFlagField;
 
-    private CpWebserviceBasis.fieldString marketplaceVehicleTypeField;
+    private fieldString marketplaceVehicleTypeField;
 
     private string[] marketplaceAreaListField;
 
@@ -37,59 +36,59 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
 
     private string[] marketplaceFuelAccordingEnVkVListField;
 
-    private CpWebserviceBasis.fieldString marketplaceFuelAccordingEnVkVCustField;
+    private fieldString marketplaceFuelAccordingEnVkVCustField;
 
     private string[] marketplaceColorInteriorFittingsListField;
 
-    private CpWebserviceBasis.fieldString generalInspectionField;
+    private fieldString generalInspectionField;
 
-    private CpWebserviceBasis.fieldBoolean generalInspectionNewFlagField;
+    private fieldBoolean generalInspectionNewFlagField;
 
-    private CpWebserviceBasis.fieldBoolean withFullServiceHistoryFlagField;
+    private fieldBoolean withFullServiceHistoryFlagField;
 
     private string[] marketplaceAccidentalDamageListField;
 
-    private CpWebserviceBasis.fieldString descriptionAccidentalDamageField;
+    private fieldString descriptionAccidentalDamageField;
 
-    private CpWebserviceBasis.fieldBoolean dealerCarFlagField;
+    private fieldBoolean dealerCarFlagField;
 
-    private CpWebserviceBasis.fieldBoolean nonSmokerCarFlagField;
+    private fieldBoolean nonSmokerCarFlagField;
 
-    private CpWebserviceBasis.fieldString marketplaceProductionCountryVersionField;
+    private fieldString marketplaceProductionCountryVersionField;
 
-    private CpWebserviceBasis.fieldString periodOfDeliveryField;
+    private fieldString periodOfDeliveryField;
 
     private string[] periodOfDeliverySpecificListField;
 
-    private CpWebserviceBasis.fieldDate plannedDeliveryDateCustomerField;
+    private fieldDate plannedDeliveryDateCustomerField;
 
-    private CpWebserviceBasis.fieldBoolean taxiFlagField;
+    private fieldBoolean taxiFlagField;
 
-    private CpWebserviceBasis.fieldBoolean e10SuitableFlagField;
+    private fieldBoolean e10SuitableFlagField;
 
-    private CpWebserviceBasis.fieldBoolean biodieselSuitableFlagField;
+    private fieldBoolean biodieselSuitableFlagField;
 
-    private CpWebserviceBasis.fieldBoolean vegetableOilSuitableFlagField;
+    private fieldBoolean vegetableOilSuitableFlagField;
 
-    private CpWebserviceBasis.fieldBoolean accessiblyDesignedFlagField;
+    private fieldBoolean accessiblyDesignedFlagField;
 
     private string[] marketplaceWarrantyListField;
 
-    private CpWebserviceBasis.fieldString equipmentFormatField;
+    private fieldString equipmentFormatField;
 
-    private CpWebserviceBasis.fieldString equipmentSortingField;
+    private fieldString equipmentSortingField;
 
     private MarketplacePreparationMarketplaceEquipmentGroupList marketplaceEquipmentGroupListField;
 
     private EquipmentGroupItem[] marketplaceEquipmentGroupListNField;
 
-    private CpWebserviceBasis.fieldString introductionTextField;
+    private fieldString introductionTextField;
 
-    private CpWebserviceBasis.fieldString finalTextField;
+    private fieldString finalTextField;
 
-    private CpWebserviceBasis.fieldString mPConfigIntroTextField;
+    private fieldString mPConfigIntroTextField;
 
-    private CpWebserviceBasis.fieldString mPConfigFinalTextField;
+    private fieldString mPConfigFinalTextField;
 
     private TextItem[] mPConfigIntroTextListField;
 
@@ -106,7 +105,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     private EnVKVAdditionals enVKVAdditionalsField;
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString VehicleNumber
+    public fieldString VehicleNumber
     {
         get
         {
@@ -120,7 +119,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean ExportFlag
+    public fieldBoolean ExportFlag
     {
         get
         {
@@ -134,7 +133,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString MarketplaceVehicleType
+    public fieldString MarketplaceVehicleType
     {
         get
         {
@@ -268,7 +267,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString MarketplaceFuelAccordingEnVkVCust
+    public fieldString MarketplaceFuelAccordingEnVkVCust
     {
         get
         {
@@ -297,7 +296,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString GeneralInspection
+    public fieldString GeneralInspection
     {
         get
         {
@@ -311,7 +310,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean GeneralInspectionNewFlag
+    public fieldBoolean GeneralInspectionNewFlag
     {
         get
         {
@@ -325,7 +324,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean WithFullServiceHistoryFlag
+    public fieldBoolean WithFullServiceHistoryFlag
     {
         get
         {
@@ -354,7 +353,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString DescriptionAccidentalDamage
+    public fieldString DescriptionAccidentalDamage
     {
         get
         {
@@ -368,7 +367,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean DealerCarFlag
+    public fieldBoolean DealerCarFlag
     {
         get
         {
@@ -382,7 +381,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean NonSmokerCarFlag
+    public fieldBoolean NonSmokerCarFlag
     {
         get
         {
@@ -396,7 +395,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString MarketplaceProductionCountryVersion
+    public fieldString MarketplaceProductionCountryVersion
     {
         get
         {
@@ -410,7 +409,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString PeriodOfDelivery
+    public fieldString PeriodOfDelivery
     {
         get
         {
@@ -439,7 +438,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldDate PlannedDeliveryDateCustomer
+    public fieldDate PlannedDeliveryDateCustomer
     {
         get
         {
@@ -453,7 +452,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean TaxiFlag
+    public fieldBoolean TaxiFlag
     {
         get
         {
@@ -467,7 +466,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean E10SuitableFlag
+    public fieldBoolean E10SuitableFlag
     {
         get
         {
@@ -481,7 +480,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean BiodieselSuitableFlag
+    public fieldBoolean BiodieselSuitableFlag
     {
         get
         {
@@ -495,7 +494,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean VegetableOilSuitableFlag
+    public fieldBoolean VegetableOilSuitableFlag
     {
         get
         {
@@ -509,7 +508,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldBoolean AccessiblyDesignedFlag
+    public fieldBoolean AccessiblyDesignedFlag
     {
         get
         {
@@ -538,7 +537,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString EquipmentFormat
+    public fieldString EquipmentFormat
     {
         get
         {
@@ -552,7 +551,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString EquipmentSorting
+    public fieldString EquipmentSorting
     {
         get
         {
@@ -595,7 +594,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString IntroductionText
+    public fieldString IntroductionText
     {
         get
         {
@@ -609,7 +608,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString FinalText
+    public fieldString FinalText
     {
         get
         {
@@ -623,7 +622,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString MPConfigIntroText
+    public fieldString MPConfigIntroText
     {
         get
         {
@@ -637,7 +636,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public CpWebserviceBasis.fieldString MPConfigFinalText
+    public fieldString MPConfigFinalText
     {
         get
         {
@@ -810,15 +809,15 @@ public class MarketplacePreparationMarketplaceEquipmentGroupList : object, Syste
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class EquipmentGroupItem : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private CpWebserviceBasis.fieldInteger masterDataGroupIdField;
+    private fieldInteger masterDataGroupIdField;
     
-    private CpWebserviceBasis.fieldString groupDescriptionField;
+    private fieldString groupDescriptionField;
     
     private EquipmentList equipmentListField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public CpWebserviceBasis.fieldInteger MasterDataGroupId {
+    public fieldInteger MasterDataGroupId {
         get {
             return this.masterDataGroupIdField;
         }
@@ -830,7 +829,7 @@ public class EquipmentGroupItem : object, System.ComponentModel.INotifyPropertyC
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public CpWebserviceBasis.fieldString GroupDescription {
+    public fieldString GroupDescription {
         get {
             return this.groupDescriptionField;
         }
@@ -920,15 +919,15 @@ public class EquipmentList : object, System.ComponentModel.INotifyPropertyChange
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private CpWebserviceBasis.fieldString equipmentIdField;
+    private fieldString equipmentIdField;
     
-    private CpWebserviceBasis.fieldInteger equipmentDescriptionField;
+    private fieldInteger equipmentDescriptionField;
     
-    private CpWebserviceBasis.fieldInteger equipmentOrderNumberField;
+    private fieldInteger equipmentOrderNumberField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public CpWebserviceBasis.fieldString EquipmentId {
+    public fieldString EquipmentId {
         get {
             return this.equipmentIdField;
         }
@@ -940,7 +939,7 @@ public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChange
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public CpWebserviceBasis.fieldInteger EquipmentDescription {
+    public fieldInteger EquipmentDescription {
         get {
             return this.equipmentDescriptionField;
         }
@@ -952,7 +951,7 @@ public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChange
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-    public CpWebserviceBasis.fieldInteger EquipmentOrderNumber {
+    public fieldInteger EquipmentOrderNumber {
         get {
             return this.equipmentOrderNumberField;
         }
@@ -982,15 +981,15 @@ public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChange
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private CpWebserviceBasis.fieldInteger equipmentIdField;
+    private fieldInteger equipmentIdField;
     
-    private CpWebserviceBasis.fieldString equipmentDescriptionField;
+    private fieldString equipmentDescriptionField;
     
-    private CpWebserviceBasis.fieldInteger equipmentOrderNumberField;
+    private fieldInteger equipmentOrderNumberField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public CpWebserviceBasis.fieldInteger EquipmentId {
+    public fieldInteger EquipmentId {
         get {
             return this.equipmentIdField;
         }
@@ -1002,7 +1001,7 @@ public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChang
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public CpWebserviceBasis.fieldString EquipmentDescription {
+    public fieldString EquipmentDescription {
         get {
             return this.equipmentDescriptionField;
         }
@@ -1014,7 +1013,7 @@ public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChang
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-    public CpWebserviceBasis.fieldInteger EquipmentOrderNumber {
+    public fieldInteger EquipmentOrderNumber {
         get {
             return this.equipmentOrderNumberField;
         }
@@ -1044,13 +1043,13 @@ public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChang
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class TextItem : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private CpWebserviceBasis.fieldString keyField;
+    private fieldString keyField;
     
-    private CpWebserviceBasis.fieldString textField;
+    private fieldString textField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public CpWebserviceBasis.fieldString Key {
+    public fieldString Key {
         get {
             return this.keyField;
         }
@@ -1062,7 +1061,7 @@ public class TextItem : object, System.ComponentModel.INotifyPropertyChanged {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public CpWebserviceBasis.fieldString Text {
+    public fieldString Text {
         get {
             return this.textField;
         }
@@ -1140,7 +1139,7 @@ public class FeatureList : object, System.ComponentModel.INotifyPropertyChanged 
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.dat.de/vxs")]
 public class TargetMarketplaceFeatureItem : object, System.ComponentModel.INotifyPropertyChanged
 {
-    private CpWebserviceBasis.fieldString tMNameField;
+    private fieldString tMNameField;
 
     private string tMTypeField;
 
@@ -1158,7 +1157,7 @@ public class TargetMarketplaceFeatureItem : object, System.ComponentModel.INotif
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-    public CpWebserviceBasis.fieldString TMName
+    public fieldString TMName
     {
         get
         {
