@@ -471,6 +471,14 @@ namespace RensaFen.DatWebService {
         BASE_VEHICLE,
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://sphinx.dat.de/services/VehicleIdentificationService")]
+    public enum marketResearch {
+        
+        NONE,
+    }
+    
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(vinSelectionRequest))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(vehicleTranslationRequest))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

@@ -213,9 +213,6 @@ namespace RensaFen.DatWebService {
     public partial class customerDataRequest {
     }
     
-    public partial class customerDataResponse {
-    }
-    
     public partial class datCredentials {
     }
     
@@ -493,9 +490,6 @@ namespace RensaFen.DatWebService {
     }
     
     public partial class getContactData {
-    }
-    
-    public partial class getContactDataResponse {
     }
     
     public partial class getContract {
@@ -1048,9 +1042,6 @@ namespace RensaFen.DatWebService {
     }
     
     public partial class manageAttachmentsResponse {
-    }
-    
-    public enum marketResearch {
     }
     
     public partial class nationalCodeAustriaSelectionRequest {
