@@ -1,7 +1,10 @@
 -- CPDB schema (PostgreSQL 15) for the data layer DorleRix: the tables the code of 013_DorleRix, 005_LormeMex
 -- and 009 reads and writes, with the columns of its SQL and Data classes, and the SQLBase catalog
 -- views SYSCOLUMNS and SYSFKCONSTRAINTS. Unquoted names (folded to lower case); truth values as
--- smallint (1/0) or char(1) ('J'/'N', '1'/'0') as the code writes them. Loaded by create-database.sh.
+-- smallint (1/0) or char(1) ('J'/'N', '1'/'0') as the code writes them. Primary keys as the code's
+-- Update/Load WHERE clauses use them (the log T_GU_HIS has none); every GU_ID column but T_GU_GD's
+-- own references T_GU_GD(ID). T_CPTEXTE and T_SSHTEXTE are the text tables ExportTexte names.
+-- Loaded by create-database.sh.
 
 create table t_gu_gd (
   id integer not null,
@@ -679,9 +682,71 @@ create table t_einst_str (
 );
 
 create table t_export (
+  id integer,
+  gu_id integer references t_gu_gd(id),
+  adatum timestamp,
+  asname varchar(254),
+  aufbau varchar(254),
+  baujahr1 timestamp,
+  betrag_gez numeric,
+  dat_art varchar(254),
+  dat_fabrikat varchar(254),
+  dat_ggewicht integer,
+  dat_hubraum integer,
+  dat_lgewicht integer,
+  dat_motor varchar(254),
+  dat_nutzlast integer,
+  dat_plaetze integer,
+  dat_radstand varchar(254),
+  dat_tueren integer,
+  dat_typ varchar(254),
+  dat_untertyp varchar(254),
+  export integer,
+  ezulass1 timestamp,
+  farbe varchar(254),
+  fart varchar(254),
+  faufbau varchar(254),
+  feinstaub integer,
+  ffabrikat varchar(254),
+  filiale_id integer,
+  firma_id integer,
+  fkba varchar(254),
   fkz varchar(254),
   fkz_s varchar(254),
-  fnr varchar(254)
+  fnr varchar(254),
+  ftyp varchar(254),
+  funtertyp varchar(254),
+  gdatum timestamp,
+  ggewicht integer,
+  gnr varchar(254),
+  hubraum integer,
+  leistung1 integer,
+  leistung2 integer,
+  leistung3 varchar(254),
+  lgewicht integer,
+  motor varchar(254),
+  mups_bild varchar(254),
+  nutzlast integer,
+  plaetze integer,
+  radstand varchar(254),
+  rebetrb numeric,
+  rebetrm numeric,
+  rebetrn numeric,
+  redatum timestamp,
+  renr varchar(254),
+  rgname varchar(254),
+  schadnr varchar(254),
+  schadstoff varchar(254),
+  schw_fabrikat varchar(254),
+  schw_typ varchar(254),
+  sshmod integer,
+  sv_id integer,
+  tueren integer,
+  versch integer,
+  versnr varchar(254),
+  verz varchar(254),
+  vnname varchar(254),
+  vsname varchar(254)
 );
 
 create table t_filiale (
@@ -1604,12 +1669,11 @@ create table t_gu_gd2 (
 );
 
 create table t_gu_his (
-  gu_id integer not null references t_gu_gd(id),
+  gu_id integer references t_gu_gd(id),
   bemerkung varchar(254),
-  his_id integer not null,
+  his_id integer,
   user_id integer,
-  zeit timestamp,
-  primary key (gu_id, his_id)
+  zeit timestamp
 );
 
 create table t_gu_kalk (
