@@ -1,5 +1,6 @@
 using System;
 using Jalvivik.Foto.Objects;
+using Jalvivik.Foto.Utils;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

@@ -177,6 +177,21 @@ namespace Jalvivik.Foto.Handlers
 				case ObjectType.Ellipse:
 					o = new EllipseObject();
 					break;
+				case ObjectType.Warnung:
+					o = new WarnungLeer();
+					break;
+				case ObjectType.WarnungMotor:
+					o = new WarnungMotor();
+					break;
+				case ObjectType.WarnungAirbag:
+					o = new WarnungAirbag();
+					break;
+				case ObjectType.WarnungWasser:
+					o = new WarnungWasser();
+					break;
+				case ObjectType.WarnungUeberschlag:
+					o = new WarnungUeberschlag();
+					break;
 			}
 			return o;
 		}

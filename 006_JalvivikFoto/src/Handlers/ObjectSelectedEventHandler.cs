@@ -79,7 +79,7 @@ namespace Jalvivik.Foto.Handlers
 
 			// Handles draw after the restore, in screen space, so their size does not change with
 			// zoom.
-			Modifier[] modifiers = Object.GetModifiers();
+			Modifier[] modifiers = Object.GetModifiers().ToArray();
 			foreach (Modifier m in modifiers)
 				m.Draw(g, Object.Transformation, Mapping);
 		}
@@ -89,7 +89,7 @@ namespace Jalvivik.Foto.Handlers
 		public override InputEventHandler OnMouseMove(MouseEventArgs e, InputEventArgs a)
 		{
 			Point p = new Point(e.X, e.Y);
-			Modifier[] Modifiers = Object.GetModifiers();
+			Modifier[] Modifiers = Object.GetModifiers().ToArray();
 
 			Modifier MouseM = null;
 			// The last handle hit wins where handles overlap.
@@ -112,7 +112,7 @@ namespace Jalvivik.Foto.Handlers
 		public override InputEventHandler OnMouseDown(MouseEventArgs e, InputEventArgs a)
 		{
 			Point p = new Point(e.X, e.Y);
-			Modifier[] Modifiers = Object.GetModifiers();
+			Modifier[] Modifiers = Object.GetModifiers().ToArray();
 
 			Modifier MouseM = null;
 			foreach (Modifier m in Modifiers)

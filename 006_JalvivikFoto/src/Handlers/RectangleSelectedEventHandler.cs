@@ -49,7 +49,7 @@ namespace Jalvivik.Foto.Handlers {
       // Hit-testing uses the rounded screen rectangle so grips match what is drawn.
       SelMode s = GetSelMode(r, e.X, e.Y);
       a.Cursor = GetSelCursor(s);
-      if (s is not SelMode.Null) {
+      if (s is not SelMode.None) {
         return new RectangleModifyEventHandler(Factory, SelectedRectangle, s);
       } else {
         return new RectangleDragEventHandler(Factory);

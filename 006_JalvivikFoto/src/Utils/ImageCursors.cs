@@ -39,22 +39,21 @@ namespace Jalvivik.Foto.Utils
 
         static ImageCursors()
         {
-            // The module handle makes LoadCursor look in this assembly's own Win32 resources. Each
-            // number is a resource ID tied to one property.
-            IntPtr hinst = Marshal.GetHINSTANCE(typeof(ImageCursors).Module);
-            _crossCursor = new Cursor(LoadCursor(hinst, new IntPtr(101)));
-            _textCursor = new Cursor(LoadCursor(hinst, new IntPtr(102)));
-            _objectCursor = new Cursor(LoadCursor(hinst, new IntPtr(103)));
-            _imageCursor = new Cursor(LoadCursor(hinst, new IntPtr(104)));
-            _quadriCursor = new Cursor(LoadCursor(hinst, new IntPtr(105)));
-            _beamCursor = new Cursor(LoadCursor(hinst, new IntPtr(106)));
-            _pfeilCursor = new Cursor(LoadCursor(hinst, new IntPtr(107)));
-            _sPfeilCursor = new Cursor(LoadCursor(hinst, new IntPtr(108)));
-            _linieCursor = new Cursor(LoadCursor(hinst, new IntPtr(109)));
-            _ellipseCursor = new Cursor(LoadCursor(hinst, new IntPtr(110)));
-            _rectangleCursor = new Cursor(LoadCursor(hinst, new IntPtr(111)));
-            _warnungCursor = new Cursor(LoadCursor(hinst, new IntPtr(112)));
-            _stiftCursor = new Cursor(LoadCursor(hinst, new IntPtr(113)));
+            // The drawn cursors lived in the Win32 resources read through user32, which Mono lacks;
+            // the standard cursors stand in for them.
+            _crossCursor = Cursors.Cross;
+            _textCursor = Cursors.IBeam;
+            _objectCursor = Cursors.Cross;
+            _imageCursor = Cursors.Cross;
+            _quadriCursor = Cursors.Cross;
+            _beamCursor = Cursors.IBeam;
+            _pfeilCursor = Cursors.UpArrow;
+            _sPfeilCursor = Cursors.UpArrow;
+            _linieCursor = Cursors.Cross;
+            _ellipseCursor = Cursors.Cross;
+            _rectangleCursor = Cursors.Cross;
+            _warnungCursor = Cursors.Cross;
+            _stiftCursor = Cursors.Cross;
         }
 
         static public Cursor Text
