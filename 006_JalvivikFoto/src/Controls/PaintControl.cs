@@ -888,6 +888,8 @@ namespace Jalvivik.Foto.Controls
                 ToolChanged(this, new ToolEventArgs(ToolType.Pointer));
             }
             Bitmap bmp = new Bitmap(CurrentImage.Width, CurrentImage.Height, PixelFormat.Format32bppPArgb);
+            // Mono gives a new bitmap 0 dpi, which SetImage cannot take over.
+            bmp.SetResolution(OrigImage.HorizontalResolution, OrigImage.VerticalResolution);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
