@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CombiPlusGui.Datenquellen;
+using CombiPlusGui.Forms.GutachtenSuche;
 using CombiPlusGui.Forms.SollerenApi;
+using DorleRix.Basis;
+using DorleRix.DataAccess;
 using DorleRix.Ini;
 using Xunit;
 
@@ -44,6 +47,41 @@ namespace BackEnd.Tests
                 Items.Where(i => i.PlateNumber == amtlichesKennzeichen).ToList();
         }
 
+        /// <summary>The report search over the data layer and the test database.</summary>
+        private class DbGutachtenSuche : IGutachtenSuche
+        {
+            public List<GutachtenSucheItem> GetGutachtenList(string gutachtenNummer, string amtlichesKennzeichen)
+            {
+                using (var engine = Connect())
+                {
+                    var fahrzeuge = new FahrzeugDataAccess(engine);
+                    return new GutachtenDataAccess(engine).LoadAlle(gutachtenNummer, amtlichesKennzeichen).Select(g =>
+                    {
+                        var fahrzeug = fahrzeuge.GetErster(g.GutachtenId);
+                        return new GutachtenSucheItem { CaseId = g.GutachtenId.ToString(), CaseNumber = g.GuNummer, ExpertiseDate = g.GuDatum,
+                                                        PlateNumber = fahrzeug.Fkz, Claimant = g.Asname };
+                    }).ToList();
+                }
+            }
+        }
+
+        private static DatabaseEngine Connect()
+        {
+            var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM"));
+            engine.Connect();
+            return engine;
+        }
+
+        private static void Execute(DatabaseEngine engine, string sql, int id, string text = null)
+        {
+            engine.Command.CommandText = sql;
+            engine.ClearParameters();
+            engine.AddParamter("pID", id);
+            if (text != null)
+                engine.AddParamter("pTEXT", text);
+            engine.ExecuteNonQuery();
+        }
+
         private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
         private static CaseSearchDataGridItem Case(string taskId, string vin, string plate) =>
@@ -64,6 +102,7 @@ namespace BackEnd.Tests
 
                 var grid = Find<DataGridView>(form, "gridCases");
                 Assert.Equal(2, grid.Rows.Count);
+                grid.ClearSelection();
                 grid.Rows[1].Selected = true;
                 Find<Button>(form, "btnUebernehmen").PerformClick();
             }
@@ -114,12 +153,63 @@ namespace BackEnd.Tests
                 Assert.Equal(new[] { "CaseNumber", "PlateNumber", "ManufacturerName", "InsuranceHolder", "Claimant" }.OrderBy(n => n), visible.OrderBy(n => n));
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.NotNull(Find<Button>(form, "buttonToolbar_Close1").Image);
+                grid.ClearSelection();
                 grid.Rows[0].Selected = true;
                 Find<Button>(form, "btnJoinCases").PerformClick();
             }
 
             Assert.Equal("42", id);
             Assert.Equal("GU-42", nummer);
+        }
+
+        [Fact]
+        public void GutachtenSuchenFormListsTheReportsOfTheSearchTerm()
+        {
+            int id = 910000000 + new Random().Next(80000000);
+            string stem = "I10G" + id;
+            using (var engine = Connect())
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    Execute(engine, "insert into T_GU_GD (ID, GNR, GDATUM, STAT_ID) values (:pID, :pTEXT, current_date, 0)", id + i, stem + "-" + i);
+                    Execute(engine, "insert into T_GU_GD2 (ID, ASNAME) values (:pID, :pTEXT)", id + i, "Anspruchsteller " + i);
+                    Execute(engine, "insert into T_GU_FZ (ID, GKZ, FKZ, FKZ_S) values (:pID, 0, :pTEXT, :pTEXT)", id + i, "K-GU" + i);
+                }
+            }
+
+            int pickedId = 0;
+            string pickedNr = null;
+            try
+            {
+                using (var form = new GutachtenSuchenForm(new DbGutachtenSuche(), new PrModulIniData(), stem))
+                {
+                    form.ItemSelectionEvent += (gutachtenId, gutachtenNr) => { pickedId = gutachtenId; pickedNr = gutachtenNr; };
+                    form.Show();
+                    Application.DoEvents();
+
+                    var grid = Find<DataGridView>(form, "gridVorschau");
+                    var rows = grid.Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells["CaseNumber"].Value).ToList();
+                    Assert.Equal(new[] { stem + "-0", stem + "-1" }, rows.Select(r => r.Cells["CaseNumber"].Value));
+                    Assert.Equal(new[] { "K-GU0", "K-GU1" }, rows.Select(r => r.Cells["PlateNumber"].Value));
+                    Assert.Equal("Anspruchsteller 1", rows[1].Cells["Claimant"].Value);
+                    Assert.Equal("Gutachten-Nr.", grid.Columns["CaseNumber"].HeaderText);
+                    Assert.False(grid.Columns["CaseId"].Visible);
+
+                    grid.ClearSelection();
+                    rows[1].Selected = true;
+                    Find<Button>(form, "btnJoinCases").PerformClick();
+                }
+            }
+            finally
+            {
+                using (var engine = Connect())
+                    foreach (string table in new[] { "T_GU_FZ", "T_GU_GD2", "T_GU_GD" })
+                        for (int i = 0; i < 2; i++)
+                            Execute(engine, "delete from " + table + " where ID = :pID", id + i);
+            }
+
+            Assert.Equal(id + 1, pickedId);
+            Assert.Equal(stem + "-1", pickedNr);
         }
     }
 }
