@@ -1,4 +1,3 @@
-using System.Drawing;
 using CombiPlusGui.Controls;
 
 namespace CombiPlusGui.Basis
@@ -12,8 +11,9 @@ namespace CombiPlusGui.Basis
 
         public CpFormToolbarClose()
         {
-            btnClose = new ButtonToolbar_Close { Name = "btnClose", Location = new Point(700, 8), TabIndex = 1 };
-            btnClose.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            // Docked, so it stays at the right end whatever width the form gets.
+            btnClose = new ButtonToolbar_Close { Name = "btnClose", Dock = System.Windows.Forms.DockStyle.Right, TabIndex = 1 };
+            toolStripContainer1.ContentPanel.Padding = new System.Windows.Forms.Padding(0, 8, 12, 9);
             toolStripContainer1.ContentPanel.Controls.Add(btnClose);
         }
     }
