@@ -97,5 +97,39 @@ namespace BackEnd.Tests
             Assert.Equal(59m, back.@case.result.vehicle.costs_downtime);
             Assert.Equal("GU-1", back.claimnetDistribution.order_id);
         }
+
+        [Fact]
+        public void GtmotiveCreateRequestAndEstimateAnswer()
+        {
+            var auth = new RensaFenGtmotive.Objects.Request.requestAutenticationData
+            {
+                userId = new RensaFenGtmotive.Objects.Request.requestAutenticationDataUserId { value = "u1" },
+                gsId = new RensaFenGtmotive.Objects.Request.requestAutenticationDataGsId { value = "gs" }
+            };
+            var vehicleInfo = new RensaFenGtmotive.Objects.Request.requestRequestInfoEstimateEstimateInfoVehicleInfo
+            {
+                vin = new RensaFenGtmotive.Objects.Request.requestRequestInfoEstimateEstimateInfoVehicleInfoVin { value = "VF1ABC" }
+            };
+            var request = new RensaFenGtmotive.GtmotiveWebRequestsFaktory(auth).CreateRequest(
+                RensaFenGtmotive.GtmotiveWebConstants.OperationCreate, "E-1", vehicleInfo, null, null, true);
+            XElement xml = XElement.Parse(XmlTransformation.TransformationToXmlText(request, true));
+            Assert.Equal("request", xml.Name.LocalName);
+            Assert.Equal("u1", (string)xml.Element("autenticationData").Element("userId").Element("value"));
+            XElement estimate = xml.Element("requestInfo").Element("estimate");
+            Assert.Equal("create", (string)estimate.Element("operation").Element("value"));
+            Assert.Equal("E-1", (string)estimate.Element("estimateInfo").Element("estimateId").Element("value"));
+            Assert.Equal("VF1ABC", (string)estimate.Element("estimateInfo").Element("vehicleInfo").Element("vin").Element("value"));
+            Assert.Equal("true", (string)estimate.Element("behaviour").Element("useIdCar").Element("value"));
+
+            var answer = XmlTransformation.TransformationToObject<RensaFenGtmotive.Objects.Response.estimate>(
+                "<estimate><calculated><id>1</id><value>calculado</value></calculated><vehicleInfo><make><value><value>SEAT</value></value></make>" +
+                "<equipmentList><item><family>MOT</family><description><value>1598 CC 85 KW</value></description><value>M1</value></item></equipmentList></vehicleInfo>" +
+                "<result><labourTime><total>120.50</total></labourTime><parts><total>300</total></parts><taxBase>420.50</taxBase></result></estimate>");
+            Assert.Equal("1", answer.calculated.id);
+            Assert.Equal("SEAT", answer.vehicleInfo.make.value.value);
+            Assert.Equal("M1", answer.vehicleInfo.equipmentList.item[0].value[0].InnerText);
+            Assert.Equal(120.50m, answer.result.labourTime.total);
+            Assert.Equal(420.50m, answer.result.taxBase);
+        }
     }
 }

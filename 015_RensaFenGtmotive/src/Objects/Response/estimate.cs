@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using RensaFenGtmotive.Objects.Estimate;
 
 namespace RensaFenGtmotive.Objects.Response
 {
