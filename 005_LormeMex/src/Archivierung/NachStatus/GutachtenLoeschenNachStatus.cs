@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using LormeMex.Archivierung.Common;
@@ -439,7 +439,7 @@ namespace LormeMex.Archivierung.NachStatus
         {
             bool result = false;
             errorText = string.Empty;
-            if (FileManipulation.RootExists(pfad, ref errorText))
+            if (FileManipulation.RootExists(pfad, out errorText))
             {
                 if (!FileManipulation.DirectoryExists(pfad))
                 {
@@ -447,7 +447,7 @@ namespace LormeMex.Archivierung.NachStatus
                 }
                 else
                 {
-                    if (FileManipulation.DeleteCompleteDirectoryWithSubDirectories(pfad, ref errorText))
+                    if (FileManipulation.DeleteCompleteDirectoryWithSubDirectories(pfad, out errorText))
                     {
                         result = true;
                     }

@@ -455,11 +455,11 @@ namespace LormeMex.Archivierung.ZENMEVEL
 			errorText = string.Empty;
 			// A path whose root drive or share is unreachable counts as failed, with the reason in
 			// errorText.
-			if (FileManipulation.RootExists(pfad, ref errorText))
+			if (FileManipulation.RootExists(pfad, out errorText))
 			{
 				if (FileManipulation.DirectoryExists(pfad))
 				{ // Verzeichnis löschen
-					if (FileManipulation.DeleteCompleteDirectoryWithSubDirectories(pfad, ref errorText))
+					if (FileManipulation.DeleteCompleteDirectoryWithSubDirectories(pfad, out errorText))
 					{
 						ret = true;
 					}
