@@ -51,7 +51,7 @@ namespace BackEnd.Tests
             {
                 foreach (int id in new[] { _old, _new, _otherStatus })
                 {
-                    Sql(engine, "delete from T_EXPORT where GU_ID = :p0", id);
+                    Sql(engine, "delete from T_GU_ERGEBNIS_PLAUSIBILITAET where GU_ID = :p0", id);
                     Sql(engine, "delete from T_GU_GD2 where ID = :p0", id);
                     Sql(engine, "delete from T_GU_GD where ID = :p0", id);
                 }
@@ -82,12 +82,12 @@ namespace BackEnd.Tests
             engine.ExecuteNonQuery();
         }
 
-        /// <summary>A report with its T_GU_GD2 row (FPVERZ = its id), a T_EXPORT child row and its two folders.</summary>
+        /// <summary>A report with its T_GU_GD2 row (FPVERZ = its id), a T_GU_ERGEBNIS_PLAUSIBILITAET child row and its two folders.</summary>
         private void Report(DatabaseEngine engine, int id, string datum, int status)
         {
             Sql(engine, "insert into T_GU_GD (ID, GNR, GDATUM, STAT_ID) values (:p0, :p1, :p2, :p3)", id, "G" + id, DateTime.Parse(datum), status);
             Sql(engine, "insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, id.ToString());
-            Sql(engine, "insert into T_EXPORT (GU_ID) values (:p0)", id);
+            Sql(engine, "insert into T_GU_ERGEBNIS_PLAUSIBILITAET (GU_ID) values (:p0)", id);
             foreach (var dir in new[] { "FOTOS/", "PDFS/" })
                 File.WriteAllText(Path.Combine(Directory.CreateDirectory(_root + dir + id).FullName, "a.txt"), "x");
         }
@@ -134,10 +134,10 @@ namespace BackEnd.Tests
             Assert.Equal(0, Main("DELETE", EndDatum, _export, TestDb.Name));
             Assert.False(Folders(_old));
             Assert.Equal(0, Count("T_GU_GD", "ID", _old));
-            Assert.Equal(0, Count("T_EXPORT", "GU_ID", _old));
+            Assert.Equal(0, Count("T_GU_ERGEBNIS_PLAUSIBILITAET", "GU_ID", _old));
             Assert.True(Folders(_new));
             Assert.Equal(1, Count("T_GU_GD", "ID", _new));
-            Assert.Equal(1, Count("T_EXPORT", "GU_ID", _new));
+            Assert.Equal(1, Count("T_GU_ERGEBNIS_PLAUSIBILITAET", "GU_ID", _new));
         }
 
         [Fact]
@@ -157,7 +157,7 @@ namespace BackEnd.Tests
             Assert.Equal(0, Main("DELETE_GU_STATUS", EndDatum, _export, _status.ToString(), TestDb.Name));
             Assert.False(Folders(_old));
             Assert.Equal(0, Count("T_GU_GD", "ID", _old));
-            Assert.Equal(0, Count("T_EXPORT", "GU_ID", _old));
+            Assert.Equal(0, Count("T_GU_ERGEBNIS_PLAUSIBILITAET", "GU_ID", _old));
             Assert.True(Folders(_otherStatus));
             Assert.Equal(1, Count("T_GU_GD", "ID", _otherStatus));
             Assert.Equal(1, Count("T_GU_GD", "ID", _new));
