@@ -30,6 +30,7 @@ namespace BackEnd.Tests
             _export = "ARCHIV" + _old;
             Directory.CreateDirectory(_export);
             using (var engine = Connect())
+            try
             {
                 for (int i = 0; i < 2; i++)
                 {
@@ -42,6 +43,11 @@ namespace BackEnd.Tests
                 Report(engine, _old, "1901-01-10", _status);
                 Report(engine, _new, "1901-03-10", _status);
                 Report(engine, _otherStatus, "1901-01-20", _status + 1);
+            }
+            catch
+            {
+                Dispose();
+                throw;
             }
         }
 
@@ -63,7 +69,7 @@ namespace BackEnd.Tests
                 }
             }
             Directory.Delete(_export, true);
-            Directory.Delete(_root, true);
+            if (Directory.Exists(_root)) Directory.Delete(_root, true);
         }
 
         private static DatabaseEngine Connect()
