@@ -9,5 +9,14 @@ namespace DorleRix.Enums
         ValuateExpert = 1,
         RentalPrices = 2,
         Authorization = 3,
+        Online = 4,
+        KalkulationSchwacke = 5,
+        Calculation = 6,
+        Vehicle = 7,
+        CbVehicleIdentification = 8,
+        DatenbankDateBerechnen = CalculateExpert,
+        DatenbankDateBewertung = ValuateExpert,
+        DatenbankDateMietwagenpreise = RentalPrices,
+        DatenbankDateAuthorisierung = Authorization,
     }
 }

@@ -1,9 +1,5 @@
 using CombiPlusCore;
-using CombiPlusCore.Localization;
 using DorleRix.Data;
-using DorleRix.Data.Dao;
-using DorleRix.Data.Filter;
-using DorleRix.Data.Helper;
 using DorleRix.Settings;
 using RensaFen.DatWebService;
 

@@ -1,8 +1,6 @@
-using LansaRenBasis.Common;
-using LansaRenCore;
-using LansaRenExternalServices.CartvExpertCalcByFesWorkflow;
-using LansaRenExternalServices.CartvExpertCalcByFesWorkflow.MessageObjects;
-using LansaRenTXTextControl;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
+using CombiPlusTXTextControl;
 
 namespace LormeMex.DAT.CalculateExpert
 {

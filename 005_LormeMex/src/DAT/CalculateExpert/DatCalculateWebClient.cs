@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using CombiPlusBasis.Common;
 using CombiPlusCore;
+using XmlManipulation = CombiPlusCore.XmlManipulation;
 using DorleRix.Settings;
 using RensaFen.DatWebService;
 

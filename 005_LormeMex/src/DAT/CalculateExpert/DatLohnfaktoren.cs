@@ -1,6 +1,5 @@
 using CombiPlusCore;
 using DorleRix.Data;
-using DorleRix.Data.Helper;
 using CombiPlusGui;
 using LormeMex.DAT.Basis;
 using RensaFen.DatWebService;

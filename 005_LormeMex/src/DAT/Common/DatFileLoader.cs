@@ -1,6 +1,5 @@
 using DorleRix.Basis;
 using DorleRix.DataAccess;
-using DorleRix.Query;
 using DorleRix.Settings;
 using LormeMex.Gutachten;
 using System.IO;

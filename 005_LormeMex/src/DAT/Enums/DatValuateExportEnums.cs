@@ -15,13 +15,21 @@ namespace LormeMex.DAT.Enums
          [Description("LEASING_RETURN")] LeasingReturn,
          [Description("CONDITION_REPORT")] ConditionReport,
          [Description("ESTIMATION_CERTIFICATE")] EstimationCertificate,
-         [Description("VALUATION_EXPERTISE")] ValuationExpertise
+         [Description("VALUATION_EXPERTISE")] ValuationExpertise,
+         [Description("VALUATION")] BewertungUndProtokoll = Valuation,
+         [Description("BASECHECK")] Basischeck = Basecheck,
+         [Description("LEASING_RETURN")] Leasingrueckgabe = LeasingReturn,
+         [Description("CONDITION_REPORT")] Zustandsbericht = ConditionReport,
+         [Description("ESTIMATION_CERTIFICATE")] Schaetzdaten = EstimationCertificate,
+         [Description("VALUATION_EXPERTISE")] Bewertungsgutachten = ValuationExpertise
       }
 
       public enum AddOnsValue
       {
          [Description("DAT")] Dat,
-         [Description("EXPERT")] Expert
+         [Description("EXPERT")] Expert,
+         [Description("DAT")] ValuateDatBewertung = Dat,
+         [Description("EXPERT")] ValuateExpertBewertung = Expert
       }
 
       public enum AddOnsLayouts
@@ -33,7 +41,12 @@ namespace LormeMex.DAT.Enums
          [Description("ListLayoutWithoutPictures")] ListLayoutWithoutPictures,
          [Description("ListLayoutWithPictures")] ListLayoutWithPictures,
          [Description("ExtendedLayout")] ExtendedLayout,
-         [Description("SpecialLayout")] SpecialLayout
+         [Description("SpecialLayout")] SpecialLayout,
+         [Description("")] WithoutValue = EmptyValue,
+         [Description("ListLayoutWithoutPictures")] ListenayoutOhneFotos = ListLayoutWithoutPictures,
+         [Description("ListLayoutWithPictures")] ListenayoutMitFotos = ListLayoutWithPictures,
+         [Description("ExtendedLayout")] Erweiterungslayout = ExtendedLayout,
+         [Description("SpecialLayout")] Sonderlayout = SpecialLayout
       }
 
       public enum AddOnsValueTaxationType
@@ -42,7 +55,12 @@ namespace LormeMex.DAT.Enums
          [Description("RULE")] Rule,
          [Description("DIFFERENCE")] Difference,
          [Description("DIFFERENCE_TAX_AVG_VAT")] DifferenceTaxAvfVat,
-         [Description("PRIVATE")] Private
+         [Description("PRIVATE")] Private,
+         [Description("")] WithoutValue = EmptyValue,
+         [Description("RULE")] Regelbesteuerung = Rule,
+         [Description("DIFFERENCE")] Differenzbesteuerung = Difference,
+         [Description("DIFFERENCE_TAX_AVG_VAT")] DifferenzbesteuerungSteuerAvfVat = DifferenceTaxAvfVat,
+         [Description("PRIVATE")] Privatverkauf = Private
       }
 
       /// <summary>
@@ -56,7 +74,13 @@ namespace LormeMex.DAT.Enums
          [Description("ReplacementValue")] ReplacementValue = 3,
          [Description("ActualCashValue")] ActualCashValue = 4,
          [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] ValuesDealerProcurementPriceAndDealerSalesPrice = 5,
-         [Description("ValueAccordingToMarket")] ValueAccordingToMarket = 6
+         [Description("ValueAccordingToMarket")] ValueAccordingToMarket = 6,
+         [Description("ValuesDealerProcurementPrice")] EinkaufsPreise = ValuesDealerProcurementPrice,
+         [Description("ValuesDealerSalesPrice")] VerkaufsPreiseNetto = ValuesDealerSalesPrice,
+         [Description("ReplacementValue")] Wiederbeschaffungswert = ReplacementValue,
+         [Description("ActualCashValue")] Zeitwert = ActualCashValue,
+         [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] EinkaufspreiseUndVerkaufspreiseBrutto = ValuesDealerProcurementPriceAndDealerSalesPrice,
+         [Description("ValueAccordingToMarket")] WertNachMarktlage = ValueAccordingToMarket
       }
 
       /// <summary>
@@ -68,7 +92,11 @@ namespace LormeMex.DAT.Enums
          [Description("WithoutValue")] WithoutValue = 0,
          [Description("ValuesDealerProcurementPrice")] ValuesDealerProcurementPrice = 1,
          [Description("ValuesDealerSalesPrice")] ValuesDealerSalesPrice = 2,
-         [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] ValuesDealerProcurementPriceAndDealerSalesPrice = 3
+         [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] ValuesDealerProcurementPriceAndDealerSalesPrice = 3,
+         [Description("WithoutValue")] WithoutValueUntilVersion181 = WithoutValue,
+         [Description("ValuesDealerProcurementPrice")] EinkaufsPreise = ValuesDealerProcurementPrice,
+         [Description("ValuesDealerSalesPrice")] VerkaufsPreise = ValuesDealerSalesPrice,
+         [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] EinkaufspreiseUndVerkaufspreise = ValuesDealerProcurementPriceAndDealerSalesPrice
       }
 
       public enum AddOnsValueIndicationEvaluation
@@ -78,7 +106,13 @@ namespace LormeMex.DAT.Enums
          [Description("ReplacementValue")] ReplacementValue = 3,
          [Description("ActualCashValue")] ActualCashValue = 4,
          [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] ValuesDealerProcurementPriceAndDealerSalesPrice = 5,
-         [Description("ValueAccordingToMarket")] ValueAccordingToMarket = 6
+         [Description("ValueAccordingToMarket")] ValueAccordingToMarket = 6,
+         [Description("ValuesDealerProcurementPrice")] EinkaufsPreise = ValuesDealerProcurementPrice,
+         [Description("ValuesDealerSalesPrice")] VerkaufsPreiseNetto = ValuesDealerSalesPrice,
+         [Description("ReplacementValue")] Wiederbeschaffungswert = ReplacementValue,
+         [Description("ActualCashValue")] Zeitwert = ActualCashValue,
+         [Description("ValuesDealerProcurementPriceAndDealerSalesPrice")] EinkaufspreiseUndVerkaufspreiseBrutto = ValuesDealerProcurementPriceAndDealerSalesPrice,
+         [Description("ValueAccordingToMarket")] WertNachMarktlage = ValueAccordingToMarket
       }
 
       /// <summary>
@@ -99,7 +133,20 @@ namespace LormeMex.DAT.Enums
          [Description("EstimationCertificateNew")] EstimationCertificateNew = 9,
          [Description("ValuationExpertise")] ValuationExpertise = 10,
          [Description("ValuationExpertiseNew")] ValuationExpertiseNew = 11,
-         [Description("BafaGutachtenReport")] BafaGutachtenReport = 12
+         [Description("BafaGutachtenReport")] BafaGutachtenReport = 12,
+         [Description("UsedVehicleEvaluationForValuateExpert")] SilverDatBewertung = UsedVehicleEvaluationForValuateExpert,
+         [Description("ProtocolForExpert")] SilverDatProtokoll = ProtocolForExpert,
+         [Description("BafaGutachtenReport")] SilverDatBewertungUrkunde = BafaGutachtenReport,
+         [Description("BaseCheckReportNew")] SilverDatBasischeckUrkunde = BaseCheckReportNew,
+         [Description("BaseCheckReport")] SilverDatBasischeckWeitereSeiten = BaseCheckReport,
+         [Description("LeasingReturnReportNew")] SilverDatLeasingrueckgabeUrkunde = LeasingReturnReportNew,
+         [Description("LeasingReturnReport")] SilverDatLeasingrueckgabeWeitereSeiten = LeasingReturnReport,
+         [Description("ConditionReportNew")] SilverDatZustandsberichtUrkunde = ConditionReportNew,
+         [Description("ConditionReport")] SilverDatZustandsberichtWeitereSeiten = ConditionReport,
+         [Description("ValuationExpertiseNew")] SilverDatBewertungsgutachtenUrkunde = ValuationExpertiseNew,
+         [Description("ValuationExpertise")] SilverDatBewertungsgutachtenWeitereSeiten = ValuationExpertise,
+         [Description("EstimationCertificateNew")] SilverDatSchaetzdatenUrkunde = EstimationCertificateNew,
+         [Description("EstimationCertificate")] SilverDatSchaetzdatenWeitereSeiten = EstimationCertificate
       }
    }
 }

@@ -7,6 +7,7 @@ using DorleRix.Basis;
 using DorleRix.DataAccess;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.CalculateExpert;
+using LormeMex.DAT.VehicleSelection;
 using DorleRix.Settings;
 using RensaFen.DatWebService;
 
@@ -18,8 +19,51 @@ namespace LormeMex.DAT.Search
    /// </summary>
    public class DatCalculateExpertAbfrage : DatAbfrage, ICaseSearch
    {
+      private readonly DatVehicleSelectionWebClient _datVehicleSelectionWebClient;
+
       public DatCalculateExpertAbfrage(DatAuthentication authentication, DatSettings settings, int gutachtenId) : base(authentication, settings, gutachtenId)
       {
+         _datVehicleSelectionWebClient = new DatVehicleSelectionWebClient(Authentication, Settings);
+      }
+
+      public override List<DatNameList> GetVehicleTypes()
+      {
+         return _datVehicleSelectionWebClient.GetVehicleTypes();
+      }
+
+      public override List<DatNameList> GetManufacturer(int vehicleType = 1)
+      {
+         return _datVehicleSelectionWebClient.GetManufacturer(vehicleType);
+      }
+
+      public override List<DatNameList> GetBaseModels(int vehicleType, int manufacturer)
+      {
+         return _datVehicleSelectionWebClient.GetBaseModels(vehicleType, manufacturer);
+      }
+
+      public override List<DatNameList> GetSubModels(int vehicleType, int manufacturer, int baseModel)
+      {
+         return _datVehicleSelectionWebClient.GetSubModels(vehicleType, manufacturer, baseModel);
+      }
+
+      public override List<DatNameList> GetOptionsByClassification(DatEuropaCodeStruktur datECode, int classificationGroup)
+      {
+         return _datVehicleSelectionWebClient.GetOptionsByClassification(datECode, classificationGroup);
+      }
+
+      public override List<DatNameList> GetEquipmentLineOptions(DatEuropaCodeStruktur datECode)
+      {
+         return _datVehicleSelectionWebClient.GetEquipmentLineOptions(datECode);
+      }
+
+      public override string GetDatEuropaCode(DatEuropaCodeStruktur datECode)
+      {
+         var datEuropaCode = _datVehicleSelectionWebClient.GetDatEuropaCode(datECode);
+         if (string.IsNullOrEmpty(datEuropaCode))
+         {
+            ErrorText = _datVehicleSelectionWebClient.ErrorText;
+         }
+         return datEuropaCode;
       }
 
       public bool CanCaseMoreAssigned()

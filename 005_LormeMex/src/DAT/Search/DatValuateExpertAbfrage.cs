@@ -3,12 +3,11 @@ using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Ini;
-using LansaRenGui.Datenquellen;
+using CombiPlusGui.Datenquellen;
 using LormeMex.DAT.Common;
 using LormeMex.DAT.VehicleSelection;
 using System;
 using LormeMex.DAT.ValuateExpert;
-using LormeMex.DAT.Valuate;
 using LormeMex.DAT.Basis;
 
 namespace LormeMex.DAT.Search

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CombiPlusCore.Error;
 using CombiPlusCore.XmlManipulation;
 using DorleRix.Data;
 using DorleRix.Settings;

@@ -1,6 +1,5 @@
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
-using LansaRenCore.XmlManipulation.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Settings;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;
