@@ -65,7 +65,7 @@ namespace CombiPlusInterop.Debitoren
             xmlFilename = string.Empty;
 
             ZugferdWorking zugferdWorking = new ZugferdWorking(DbName, UserId);
-            bool result = zugferdWorking.CreateXml(gutachtenId, false, ref xmlFilename);
+            bool result = zugferdWorking.CreateXml(gutachtenId, false, out xmlFilename);
             ErrorText = zugferdWorking.ErrorText;
 
             if (!result)
@@ -83,7 +83,7 @@ namespace CombiPlusInterop.Debitoren
             ZugferdWorking zugferdWorking = new ZugferdWorking(DbName, UserId);
             // Same as CreateXmlRechnung except the true flag, which builds the cancellation
             // invoice.
-            bool result = zugferdWorking.CreateXml(gutachtenId, true, ref xmlFilename);
+            bool result = zugferdWorking.CreateXml(gutachtenId, true, out xmlFilename);
             ErrorText = zugferdWorking.ErrorText;
 
             if (!result)
