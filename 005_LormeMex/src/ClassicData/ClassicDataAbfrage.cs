@@ -558,10 +558,10 @@ namespace LormeMex.ClassicData {
             }
 
             var textControl = new CombiPlusTXTextControl.CpTxTextControl();
-            string rtfText;
+            string rtfText = null;
 
             // ReSharper disable once InconsistentNaming
-            var convertok = textControl.ConvertDocxToRtf(new List<string>() { filenameDocx }, out rtfText, false);
+            var convertok = textControl.ConvertDocxToRtf(new List<string>() { filenameDocx }, ref rtfText, false);
             if (!convertok) {
                 ErrorText = @"Inhalt der XML Datei " + Environment.NewLine + filenameDocx + Environment.NewLine + @"konnte nicht in RTF-Text umgewandelt werden.";
                 SaveToLogFile(ErrorText);

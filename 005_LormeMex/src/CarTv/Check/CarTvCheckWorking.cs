@@ -4,6 +4,7 @@ using CombiPlusCore.XmlManipulation;
 using CombiPlusRestwertBoerseBasis.VonBoerse;
 using CombiPlusBasis.Common;
 using DorleRix.Basis;
+using DorleRix.Constants;
 using DorleRix.DataAccess;
 using DorleRix.Data;
 using DorleRix.Enums;
@@ -79,10 +80,10 @@ namespace LormeMex.CarTv.Check
       // settings; any other value throws instead of returning false.
       switch (_settings.Vorgangsnummer)
       {
-        case FahrzeugwertVorgangsnummer.GutachtenNummer:
+        case FahrzeugwertVorgangsnummer.GutachtenNr:
           cartVCheckAuftrag.FileNumber = gutachten.GuNummer;
           break;
-        case FahrzeugwertVorgangsnummer.Schadennummer:
+        case FahrzeugwertVorgangsnummer.SchadenNr:
           cartVCheckAuftrag.FileNumber = gutachten.SchadenNr;
           break;
         default:
@@ -326,7 +327,7 @@ namespace LormeMex.CarTv.Check
 
         var adressen = new GutachtenAdresseDataAccess(_dbEngine).Load(gutachtenId);
         // The inspection address may be missing; CreateVorgang then sends no location.
-        adresseBesichtigung = adressen.Find(match => match.Adr_id == (int)Adressfunktion.Besichtigungsstelle);
+        adresseBesichtigung = adressen.Find(match => match.Adr_id == GutachtenAdressArtConstants.Besichtigungsort);
 
         bool result = LoadLoginData();
         return result;
@@ -501,7 +502,7 @@ namespace LormeMex.CarTv.Check
                                                     Gu_Id = gutachtenId,
                                                     Dateiname = filePdf,
                                                     Gkz = dokumenteGkzCarTvCheck,
-                                                    Art_Id = (int)FormularArten.SonstigeDokumente
+                                                    Art_Id = (int)DokumentArtId.Sonstige
                                                   });
         else
           new DokumenteDataAccess(_dbEngine).Delete(new DokumenteData
@@ -529,7 +530,7 @@ namespace LormeMex.CarTv.Check
       }
       try
       {
-        string boerse = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.CarTvCheck);
+        string boerse = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.CartvCheckRestwertprognose);
         GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, (int)GutachtenHistorieArt.CarTvCheckBoerse);
 
         var rwDataAcc = new RestwertboerseDataAccess(_dbEngine);
@@ -576,7 +577,7 @@ namespace LormeMex.CarTv.Check
                                    Preis = gebot.Offer
                                  });
 
-        RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbEngine, RestwertBoersenEnum.CarTvCheck);
+        RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbEngine, RestwertBoersenEnum.CartvCheckRestwertprognose);
         restwertboerseFactory.SaveAntwortGeboteAbrufen(gutachtenId, resultRootQCheck.cartvNumber, angebote, $"{CarTvCheckRwpAngebotFilename}.pdf");
         AddToErrorText(restwertboerseFactory.ErrorText);
         restwertboerseFactory.SaveGebote(gutachtenId, resultRootQCheck.cartvNumber, angebote);

@@ -1,7 +1,6 @@
 using CombiPlusBasis.Common;
 using CombiPlusCore;
 using CombiPlusCore.Authentication;
-using CombiPlusCore.EnumHelper;
 using DorleRix.Basis;
 using CombiPlusSettings = DorleRix.Settings;
 using DorleRix.DataAccess;

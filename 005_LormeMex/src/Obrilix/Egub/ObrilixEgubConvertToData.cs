@@ -12,9 +12,9 @@ namespace LormeMex.Obrilix.Egub
     /// <summary>
     /// Maps the deserialized billing import types to internal records, one field at a time.
     /// </summary>
-    internal class ObrilixEgubConvertToData
+    internal static class ObrilixEgubConvertToData
     {
-        public static Token ToToken(ObrilixToken input)
+        public static Token ToToken(this ObrilixToken input)
         {
             Token output = new Token
             {
@@ -56,7 +56,7 @@ namespace LormeMex.Obrilix.Egub
             return output;
         }
 
-        public static Rechnungen ToRechnungen(ObrilixRechnungen input)
+        public static Rechnungen ToRechnungen(this ObrilixRechnungen input)
         {
             Rechnungen output = new Rechnungen
             {
@@ -78,7 +78,7 @@ namespace LormeMex.Obrilix.Egub
             return output;
         }
 
-        public static Kundendaten ToKundendaten(ObrilixKundendaten input)
+        public static Kundendaten ToKundendaten(this ObrilixKundendaten input)
         {
             Kundendaten output = new Kundendaten
             {
@@ -211,7 +211,7 @@ namespace LormeMex.Obrilix.Egub
             return "999";
         }
 
-        public static Halterdaten ToHalterdaten(ObrilixHalterdaten input)
+        public static Halterdaten ToHalterdaten(this ObrilixHalterdaten input)
         {
             Halterdaten Halterdaten = new Halterdaten
             {

@@ -15,6 +15,12 @@ namespace LormeMex.Copart.PriceFinder.RequestObjects
 
         [Description("KBA")] Kba,
 
-        [Description("DAT_EURO_CODE")] DatEuroCode
+        [Description("DAT_EURO_CODE")] DatEuroCode,
+
+        [Description("VIN")] Identification = Vin,
+
+        [Description("KBA")] KbaNumber = Kba,
+
+        [Description("DAT_EURO_CODE")] DatEuropaCode = DatEuroCode
     }
 }
