@@ -30,6 +30,7 @@ namespace DorleRix.Enums
         ZENMEVEL_Wild_Wi,
         LVMInfoblatt,
         Provinzial,
-		Storno
+		Storno,
+        Schreiben = Schreib
 	}
 }
