@@ -31,7 +31,7 @@ namespace BackEnd.Tests
         {
             using (var engine = Connect())
             {
-                int guId = NewGutachten(engine, new DateTime(1902, 1, 1));
+                int guId = NewGutachten(engine, new DateTime(1913, 1, 1));
                 try
                 {
                     Sql(engine, "insert into T_MAILCOMLS (GU_ID, COM_ID, M_TEXT) values (:pID, 1, :pTEXT)", guId, Rtf);
@@ -59,8 +59,8 @@ namespace BackEnd.Tests
         {
             using (var engine = Connect())
             {
-                int inRange = NewGutachten(engine, new DateTime(1901, 3, 1));
-                int outOfRange = NewGutachten(engine, new DateTime(1901, 9, 1));
+                int inRange = NewGutachten(engine, new DateTime(1913, 3, 1));
+                int outOfRange = NewGutachten(engine, new DateTime(1913, 9, 1));
                 try
                 {
                     foreach (int id in new[] { inRange, outOfRange })
@@ -73,8 +73,8 @@ namespace BackEnd.Tests
                     RunJob(form, "StartDeleteFromLongText", dialog =>
                     {
                         ((ComboBox)dialog.Controls.Find("cmbShowName", true)[0]).SelectedIndex = 0;
-                        ((DateTimePicker)dialog.Controls.Find("dtpVon", true)[0]).Value = new DateTime(1901, 1, 1);
-                        ((DateTimePicker)dialog.Controls.Find("dtpBis", true)[0]).Value = new DateTime(1901, 6, 30);
+                        ((DateTimePicker)dialog.Controls.Find("dtpVon", true)[0]).Value = new DateTime(1913, 1, 1);
+                        ((DateTimePicker)dialog.Controls.Find("dtpBis", true)[0]).Value = new DateTime(1913, 6, 30);
                         ((Button)dialog.Controls.Find("buttonToolbar_Save1", true)[0]).PerformClick();
                     });
 
@@ -152,6 +152,10 @@ namespace BackEnd.Tests
             {
                 foreach (Form open in Application.OpenForms)
                 {
+                    if (open.InvokeRequired)
+                    {
+                        continue; // a form of another test's thread
+                    }
                     if (open is LongTextGkzChoice && choose != null)
                     {
                         choose(open);
