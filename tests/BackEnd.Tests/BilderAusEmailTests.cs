@@ -27,6 +27,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void OleObjectWithBinaryPictureRemovedWhole()
+        {
+            // the 3 bytes after \bin3 hold braces, which are data, not groups
+            string rtf = @"{\rtf1 A{\object\objemb{\*\objdata 0102}{\result{\pict\bin3 }{x}}}B}";
+            Assert.Equal(1, RtfTextBildEntfernen.GetCountPictures(rtf));
+            Assert.Equal(@"{\rtf1 AB}", RtfTextBildEntfernen.Prozess(rtf));
+        }
+
+        [Fact]
         public void EmailJobRemovesPictures()
         {
             using (var engine = Connect())
@@ -90,6 +99,29 @@ namespace BackEnd.Tests
                         Sql(engine, "delete from T_GU_LT where GU_ID = :pID", id, null);
                         Sql(engine, "delete from T_GU_GD where ID = :pID", id, null);
                     }
+                }
+            }
+        }
+
+        [Fact]
+        public void CancelledChoiceDeletesNothing()
+        {
+            using (var engine = Connect())
+            {
+                int guId = NewGutachten(engine, new DateTime(1913, 4, 1));
+                try
+                {
+                    Sql(engine, "insert into T_GU_LT (GU_ID, GKZ, ZEILE, LTEXT) values (:pID, 'KalkRTF', 1, :pTEXT)", guId, "kalk");
+                    var form = NewForm();
+                    RunJob(form, "StartDeleteFromLongText", dialog => ((Button)dialog.Controls.Find("buttonToolbar_Close1", true)[0]).PerformClick());
+
+                    Assert.Contains("Auswahl Datum abgebrochen.", form.Controls.Find("rtbAusgabe", true)[0].Text);
+                    Assert.Equal(1, Count(engine, guId, "KalkRTF"));
+                }
+                finally
+                {
+                    Sql(engine, "delete from T_GU_LT where GU_ID = :pID", guId, null);
+                    Sql(engine, "delete from T_GU_GD where ID = :pID", guId, null);
                 }
             }
         }
