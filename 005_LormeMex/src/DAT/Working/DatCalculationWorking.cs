@@ -1082,7 +1082,7 @@ namespace LormeMex.DAT.Working
                     // blanket product. Unknown, empty or missing values fall back to
                     // VRO_CALC_RESULT.
                     case "common":
-                        return isBlanketcalculation ? CalculationProducts.blanket : CalculationProducts.VRO_CALC_RESULT;
+                        return isBlanketcalculation ? CalculationProducts.BLANKET_CALC_RESULT : CalculationProducts.VRO_CALC_RESULT;
                     case "optimized":
                         return CalculationProducts.optimized;
                     case "glass":

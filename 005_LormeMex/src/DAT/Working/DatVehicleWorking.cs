@@ -671,7 +671,7 @@ namespace LormeMex.DAT.Working
 						if (techInfos?.PowerKw != null)
 						{
 							fahrzeug.Leistung1 = techInfos.PowerKw.Value.TryGetInt();
-							fahrzeug.Leistung2 = techInfos.PowerKw.Value.PositionsAfterDecimalPoint();
+							fahrzeug.Leistung2 = ((decimal?)techInfos.PowerKw.Value).PositionsAfterDecimalPoint();
 							fahrzeug.Leistung3 = _datSettings.EinheitLeinstug;
 						}
 						else if (vehicle.Engine?.EnginePowerKw != null)

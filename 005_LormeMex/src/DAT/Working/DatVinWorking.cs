@@ -9,7 +9,6 @@ using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;
 using LormeMex.DAT.VehicleIndentification;
 using LormeMex.Datenquellen;
-using LormeMex.Datenquellen.Common;
 using LormeMex.DataAccess;
 using RensaFen.DatWebService;
 using System;
