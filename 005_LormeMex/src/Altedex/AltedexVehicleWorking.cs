@@ -693,7 +693,7 @@ namespace LormeMex.Altedex
                         // Power is split into an integer part and decimal places. The unit is kept
                         // unless the case gives a unit code.
                         fahrzeug.Leistung1 = vehicle.power.TryGetInt();
-                        fahrzeug.Leistung2 = vehicle.power.PositionsAfterDecimalPoint();
+                        fahrzeug.Leistung2 = ((decimal?)vehicle.power).PositionsAfterDecimalPoint();
                         fahrzeug.Leistung3 = vehicle.power_unit_codeSpecified ? vehicle.power_unit_code.ToString("G") : fahrzeug.Leistung3;
                     }
                 }
@@ -800,7 +800,7 @@ namespace LormeMex.Altedex
                 {
                     if (vehicle.emission_codeSpecified)
                     {
-                        fahrzeug.Schadstoff = vehicle.emission_code.ToString("G").ConvertToSchadstoffKlasse();
+                        fahrzeug.Schadstoff = FahrzeugFunktionen.ConvertToSchadstoffKlasse(vehicle.emission_code.ToString("G"));
                     }
                 }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RensaFenGtmotive.Objects.Estimate;
+using RensaFenGtmotive.Objects.Response;
 using DorleRix.Data;
 using LansaRenCore;
 using LormeMex.Datenquellen;

@@ -152,14 +152,14 @@ namespace LormeMex.Gtmotive
                     // The paint system is added only when the caller asks for it and a system
                     // other than ELackiersystem.Nichts is stored; otherwise the result carries no
                     // paint element at all.
-                    if (mitLackiersystem && oAuftragLohnfaktoren.Lackiersystem != ELackiersystem.Nichts)
+                    if (mitLackiersystem && (ELackiersystem)oAuftragLohnfaktoren.Lackiersystem != ELackiersystem.Nichts)
                     {
                         requestRequestInfoEstimateEstimateInfoUserDataPaintPaintSystem oPaintPaintSystem = new requestRequestInfoEstimateEstimateInfoUserDataPaintPaintSystem();
                         // Only Standox, SikkensCromax, NovolWop and SprintBlu02 are mapped. Any
                         // other stored value leaves oPaintPaintSystem.value at its default while
                         // the paint element is still attached, so a new ELackiersystem member
                         // needs a case here.
-                        switch (oAuftragLohnfaktoren.Lackiersystem)
+                        switch ((ELackiersystem)oAuftragLohnfaktoren.Lackiersystem)
                         {
                             case ELackiersystem.Standox:
                                 oPaintPaintSystem.value = requestRequestInfoEstimateEstimateInfoUserDataPaintPaintSystemValue.Standox;

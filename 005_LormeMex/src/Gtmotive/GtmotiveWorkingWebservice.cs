@@ -306,7 +306,7 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("read", _fahrzeugGtmotive.CalculationId);
+            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("read", _fahrzeugGtmotive.CalculationId, null, null);
             // Request senden
             RensaFenGtmotive.Objects.Response.estimate estimate = webservice.ReadCase(request);
             if (estimate == null)

@@ -60,7 +60,7 @@ internal class SchwackeWebService : ErrorTextBasis
         // prefix.
         string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
 
-        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService);
+        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
         // The element check is a plain substring match, so a reply without it, such as a fault,
         // falls to the error result below.
         if (!string.IsNullOrEmpty(responseXml))
@@ -98,7 +98,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
 
-        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService);
+        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
         if (!string.IsNullOrEmpty(responseXml))
             if (responseXml.Contains("addRepairCalculationResponse"))
@@ -125,7 +125,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
 
-        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService);
+        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
         if (!string.IsNullOrEmpty(responseXml))
             if (responseXml.Contains("addVehicleForValuationResponse"))
@@ -152,7 +152,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
 
-        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService);
+        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
         if (string.IsNullOrEmpty(responseXml))
         {
@@ -206,7 +206,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
 
-        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService);
+        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
         if (string.IsNullOrEmpty(responseXml))
         {
@@ -254,7 +254,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
 
-        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService);
+        string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
         if (!string.IsNullOrEmpty(responseXml))
             if (responseXml.Contains("getHourlyRateResponse"))
             {

@@ -33,7 +33,7 @@ namespace LormeMex.Schwacke
         public const string SchwackeEreXmlDateiname = "SchwackeEreXml.xml";
         public const string SchwackeKalkulationDateiname = "SchwackeKalkulation.xml";
         public const string SchwackeKalkulationTextDateiname = "SchwackeKalkulation.txt";
-        public const string SchwackeBatchEreXmlToTextDateiname = "erexml2txt.bat";
+        public const string SchwackeBatchEreXmlToTextDateiname = "erexml2txt.xsl";
         public const string SchwackeBewertungVorgangDateiname = "SchwackeBewertungVorgang.xml";
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace LormeMex.Schwacke
                 var fehlermeldungFahrzeugSchwacke = string.Empty;
                 // An invalid or missing record is bound to this report with Gkz 0 before the token
                 // is stored in it.
-                if (!fahrzeugSchwacke.Validate(ref fehlermeldungFahrzeugSchwacke))
+                if (!fahrzeugSchwacke.Validate(out fehlermeldungFahrzeugSchwacke))
                 {
                     fahrzeugSchwacke.GuId = gutachtenId;
                     fahrzeugSchwacke.Gkz = 0;
@@ -463,8 +463,8 @@ namespace LormeMex.Schwacke
                 // The old text file is deleted first so that a failed conversion cannot import the
                 // text of an earlier run.
                 FileManipulation.DeleteFile($"{settings.VerzeichnisPdf}{gutachten.VerzeichnisSchwacke}{SchwackeKalkulationTextDateiname}");
-                // The batch converter reads the ERE XML that was just saved and writes the text
-                // file. Only missing tools count as failure; the batch's exit code is not checked.
+                // The converters read the ERE XML that was just saved and write the text file. Only
+                // missing tools count as failure; their exit codes are not checked.
                 if (!ConvertEreXmlToText(
                         $"{settings.VerzeichnisPdf}{gutachten.VerzeichnisSchwacke}{SchwackeEreXmlDateiname}",
                         $"{settings.VerzeichnisPdf}{gutachten.VerzeichnisSchwacke}{SchwackeKalkulationTextDateiname}"))
@@ -1000,7 +1000,8 @@ namespace LormeMex.Schwacke
         }
 
         /// <summary>
-        /// Converts ERE XML to text.
+        /// Converts ERE XML to text: the stylesheet beside the program makes HTML of it (xsltproc),
+        /// wkhtmltopdf a PDF and pdftotext the text, each written beside the output file.
         /// </summary>
         /// <param name="xmlFilename">The XML filename.</param>
         /// <param name="outputTextFilename">The output text filename.</param>
@@ -1008,17 +1009,28 @@ namespace LormeMex.Schwacke
         {
             if (!CheckConverterFileAvailable()) return false;
             var path = FileManipulation.GetApplicationPath().CheckBackslash();
-            var startInfo = new ProcessStartInfo(path + SchwackeBatchEreXmlToTextDateiname)
+            xmlFilename = NativePath(xmlFilename);
+            outputTextFilename = NativePath(outputTextFilename);
+            RunConverter("xsltproc", $"-o \"{outputTextFilename}.html\" \"{NativePath(path + SchwackeBatchEreXmlToTextDateiname)}\" \"{xmlFilename}\"");
+            RunConverter("wkhtmltopdf", $"-q \"{outputTextFilename}.html\" \"{outputTextFilename}.pdf\"");
+            RunConverter("pdftotext", $"-layout \"{outputTextFilename}.pdf\" \"{outputTextFilename}\"");
+
+            return true;
+        }
+
+        private static string NativePath(string filename) => filename.Replace('\\', Path.DirectorySeparatorChar);
+
+        private static void RunConverter(string program, string arguments)
+        {
+            var startInfo = new ProcessStartInfo(program, arguments)
             {
-                WindowStyle = ProcessWindowStyle.Hidden,
-                Arguments = $"\"{xmlFilename}\" \"{outputTextFilename}\""
+                UseShellExecute = false,
+                CreateNoWindow = true
             };
 
             var convertStart = Process.Start(startInfo);
-            // The method waits for the batch to end because the next step reads its output file.
+            // Each step waits for the one before, because it reads that step's output file.
             convertStart?.WaitForExit();
-
-            return true;
         }
 
         private bool CheckConverterFileAvailable()
@@ -1027,9 +1039,12 @@ namespace LormeMex.Schwacke
             var result = CheckFileAvailable(path + SchwackeBatchEreXmlToTextDateiname);
             // All tools are checked, not just the first missing one, so the error text lists every
             // missing file.
-            result = CheckFileAvailable(path + "wkhtmltopdf.exe") && result;
-            result = CheckFileAvailable(path + "msxsl.exe") && result;
-            result = CheckFileAvailable(path + "pdftotext.exe") && result;
+            foreach (var program in new[] { "xsltproc", "wkhtmltopdf", "pdftotext" })
+            {
+                var found = (Environment.GetEnvironmentVariable("PATH") ?? string.Empty).Split(Path.PathSeparator)
+                    .Any(dir => File.Exists(Path.Combine(dir, program)));
+                result = (found || CheckFileAvailable(program)) && result;
+            }
             return result;
         }
 

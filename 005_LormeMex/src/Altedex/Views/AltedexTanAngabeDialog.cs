@@ -16,6 +16,11 @@ namespace LormeMex.Altedex.Views
             InitializeComponent();
         }
 
+        public new void InitializeFormSettings(DorleRix.Ini.PrModulIniData formSettings)
+        {
+            base.InitializeFormSettings(formSettings);
+        }
+
         private void buttonOk_Click(object sender, EventArgs e)
         {
             // Only an empty field is rejected here; the dialog stays open so the user can enter a

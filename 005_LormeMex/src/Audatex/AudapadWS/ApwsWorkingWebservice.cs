@@ -178,14 +178,14 @@ namespace LormeMex.Audatex.AudapadWS
 
                 apwsTask.BasicClaimData = null;
                 apwsTask.CarValuations = null;
-                apwsTask.HasAttachment = BooleanTypes.NULL;
+                apwsTask.HasAttachment = BooleanTypes.Undefined;
                 apwsTask.ListAttachment = null;
                 apwsTask.NumberOfAttachments = null;
                 apwsTask.CalculationList.CLASSCalculation.CLASSResult = null;
                 apwsTask.CalculationList.CLASSCalculation.ListAttachment = null;
-                apwsTask.CalculationList.CLASSCalculation.Checked = TristateTypes.Unchecked;
-                apwsTask.CalculationList.CLASSCalculation.Selected = TristateTypes.Unchecked;
-                apwsTask.CalculationList.CLASSCalculation.InProgress = BooleanTypes.FALSE;
+                apwsTask.CalculationList.CLASSCalculation.Checked = TristateTypes.No;
+                apwsTask.CalculationList.CLASSCalculation.Selected = TristateTypes.No;
+                apwsTask.CalculationList.CLASSCalculation.InProgress = BooleanTypes.False;
                 apwsTask.Versions = new Versions { Generator = "GENCODE000274", GeneratorVersion = GetVersion.GetAssemblyVersionForApws(), SAXIFVersion = "5.0" };
 
                 var apwsWebservice = new ApwsServiceFactory(_username, _password, _settings.Endpunktkonfigurationsabschnitt);
@@ -273,7 +273,7 @@ namespace LormeMex.Audatex.AudapadWS
                 {
                     GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, GutachtenHistorieAktionPk.Werte_von_Datenquelle_uebernommen);
                     SaveWertminderungAusKalkulation(apwsTask, ergebnis);
-                    if (_settings.VersionWundW)
+                    if (_settings.VersionCalriFen)
                     {
                         SaveReparaturRechnungspruefungWuW(apwsTask, reparaturRechnungspruefung);
                     }
@@ -599,7 +599,7 @@ namespace LormeMex.Audatex.AudapadWS
             if (apwsTask.ListAttachment != null)
             {
                 apwsTask.ListAttachment = null;
-                apwsTask.HasAttachment = BooleanTypes.NULL;
+                apwsTask.HasAttachment = BooleanTypes.Undefined;
                 apwsTask.NumberOfAttachments = null;
             }
             if (apwsTask.BasicClaimData == null) apwsTask.BasicClaimData = new BasicClaimData();
@@ -754,7 +754,7 @@ namespace LormeMex.Audatex.AudapadWS
 
                 if (vehicle.VehicleIdentification?.VehicleIdentificationMode != null)
                 {
-                    if (vehicle.VehicleIdentification.VehicleIdentificationMode != LocationIdentificationModeTypes.NULL)
+                    if (vehicle.VehicleIdentification.VehicleIdentificationMode != VehicleIdentificationModeTypes.Normal)
                     {
                         if (!string.IsNullOrEmpty(vehicle.VehicleIdentification?.ManufacturerPhantom)) fahrzeug.Ffabrikat = vehicle.VehicleIdentification.ManufacturerPhantom.Trim();
                         if (!string.IsNullOrEmpty(vehicle.VehicleIdentification?.ModelPhantom)) fahrzeug.Ftyp = vehicle.VehicleIdentification.ModelPhantom.Trim();
@@ -768,7 +768,7 @@ namespace LormeMex.Audatex.AudapadWS
                     {
                         fahrzeug.Fart_dat = vehicle.VicVehicleEngineering.JVehicleTypePKW;
                     }
-                    else if (vehicle.VehicleEngineering?.VehicleKind != VehicleKindTypes.NULL)
+                    else if (vehicle.VehicleEngineering?.VehicleKind != VehicleKindTypes.Unknown)
                     {
                         fahrzeug.Fart_dat = EnumerationTypeFactory.GetVehicleKindType(vehicle.VehicleEngineering.VehicleKind);
                     }
@@ -854,7 +854,7 @@ namespace LormeMex.Audatex.AudapadWS
                     {
                         fahrzeug.Getriebe = EnumerationTypeFactory.GetTransmissionTypes(vehicle.VicVehicleEngineering.TransmissionType);
                     }
-                    else if (vehicle.VehicleEngineering?.TransmissionType != TransmissionTypes.NULL)
+                    else if (vehicle.VehicleEngineering?.TransmissionType != TransmissionTypeTypes.Unknown)
                     {
                         fahrzeug.Getriebe = EnumerationTypeFactory.GetTransmissionTypes(vehicle.VehicleEngineering.TransmissionType);
                     }
@@ -943,7 +943,7 @@ namespace LormeMex.Audatex.AudapadWS
                     }
                 }
 
-                if (vehicle.VehicleEngineering.MileageSource != MileageSourceTypes.NULL)
+                if (vehicle.VehicleEngineering.MileageSource != MileageSourceTypes.Unknown)
                 {
                     switch (vehicle.VehicleEngineering.MileageSource)
                     {
@@ -1044,9 +1044,9 @@ namespace LormeMex.Audatex.AudapadWS
             var equipments = apwsTask?.BasicClaimData?.Vehicle?.VehicleModelOptions?.Equipments;
             if (equipments == null || equipments.Count == 0) return false;
 
-            var serienAusstattung = equipments.FindAll(match => match.MoKind == IstModelOptionKindTypes.SerieseRelevant && match.Selected == TristateTypes.Checked);
+            var serienAusstattung = equipments.FindAll(match => match.MoKind == IstModelOptionKindTypes.Standard && match.Selected == TristateTypes.Yes);
             var sonderausstattung = equipments.FindAll(match => match.MoKind == IstModelOptionKindTypes.Optional);
-            var ausstattung = equipments.FindAll(match => match.MoKind == IstModelOptionKindTypes.SerieseNotRelevant && match.Selected == TristateTypes.Checked);
+            var ausstattung = equipments.FindAll(match => match.MoKind == IstModelOptionKindTypes.Optional && match.Selected == TristateTypes.Yes);
             var ausstattungenSeriaSonder = string.Empty;
             var ausstattungenSerie = string.Empty;
             var ausstattungenSonder = string.Empty;
@@ -1307,7 +1307,7 @@ namespace LormeMex.Audatex.AudapadWS
             ergebnis.Glaslohn = kalkulation.GlassLaborTot != null && kalkulation.GlassLaborTot != 0 ? kalkulation.GlassLaborTot.Value : (decimal?)null;
             ergebnis.Glasteile = kalkulation.GlassPartTot != null && kalkulation.GlassPartTot != 0 ? kalkulation.GlassPartTot.Value : (decimal?)null;
 
-            if (_settings.VersionDevk && (abzugHaftung != null && abzugHaftung != 0))
+            if (_settings.VersionIxvavel && (abzugHaftung != null && abzugHaftung != 0))
             {
                 ergebnis.Abzug2n = abzugHaftung;
                 ergebnis.Abzug2b = Math.Round(ergebnis.Abzug2n.Value * (1 + mwstSatz), 2);
@@ -1442,7 +1442,7 @@ namespace LormeMex.Audatex.AudapadWS
             if (apwsTask == null) return true;
             if (apwsTask.CalculationList?.CLASSCalculation?.CLASSInput == null) return true;
             if (reparaturRechnungspruefung == null) return true;
-            if (!_settings.VersionWundW) return true;
+            if (!_settings.VersionCalriFen) return true;
 
             var cLASSInput = apwsTask.CalculationList?.CLASSCalculation?.CLASSInput;
             if (cLASSInput.Rate3 != null)
@@ -1747,8 +1747,8 @@ namespace LormeMex.Audatex.AudapadWS
             {
                 switch (axle.PositionName)
                 {
-                    case PositionNameRoleTypes.Vorderachse_Reifen:
-                    case PositionNameRoleTypes.Zweite_Vorderachse:
+                    case PositionNameRoleTypes.Front:
+                    case PositionNameRoleTypes.SecondFront:
                         foreach (var tire in axle.VehicleTires)
                         {
                             var entry = new ReifenData();
@@ -1759,32 +1759,32 @@ namespace LormeMex.Audatex.AudapadWS
                             entry.Rzustand = EnumerationTypeFactory.GetTireConditionRoleTypes(tire.TireCondition);
                             switch (tire.TirePositionOnAxle)
                             {
-                                case TirePositionOnAxleRoleTypes.Original:
+                                case TirePositionOnAxleRoleTypes.Center:
                                     entry.Rpos = "v.";
                                     break;
                                 case TirePositionOnAxleRoleTypes.Left:
                                     entry.Rpos = "v.l.";
                                     break;
-                                case TirePositionOnAxleRoleTypes.LeftInside:
+                                case TirePositionOnAxleRoleTypes.LeftInner:
                                     entry.Rpos = "v.l.i.";
                                     break;
-                                case TirePositionOnAxleRoleTypes.LeftOutside:
+                                case TirePositionOnAxleRoleTypes.LeftOuter:
                                     entry.Rpos = "v.l.a.";
                                     break;
                                 case TirePositionOnAxleRoleTypes.Right:
                                     entry.Rpos = "v.r.";
                                     break;
-                                case TirePositionOnAxleRoleTypes.RightInside:
+                                case TirePositionOnAxleRoleTypes.RightInner:
                                     entry.Rpos = "v.r.i.";
                                     break;
-                                case TirePositionOnAxleRoleTypes.RightOutside:
+                                case TirePositionOnAxleRoleTypes.RightOuter:
                                     entry.Rpos = "v.r.a.";
                                     break;
                                 case TirePositionOnAxleRoleTypes.Spare:
                                     entry.Rpos = "Res.";
                                     break;
                             }
-                            if (axle.PositionName == PositionNameRoleTypes.Zweite_Vorderachse)
+                            if (axle.PositionName == PositionNameRoleTypes.SecondFront)
                             {
                                 if (!string.IsNullOrEmpty(entry.Rpos))
                                 {
@@ -1798,8 +1798,8 @@ namespace LormeMex.Audatex.AudapadWS
                             }
                         }
                         break;
-                    case PositionNameRoleTypes.Hinterachse_Reifen:
-                    case PositionNameRoleTypes.Zweite_Hinterachse:
+                    case PositionNameRoleTypes.Rear:
+                    case PositionNameRoleTypes.SecondRear:
                         foreach (var tire in axle.VehicleTires)
                         {
                             var entry = new ReifenData();
@@ -1810,16 +1810,16 @@ namespace LormeMex.Audatex.AudapadWS
                             entry.Rzustand = EnumerationTypeFactory.GetTireConditionRoleTypes(tire.TireCondition);
                             switch (tire.TirePositionOnAxle)
                             {
-                                case TirePositionOnAxleRoleTypes.Original: entry.Rpos = "h."; break;
+                                case TirePositionOnAxleRoleTypes.Center: entry.Rpos = "h."; break;
                                 case TirePositionOnAxleRoleTypes.Left: entry.Rpos = "h.l."; break;
-                                case TirePositionOnAxleRoleTypes.LeftInside: entry.Rpos = "h.l.i."; break;
-                                case TirePositionOnAxleRoleTypes.LeftOutside: entry.Rpos = "h.l.a."; break;
+                                case TirePositionOnAxleRoleTypes.LeftInner: entry.Rpos = "h.l.i."; break;
+                                case TirePositionOnAxleRoleTypes.LeftOuter: entry.Rpos = "h.l.a."; break;
                                 case TirePositionOnAxleRoleTypes.Right: entry.Rpos = "h.r."; break;
-                                case TirePositionOnAxleRoleTypes.RightInside: entry.Rpos = "h.r.i."; break;
-                                case TirePositionOnAxleRoleTypes.RightOutside: entry.Rpos = "h.r.a."; break;
+                                case TirePositionOnAxleRoleTypes.RightInner: entry.Rpos = "h.r.i."; break;
+                                case TirePositionOnAxleRoleTypes.RightOuter: entry.Rpos = "h.r.a."; break;
                                 case TirePositionOnAxleRoleTypes.Spare: entry.Rpos = "Res."; break;
                             }
-                            if (axle.PositionName == PositionNameRoleTypes.Zweite_Hinterachse)
+                            if (axle.PositionName == PositionNameRoleTypes.SecondRear)
                             {
                                 if (!string.IsNullOrEmpty(entry.Rpos))
                                 {
@@ -1833,7 +1833,7 @@ namespace LormeMex.Audatex.AudapadWS
                             }
                         }
                         break;
-                    case PositionNameRoleTypes.Reserve_Reifen:
+                    case PositionNameRoleTypes.Spare:
                         foreach (var tire in axle.VehicleTires)
                         {
                             var entry = new ReifenData();
