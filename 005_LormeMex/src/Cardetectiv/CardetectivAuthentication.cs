@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Text;
-using LansaRenBasis.Common;
+using CombiPlusBasis.Common;
 
 namespace LormeMex.Cardetectiv
 {

@@ -6,7 +6,7 @@ using System.Net;
 using System.Windows.Forms;
 using System.Drawing;
 using DorleRix.Ini;
-using LansaRenGui.Basis;
+using CombiPlusGui.Basis;
 
 namespace LormeMex.Download
 {

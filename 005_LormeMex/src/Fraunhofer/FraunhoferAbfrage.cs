@@ -117,7 +117,7 @@ namespace LormeMex.Fraunhofer
                                 {
                                     // The text between the tags is passed to SaveToBinaryFile,
                                     // overwriting zipFilename.
-                                    LansaRenBasis.Common.FileManipulation.SaveToBinaryFile(responseZip, zipFilename);
+                                    CombiPlusBasis.Common.FileManipulation.SaveToBinaryFile(responseZip, zipFilename);
                                 }
                             }
                         }

@@ -1,11 +1,11 @@
-using LansaRenBasis.Common;
+using CombiPlusBasis.Common;
 using DorleRix.Basis;
 using DorleRix.DataAccess;
 using DorleRix.Data;
 using DorleRix.Enums;
 using DorleRix.Settings;
-using LansaRenCore;
-using LansaRenGui.Datenquellen;
+using CombiPlusCore;
+using CombiPlusGui.Datenquellen;
 using LormeMex.Datenquellen;
 using LormeMex.Fahrzeug;
 using LormeMex.Gutachten;

@@ -6,7 +6,7 @@ using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
-using CombiPlusGui.Common;
+//TMP using CombiPlusGui.Common;
 
 namespace LormeMex.Gutachten
 {

@@ -1,15 +1,15 @@
 using System;
 using System.IO;
 using System.Text;
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
 using DorleRix.Settings;
 using LormeMex.Gutachten;
-using LansaRenTXTextControl;
+using CombiPlusTXTextControl;
 
 namespace LormeMex.Kalkulation
 {

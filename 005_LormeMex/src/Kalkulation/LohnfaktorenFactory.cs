@@ -3,9 +3,9 @@ using System.Linq;
 using System.Collections.Generic;
 
 using LormeMex.DAT.CalculateExpert;
-using LansaRenCore.JsonManipulation;
+using CombiPlusCore.JsonManipulation;
 
-using LansaRenCore;
+using CombiPlusCore;
 using DorleRix.Data;
 using DorleRix.Basis;
 using DorleRix.DataAccess;

@@ -120,8 +120,8 @@ namespace LormeMex.Mail
                 // only looks for HTML image tags.
                 if (body.StartsWith("{\\rtf"))
                 {
-                    body = new LansaRenTXTextControl.CpTxTextControl().ConvertRtfToHtml(body);
-                    body = LansaRenCore.StringExtensions.ConvertHtmlSpecialCharacters(body);
+                    body = new CombiPlusTXTextControl.CpTxTextControl().ConvertRtfToHtml(body);
+                    body = CombiPlusCore.StringExtensions.ConvertHtmlSpecialCharacters(body);
                 }
             }
 
@@ -184,7 +184,7 @@ namespace LormeMex.Mail
                 {
                     if (body.StartsWith("{\\rtf"))
                     {
-                        body = new LansaRenTXTextControl.CpTxTextControl().ConvertRtfToHtml(body);
+                        body = new CombiPlusTXTextControl.CpTxTextControl().ConvertRtfToHtml(body);
                         // RTF is converted to HTML, so the body must be sent as HTML from here on.
                         bodyHtml = true;
                     }
@@ -194,7 +194,7 @@ namespace LormeMex.Mail
                 // a plain text body is passed on unchanged.
                 if (bodyHtml)
                 {
-                    body = LansaRenCore.StringExtensions.ConvertHtmlSpecialCharacters(body);
+                    body = CombiPlusCore.StringExtensions.ConvertHtmlSpecialCharacters(body);
                     body = EmbedImages(body);
                 }
 
@@ -382,7 +382,7 @@ namespace LormeMex.Mail
                     bool imageReplaced = false;
                     if (!string.IsNullOrEmpty(imagePath))
                     {
-                        byte[] imageBytes = LansaRenBasis.Common.FileManipulation.LoadFromBinaryFile(imagePath);
+                        byte[] imageBytes = CombiPlusBasis.Common.FileManipulation.LoadFromBinaryFile(imagePath);
                         if (imageBytes != null)
                         {
                             string imageBase64 = Convert.ToBase64String(imageBytes);

@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
 using DorleRix.Settings;
-using LansaRenRestwertBoerseBasis;
-using LansaRenRestwertBoerseBasis.AnBoerse;
-using LansaRenRestwertBoerseBasis.Enums;
+using CombiPlusRestwertBoerseBasis;
+using CombiPlusRestwertBoerseBasis.AnBoerse;
+using CombiPlusRestwertBoerseBasis.Enums;
 using LormeMex.Gutachten;
 
 namespace LormeMex.RestwertBoersen

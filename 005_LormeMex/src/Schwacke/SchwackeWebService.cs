@@ -1,8 +1,8 @@
 using System;
 using System.Text;
-using LansaRenBasis.Common;
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Settings;
 using RensaFen.Schwacke.Calculation;
 using RensaFenBasis;

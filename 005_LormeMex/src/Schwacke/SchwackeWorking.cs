@@ -1,6 +1,6 @@
-using LansaRenBasis.Common;
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
 using DorleRix.DataAccess;
 using DorleRix.Data;

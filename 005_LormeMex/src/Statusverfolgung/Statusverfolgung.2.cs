@@ -1,13 +1,13 @@
 using System;
 
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Settings;
-using LansaRenExternalServices;
-using LansaRenExternalServices.AssignmentTrackingSvc;
+using CombiPlusExternalServices;
+using CombiPlusExternalServices.AssignmentTrackingSvc;
 
 using LormeMex.Gutachten;
 

@@ -1,4 +1,4 @@
-using LansaRenBasis.Common;
+using CombiPlusBasis.Common;
 using System;
 using System.IO;
 using System.Net;

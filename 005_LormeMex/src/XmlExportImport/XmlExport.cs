@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;

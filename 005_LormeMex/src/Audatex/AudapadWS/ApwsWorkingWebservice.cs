@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using LansaRenBasis.Common;
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
 using DorleRix.Settings;
-using LansaRenGui.Datenquellen;
+using CombiPlusGui.Datenquellen;
 using LormeMex.Datenquellen;
 using LormeMex.Fahrzeug;
 using LormeMex.Gutachten;
@@ -113,7 +113,7 @@ namespace LormeMex.Audatex.AudapadWS
             GutachtenData gutachtenData;
             GutachtenAudaPadData gutachtenAudaPadData;
             if (!GetDataFromDatabase(0, out _settings, out gutachtenData, out gutachtenAudaPadData)) return new TaskProxyList();
-            _settings.LogFilename = LansaRenBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_getTaskList.log");
+            _settings.LogFilename = CombiPlusBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_getTaskList.log");
 
             var apwsWebservice = new ApwsServiceFactory(_username, _password, _settings.Endpunktkonfigurationsabschnitt);
             apwsWebservice.ProcessLoggingEvent += ApwsFactory_ProcessLoggingEvent;
@@ -128,7 +128,7 @@ namespace LormeMex.Audatex.AudapadWS
             GutachtenAudaPadData apwsData;
             if (!GetDataFromDatabase(gutachtenId, out _settings, out gutachtenData, out apwsData)) return false;
             if (apwsData.Is_APWS) return false;
-            _settings.LogFilename = LansaRenBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_createTask.log");
+            _settings.LogFilename = CombiPlusBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_createTask.log");
 
             var filePath = System.IO.Path.Combine(_settings.VerzeichnisPdf, gutachtenData.VerzeichnisQapter, "qapter.xml");
             var xml = XmlFileManipulation.LoadFromFile(filePath);
@@ -161,7 +161,7 @@ namespace LormeMex.Audatex.AudapadWS
                 ErrorText = InfoKeinApwsVorgang;
                 return false;
             }
-            _settings.LogFilename = LansaRenBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_updateTask.log");
+            _settings.LogFilename = CombiPlusBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_updateTask.log");
 
             var apwsTask = GetTask(gutachtenId);
             if (apwsTask != null)
@@ -225,7 +225,7 @@ namespace LormeMex.Audatex.AudapadWS
                 ErrorText = InfoKeinApwsVorgang;
                 return new Task();
             }
-            _settings.LogFilename = LansaRenBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_getTask.log");
+            _settings.LogFilename = CombiPlusBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_getTask.log");
 
             var apwsWebservice = new ApwsServiceFactory(_username, _password, _settings.Endpunktkonfigurationsabschnitt);
             apwsWebservice.ProcessLoggingEvent += ApwsFactory_ProcessLoggingEvent;
@@ -415,7 +415,7 @@ namespace LormeMex.Audatex.AudapadWS
             GutachtenData gutachtenData;
             GutachtenAudaPadData audaPadData;
             if (!GetDataFromDatabase(0, out _settings, out gutachtenData, out audaPadData)) return null;
-            _settings.LogFilename = LansaRenBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_findTasks.log");
+            _settings.LogFilename = CombiPlusBasis.Common.FileManipulation.CreateFileName(string.Empty, "apws_findTasks.log");
 
             var apwsWebservice = new ApwsServiceFactory(_username, _password, _settings.Endpunktkonfigurationsabschnitt);
             apwsWebservice.ProcessLoggingEvent += ApwsFactory_ProcessLoggingEvent;

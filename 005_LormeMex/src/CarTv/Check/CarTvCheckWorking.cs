@@ -1,8 +1,8 @@
 using System;
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
-using LansaRenRestwertBoerseBasis.VonBoerse;
-using LansaRenBasis.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
+using CombiPlusRestwertBoerseBasis.VonBoerse;
+using CombiPlusBasis.Common;
 using DorleRix.Basis;
 using DorleRix.DataAccess;
 using DorleRix.Data;
@@ -561,7 +561,7 @@ namespace LormeMex.CarTv.Check
 
         angebote.ListeGebote.Add(new Gebot
                                  {
-                                   Adresse = new LansaRenRestwertBoerseBasis.Adresse
+                                   Adresse = new CombiPlusRestwertBoerseBasis.Adresse
                                              {
                                                Vorname = gebot.company,
                                                Strasse = gebot.street,

@@ -1,8 +1,8 @@
-using LansaRenBasis.Common;
-using LansaRenCore;
-using LansaRenExternalServices.CartvExpertCalcByFesWorkflow;
-using LansaRenExternalServices.CartvExpertCalcByFesWorkflow.MessageObjects;
-using LansaRenTXTextControl;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
+using CombiPlusExternalServices.CartvExpertCalcByFesWorkflow;
+using CombiPlusExternalServices.CartvExpertCalcByFesWorkflow.MessageObjects;
+using CombiPlusTXTextControl;
 
 namespace LormeMex.DAT.CalculateExpert
 {

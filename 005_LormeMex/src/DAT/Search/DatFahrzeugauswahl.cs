@@ -1,5 +1,5 @@
 using DorleRix.Ini;
-using LansaRenGui.Basis;
+using CombiPlusGui.Basis;
 using LormeMex.DAT.Common;
 using LormeMex.DAT.UserControls;
 using System;

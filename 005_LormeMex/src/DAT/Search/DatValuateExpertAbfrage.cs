@@ -3,7 +3,7 @@ using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Ini;
-using LansaRenGui.Datenquellen;
+using CombiPlusGui.Datenquellen;
 using LormeMex.DAT.Common;
 using LormeMex.DAT.VehicleSelection;
 using System;

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LansaRenBasis.Common;
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Data;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;

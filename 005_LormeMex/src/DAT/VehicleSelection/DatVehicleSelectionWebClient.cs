@@ -1,6 +1,6 @@
-using LansaRenCore;
-using LansaRenCore.XmlManipulation;
-using LansaRenCore.XmlManipulation.Common;
+using CombiPlusCore;
+using CombiPlusCore.XmlManipulation;
+using CombiPlusCore.XmlManipulation.Common;
 using DorleRix.Settings;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;

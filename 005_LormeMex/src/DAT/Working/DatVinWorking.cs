@@ -1,5 +1,5 @@
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;

@@ -1,9 +1,9 @@
-using LansaRenCore;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Ini;
-using LansaRenGui.Datenquellen;
+using CombiPlusGui.Datenquellen;
 using LormeMex.Fahrzeug;
 using System.Windows.Forms;
 

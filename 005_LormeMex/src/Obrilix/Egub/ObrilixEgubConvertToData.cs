@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Globalization;
 
-using LansaRenCore;
+using CombiPlusCore;
 
 using LormeMex.Obrilix.Egub.Data;
 using LormeMex.Obrilix.Egub.ObrilixImportData;

@@ -1,4 +1,4 @@
-using LansaRenCore;
+using CombiPlusCore;
 
 
 namespace LormeMex.Obrilix.Egub

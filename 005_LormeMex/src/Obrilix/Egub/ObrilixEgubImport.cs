@@ -1,4 +1,4 @@
-using LansaRenCore;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Ini;
 using System;

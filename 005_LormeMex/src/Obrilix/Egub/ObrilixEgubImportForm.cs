@@ -2,8 +2,8 @@ using DorleRix.Ini;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using LansaRenCore;
-using LansaRenGui.Basis;
+using CombiPlusCore;
+using CombiPlusGui.Basis;
 
 namespace LormeMex.Obrilix.Egub
 {

@@ -1,8 +1,8 @@
-using LansaRenCore;
+using CombiPlusCore;
 using RensaFenBasis;
 using System;
 using System.Collections.Generic;
-using LansaRenCore.XmlManipulation;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
@@ -10,9 +10,9 @@ using DorleRix.Enums;
 using DorleRix.Settings;
 using LormeMex.Gutachten;
 using MelveZo.Con2013;
-using LansaRenBasis.Common;
-using LansaRenExternalServices;
-using LansaRenExternalServices.SalvageExchangeSvc;
+using CombiPlusBasis.Common;
+using CombiPlusExternalServices;
+using CombiPlusExternalServices.SalvageExchangeSvc;
 
 namespace LormeMex.RestwertBoersen.CarTvCon2013
 {
@@ -84,7 +84,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
             Zugangsdaten zugangsdaten = GetZugangsdaten();
 
-            LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTvCon2013);
+            CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTvCon2013);
             Direkteinstellung direkteinstellung = CarTvCon2013Konverter.ConvertFrom(restwertGkzDaten);
 
             string zugangsdatenSerialize = XmlTransformation.TransformationToXmlText(zugangsdaten, true);
@@ -121,7 +121,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             // Passes false where the direct and answer paths pass true. It builds the request XML
             // only. The caller sends it through the bundling service and hands the answer to
             // AntwortZentraleSammelEinstellung.
-            LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, false, RestwertBoersenEnum.CarTvCon2013);
+            CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, false, RestwertBoersenEnum.CarTvCon2013);
             Direkteinstellung direkteinstellung = CarTvCon2013Konverter.ConvertFrom(restwertGkzDaten);
 
             string zugangsdatenSerialize = XmlTransformation.TransformationToXmlText(zugangsdaten, true);
@@ -202,7 +202,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                     return -3;
                 }
 
-                LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTvCon2013);
+                CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTvCon2013);
                 return WorkAntwortEinstellungBoerse(gutachtenId, restwertGkzDaten, auftragsbestaetigung, userRequestReference);
 
             }
@@ -221,7 +221,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         /// for an earlier listing disappear. Any exception returns -2 with the steps done so far
         /// kept.
         /// </summary>
-        private int WorkAntwortEinstellungBoerse(int gutachtenId, LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, Auftragsbestaetigung auftragsbestaetigung, int userRequestReference = -1)
+        private int WorkAntwortEinstellungBoerse(int gutachtenId, CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, Auftragsbestaetigung auftragsbestaetigung, int userRequestReference = -1)
         {
             try
             {
@@ -696,7 +696,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             };
         }
 
-        private void SaveChronik(int gutachtenId, Auftragsbestaetigung auftragsbestaetigung, DateTime transferDateTime, LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, RestwertboerseEinstelldatenData rwEinstellParameter)
+        private void SaveChronik(int gutachtenId, Auftragsbestaetigung auftragsbestaetigung, DateTime transferDateTime, CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, RestwertboerseEinstelldatenData rwEinstellParameter)
         {
             RestwertboerseChronikFactory factoryRestwertboerse = new RestwertboerseChronikFactory(_dbName, _userId, RestwertBoersenEnum.CarTvCon2013);
             factoryRestwertboerse.SaveChronik(gutachtenId, transferDateTime, restwertBoerse, rwEinstellParameter, auftragsbestaetigung.Nummer, string.Empty);
@@ -730,7 +730,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         /// </summary>
         private void SaveAntwortGeboteAbrufen(int gutachtenId, string boerseId, Angebote gebote)
         {
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote gk = CarTvCon2013Konverter.ConvertFrom(gebote);
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote gk = CarTvCon2013Konverter.ConvertFrom(gebote);
             if (gk == null)
             {
                 AddToErrorText(_boersenNameGkz + ": Angebote ist leer.");
@@ -744,7 +744,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
         private void SaveGebote(int gutachtenId, string boerseId, Angebote gebote)
         {
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote asm = CarTvCon2013Konverter.ConvertFrom(gebote);
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote asm = CarTvCon2013Konverter.ConvertFrom(gebote);
             if (asm == null)
                 return;
 

@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using LansaRenCore;
+using CombiPlusCore;
 
 namespace LormeMex.Copart.PriceFinder.RequestObjects
 {
