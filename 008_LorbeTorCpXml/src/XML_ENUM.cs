@@ -20,6 +20,13 @@ namespace LorbeTor.CpXml
         CombiMobile = 8,
         Kalkulation = 9,
         Foto = 10,
+        Anweisung = 11,
+        Kostenvoranschlag = 12,
+        Kv_Mangelbericht = 13,
+        Mangelbericht = 14,
+        Materialkosten = 15,
+        Rechnung_Einzeln = 16,
+        Rechnung_Summe = 17,
     }
 
     [Serializable()]
@@ -34,6 +41,7 @@ namespace LorbeTor.CpXml
         ItemUnknown,
         [XmlEnum("0")] Item0,
         [XmlEnum("1")] Item1,
+        JA = Item1,
     }
 
     [Serializable()]

@@ -9,7 +9,7 @@ namespace LormeMex.SQLBase
     /// Holds one SQLBase server API connection. The constructor logs in, and Dispose must be called
     /// explicitly to log out, because the class does not implement IDisposable.
     /// </summary>
-    public class SQLBaseAdmin
+    public partial class SQLBaseAdmin
     {
         /// <summary>
         /// Each sqlgsi reply must fit into this buffer; records beyond the returned length are
@@ -98,9 +98,9 @@ namespace LormeMex.SQLBase
             // Und die verschiedene Laenge dieser Datensätze beinhaltet.
             // Die Struktur (offsetAdjustment) der Datensätze ist jedoch bekannt.
             int offsetAdjustment = 0;
-            // Process records are a fixed 160 bytes each. The loop reads a record only while its
-            // offset is below databuflen minus 160.
-            while (offsetAdjustment<(databuflen-160))
+            // Process records are a fixed 160 bytes each. The loop reads a record only while it
+            // lies wholly within databuflen.
+            while (offsetAdjustment<=(databuflen-160))
             {
                 // Offsets within a record: the id is a single byte at 22, so it ranges from 0 to
                 // 255. The activity is 25 bytes at 80, and the login is 13 bytes at 106.
@@ -132,7 +132,7 @@ namespace LormeMex.SQLBase
             offsetAdjustment = 0;
             // Cursor records are 60 bytes each. The process id is one byte at 29, the isolation
             // level 3 bytes at 30, the login 13 bytes at 33 and the database name 16 bytes at 52.
-            while (offsetAdjustment < (databuflen - 60))
+            while (offsetAdjustment <= (databuflen - 60))
             {
                 int pid = databuf[29 + offsetAdjustment];
                 string isoLevels = ExtractString(databuf, 30 + offsetAdjustment, 3);
@@ -197,8 +197,8 @@ namespace LormeMex.SQLBase
         /// <param name="serverName">A string naming the Server to which the connection is to be established.</param>
         /// <param name="serverKey">Optional password check (if the key has been specified at configuration file)</param>
         /// <returns></returns>
-        [DllImport("sqlwntm10.dll")]
-        static extern short sqlcsv(ref short handle, string serverName, string serverKey);
+        // stands in: SQLBaseAdmin.Server.cs
+        // static extern short sqlcsv(ref short handle, string serverName, string serverKey);
 
 
         /// <summary>
@@ -206,8 +206,8 @@ namespace LormeMex.SQLBase
         /// </summary>
         /// <param name="handle"></param>
         /// <returns></returns>
-        [DllImport("sqlwntm10.dll")]
-        static extern short sqldsv(short handle);
+        // stands in: SQLBaseAdmin.Server.cs
+        // static extern short sqldsv(short handle);
 
 
         /// <summary>
@@ -220,8 +220,8 @@ namespace LormeMex.SQLBase
         /// <param name="sizeofbuffer">Size of the buffer area specified by the Client</param>
         /// <param name="bufferLength">sqlgsi will return its actual reply data length in variable pointed by this parameter</param>
         /// <returns></returns>
-        [DllImport("sqlwntm10.dll")]
-        static extern short sqlgsi(short handle, int flags, byte[] buffer, int sizeofbuffer, ref short bufferLength);
+        // stands in: SQLBaseAdmin.Server.cs
+        // static extern short sqlgsi(short handle, int flags, byte[] buffer, int sizeofbuffer, ref short bufferLength);
 
 
         /// <summary>

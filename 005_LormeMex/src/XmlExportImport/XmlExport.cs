@@ -174,7 +174,7 @@ namespace LormeMex.XmlExportImport
                     var cpSachverstaendige = new SachverstaendigeDataAccess(_dbEngine).Load(cpGutachten.Sv_id);
                     // The expert's name is taken only when the record passes Validate, while the
                     // inspector below only needs a positive Id.
-                    if (cpSachverstaendige != null && cpSachverstaendige.Validate(ref validateText))
+                    if (cpSachverstaendige != null && cpSachverstaendige.Validate(out validateText))
                     {
                         xmlGugutachten.GERSTELLER = cpSachverstaendige.Name;
                     }

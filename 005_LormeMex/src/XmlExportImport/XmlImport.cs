@@ -222,7 +222,7 @@ namespace LormeMex.XmlExportImport
                     // The referenced person is linked only if the record loads and passes
                     // Validate. The validation message is discarded, so an invalid reference is
                     // skipped silently and the previous link stays.
-                    if (sachverstaendigeDaten != null && sachverstaendigeDaten.Validate(ref unused))
+                    if (sachverstaendigeDaten != null && sachverstaendigeDaten.Validate(out unused))
                     {
                         gutachtenData.Sb_id = sachverstaendigeDaten.Id;
                     }
@@ -231,14 +231,14 @@ namespace LormeMex.XmlExportImport
                 {
                     var sachbearbeiterDaten = new SachbearbeiterDataAccess(_dbEngine).Load(xmlGutachten.SB);
                     string unused = null;
-                    if (sachbearbeiterDaten != null && sachbearbeiterDaten.Validate(ref unused))
+                    if (sachbearbeiterDaten != null && sachbearbeiterDaten.Validate(out unused))
                     {
                         gutachtenData.Sv_id = sachbearbeiterDaten.Id;
                     }
                 }
-                // The "Leer" value of the enum means no damage type was sent, so the stored type
+                // ItemUnknown means no damage type was sent, so the stored type
                 // is kept. Any other value is stored as its numeric enum value.
-                if (xmlGutachten.SCART != CpXmlGutachtenSchadenT.Leer)
+                if (xmlGutachten.SCART != CpXmlSchadenartT.ItemUnknown)
                 {
                     gutachtenData.Scart_id = (int)xmlGutachten.SCART;
                 }
@@ -248,7 +248,7 @@ namespace LormeMex.XmlExportImport
                 {
                     var sachverstaendigeDaten = new SachverstaendigeDataAccess(_dbEngine).Load(xmlGutachten.BPERSON);
                     string unused = null;
-                    if (sachverstaendigeDaten != null && sachverstaendigeDaten.Validate(ref unused))
+                    if (sachverstaendigeDaten != null && sachverstaendigeDaten.Validate(out unused))
                     {
                         gutachtenData.Bperson_id = sachverstaendigeDaten.Id;
                     }

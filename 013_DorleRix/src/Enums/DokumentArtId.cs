@@ -15,5 +15,17 @@ namespace DorleRix.Enums
         Auftrag = 8,
         CombiMobile = 9,
         Kalkulation = 10,
+        KeineAngabe = 0,
+        Foto = 11,
+        Restwertbörse = Restwertboersen,
+        Restwertprognose = Restwertboersen,
+        Rechnung = Debitoren,
+        Bewertung = WbwDokumente,
+        Sonstiges = Sonstige,
+        Upload = Extern,
+        KalkulationsprotokollNeuimport = Kalkulation,
+        DataQuelle = Kalkulation,
+        DataQuellenAuswahlFahrzeugidentifikation = Kalkulation,
+        DataZweitgutachten = Gutachten
     }
 }

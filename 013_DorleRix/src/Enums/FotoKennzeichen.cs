@@ -10,6 +10,8 @@ namespace DorleRix.Enums
         [Description("Fotos")]
         Fotos,
         [Description("Restwert")]
-        Restwert
+        Restwert,
+        EigeneFotos = Fotos,
+        Gutachten = Fotos
     }
 }

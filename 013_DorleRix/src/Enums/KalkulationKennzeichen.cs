@@ -9,6 +9,19 @@ namespace DorleRix.Enums
         Kalk,
         Restw,
         VIN,
-        VinDat
+        VinDat,
+        ZUSTANDSWERT,
+        Reparaturkalkulation,
+        Ersatzteilempfehlung,
+        Eigene,
+        P,
+        Werkstattdaten,
+        Fahrzeug_Produktübersicht,
+        KalkulationFreitext,
+        KalkulationsTexteAZTAssoziiert,
+        KalkulationsTexteLocosoftNichtAssoziiert,
+        RESTWERT = Restw,
+        Kalkulation = Kalk,
+        VinAbfrage = VinDat
     }
 }

@@ -33,6 +33,16 @@ namespace DorleRix.Enums
     GutschriftOhneRechnung = 95,          // GutschriftohneRechnung
 
     //Der Beleg wurde storniert
-    Storniert = 100,                      // Storniert
+    Storniert = 100,                      // Storniert,
+    Erstellt = Angelegt,
+    RechnungGestellt = RechnungGedruckt,
+    Offen = RechnungGedruckt,
+    IstZuBezahlen = RechnungGedruckt,
+    StornoTeilweise = Teilbezahlt,
+    Verrechnet = Bezahlt,
+    StornoRechnung = Storniert,
+    StornoVollstaendig = Storniert,
+    GutschriftStorniert = Storniert,
+    Abbestellt = 110
   }
 }

@@ -6,5 +6,11 @@ namespace DorleRix.Enums
                                              /// Numbers skip 6, 10 and 12; give new entries unused
                                              /// values, never renumber.
                                              /// </summary>
-                                             ClassicData = 9, AudaPadWebService = 11, Gtmotive = 13, CopartPriceFinder = 14, Altedex = 15, MaxCheck = 16}
+                                             ClassicData = 9, AudaPadWebService = 11, Gtmotive = 13, CopartPriceFinder = 14, Altedex = 15, MaxCheck = 16,
+                                             DAT = DATonline,
+                                             SilverdatWebService = DATonline,
+                                             SchwackeNet = Schwacke,
+                                             Cartv = CarTvCheck,
+                                             QapterClaims = AudaPadWebService,
+                                             API_Marktwert = 17}
 }

@@ -70,7 +70,7 @@ namespace LormeMex.CarTv.Check
             var ergebnis = eda.Load(gutachten.GutachtenId);
             // Validation text from the appraisal is passed in by ref and replaced with the
             // result's own message on failure.
-            if (ergebnis.Validate(ref ergebnisGutachtenValidate))
+            if (ergebnis.Validate(out ergebnisGutachtenValidate))
             {
                 var saveErg = false;
                 // Loss of use is taken over only when both the group and the daily amount are

@@ -22,23 +22,28 @@ namespace LorbeTor.CpXmlSchema
 
         public static bool ValidateImportXml(byte[] buffer)
         {
-            // The XSD name is a relative path, resolved against the process's current directory.
-            return Validate(buffer, @ImportXsdDateiName);
+            // The XSD is shipped beside this assembly.
+            return Validate(buffer, SchemaPath(ImportXsdDateiName));
         }
 
         public static bool ValidateImportXml(string xmlDatei)
         {
-            return Validate(xmlDatei, @ImportXsdDateiName);
+            return Validate(xmlDatei, SchemaPath(ImportXsdDateiName));
         }
 
         public static bool ValidateExportXml(byte[] buffer)
         {
-            return Validate(buffer, @ExportXsdDateiName);
+            return Validate(buffer, SchemaPath(ExportXsdDateiName));
         }
 
         public static bool ValidateExportXml(string xmlDatei)
         {
-            return Validate(xmlDatei, @ExportXsdDateiName);
+            return Validate(xmlDatei, SchemaPath(ExportXsdDateiName));
+        }
+
+        private static string SchemaPath(string xsdDateiName)
+        {
+            return Path.Combine(Path.GetDirectoryName(typeof(XmlSchemaValidation).Assembly.Location), xsdDateiName);
         }
 
         // ==========
