@@ -132,11 +132,11 @@ namespace LormeMex.Foto
 				// recompressed from that original only if it is still too wide.
 				if (FileManipulation.FileExists(miniaturDateiname))
 				{
-					if (ImageManipulation.MustBeCompressed(bild, _settings.Kompr_Einlesen_Fotos_Breite))
+					if (ImageManipulation.MustBeCompressed(NativePath(bild), _settings.Kompr_Einlesen_Fotos_Breite))
 					{
 						try
 						{
-							ImageManipulation.ResizeImage(miniaturDateiname, bild, _settings.Kompr_Einlesen_Fotos_Breite, _settings.Kompr_Einlesen_Fotos_Proz);
+							ImageManipulation.ResizeImage(NativePath(miniaturDateiname), NativePath(bild), _settings.Kompr_Einlesen_Fotos_Breite, _settings.Kompr_Einlesen_Fotos_Proz);
 						}
 						catch (Exception ex)
 						{
@@ -169,7 +169,7 @@ namespace LormeMex.Foto
 
 				try
 				{
-					ImageManipulation.ResizeImage(miniaturDateiname, bild, _settings.Kompr_Einlesen_Fotos_Breite, _settings.Kompr_Einlesen_Fotos_Proz);
+					ImageManipulation.ResizeImage(NativePath(miniaturDateiname), NativePath(bild), _settings.Kompr_Einlesen_Fotos_Breite, _settings.Kompr_Einlesen_Fotos_Proz);
 				}
 					catch(Exception ex)
 					{
@@ -224,7 +224,7 @@ namespace LormeMex.Foto
 
 				try
 				{
-					ImageManipulation.ResizeImage(bild, miniaturDateiname, _settings.Miniaturen_Fotos_Breite, _settings.Miniaturen_Fotos_Proz);
+					ImageManipulation.ResizeImage(NativePath(bild), NativePath(miniaturDateiname), _settings.Miniaturen_Fotos_Breite, _settings.Miniaturen_Fotos_Proz);
 				}
 				catch (Exception ex)
 				{
@@ -243,6 +243,15 @@ namespace LormeMex.Foto
 			}
 
 			return 0;
+		}
+
+		/// <summary>
+		/// The image library opens files natively, outside the runtime's path mapping: a Windows
+		/// separator from the settings is turned into this host's one.
+		/// </summary>
+		private static string NativePath(string path)
+		{
+			return path.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 		}
 
 		/// <summary>

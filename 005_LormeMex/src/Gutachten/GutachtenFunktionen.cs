@@ -6,7 +6,6 @@ using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
-//TMP using CombiPlusGui.Common;
 
 namespace LormeMex.Gutachten
 {

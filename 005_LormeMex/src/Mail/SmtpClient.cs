@@ -28,7 +28,8 @@ namespace LormeMex.Mail
                     // are sent; one value alone is enough to send explicit credentials.
                     if (string.IsNullOrEmpty(SmtpLoginName) && string.IsNullOrEmpty(SmtpPassword))
                     {
-                        smtpClient.UseDefaultCredentials = true;
+                        // The Windows account's credentials; other hosts have none to offer.
+                        smtpClient.UseDefaultCredentials = Environment.OSVersion.Platform == PlatformID.Win32NT;
                     }
                     else
                     {

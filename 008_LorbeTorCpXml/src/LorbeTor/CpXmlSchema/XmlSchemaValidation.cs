@@ -43,7 +43,7 @@ namespace LorbeTor.CpXmlSchema
 
         private static string SchemaPath(string xsdDateiName)
         {
-            return Path.Combine(Path.GetDirectoryName(typeof(XmlSchemaValidation).Assembly.Location), xsdDateiName);
+            return Path.Combine(Path.GetDirectoryName(new Uri(typeof(XmlSchemaValidation).Assembly.CodeBase).LocalPath), xsdDateiName);
         }
 
         // ==========

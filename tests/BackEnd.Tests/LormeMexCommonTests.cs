@@ -1,0 +1,297 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using DorleRix.Basis;
+using LormeMex.Export;
+using LormeMex.Export.ManuelleKalkulation;
+using LormeMex.Foto;
+using LormeMex.Mail;
+using LormeMex.SQLBase;
+using LormeMex.XmlExportImport;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>The common part of 005 LormeMex: settings and text export, XML exchange, photos, mail, server sessions.</summary>
+    public class LormeMexCommonTests
+    {
+        private static readonly Random Ids = new Random();
+
+        private static int Run(string sql, params object[] values)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                engine.Command.CommandText = sql;
+                engine.ClearParameters();
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + i, values[i]);
+                return engine.ExecuteNonQuery();
+            }
+        }
+
+        private static object Scalar(string sql, params object[] values)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                engine.Command.CommandText = sql;
+                engine.ClearParameters();
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + i, values[i]);
+                return engine.Command.ExecuteScalar();
+            }
+        }
+
+        private static int NewGutachten(string verzeichnis = null)
+        {
+            int id = 700000000 + Ids.Next(90000000);
+            Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I14-" + id);
+            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, verzeichnis ?? string.Empty);
+            return id;
+        }
+
+        private static void DeleteGutachten(int id)
+        {
+            foreach (var table in new[] { "T_GU_FZ", "T_GU_GD2" })
+                Run("delete from " + table + " where ID = :p0", id);
+            Run("delete from T_GU_ADR where GU_ID = :p0", id);
+            Run("delete from T_GU_GD where ID = :p0", id);
+        }
+
+        [Fact]
+        public void ManuelleKalkulationExportAndImportBack()
+        {
+            string name = "I14-" + Ids.Next(1000000);
+            var items = new ManKalkEinstItems();
+            items.Items.Add(new ManKalkEinstItem { Titel = "Tür " + name, Untertitel = "vorn", Name = "Scharnier", Preis = 12.5M, Zeit = 3M });
+            items.Items.Add(new ManKalkEinstItem { Titel = "Tür " + name, Untertitel = "vorn", Name = "Dichtung", Anzahl = 2M });
+            string source = Path.GetTempFileName();
+            File.WriteAllText(source, CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(items, true));
+
+            foreach (var old in Directory.GetFiles(".", "*EinstellungenManuelleKalkulation_*.xml"))
+                File.Delete(old);
+            // Import replaces the groups only; zones and parts left from earlier runs would join in.
+            Run("delete from T_MK_TEIL");
+            Run("delete from T_MK_ZONE");
+            var working = new ManKalkEinstWorking(TestDb.Name);
+            Assert.True(working.Import(source), working.ErrorText);
+            Assert.True(working.Export(), working.ErrorText);
+            string exported = Directory.GetFiles(".", "*EinstellungenManuelleKalkulation_*.xml")[0];
+            string xml = File.ReadAllText(exported);
+            Assert.Contains("Beispiel", xml);
+            Assert.Contains("Tür " + name, xml);
+
+            Run("delete from T_MK_TEIL");
+            Run("delete from T_MK_ZONE");
+            Assert.True(working.Import(exported), working.ErrorText);
+            Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0", "Tür " + name)));
+            Assert.Equal(12.5M, Convert.ToDecimal(Scalar("select t.PREIS from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0 and t.NAME = 'Scharnier'", "Tür " + name)));
+            File.Delete(source);
+            File.Delete(exported);
+        }
+
+        [Fact]
+        public void ManuelleKalkulationRefusesFileWithOnlyTheExample()
+        {
+            var items = new ManKalkEinstItems();
+            items.Items.Add(new ManKalkEinstItem { Titel = "Beispiel", Untertitel = "Beispiel", Name = "Beispiel" });
+            string source = Path.GetTempFileName();
+            File.WriteAllText(source, CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(items, true));
+
+            var working = new ManKalkEinstWorking(TestDb.Name);
+            Assert.False(working.Import(source));
+            Assert.Contains("nur einen Beispielsatz", working.ErrorText);
+            File.Delete(source);
+        }
+
+        [Fact]
+        public void ExportTexteWritesTextsWithTitleForEmptyText()
+        {
+            int tinr = 800000 + Ids.Next(100000);
+            Run("insert into T_CPTEXTE (TINR, TENR, TITEL, TEXT, RTF) values (:p0, 1, :p1, :p2, '')", tinr, "Titel " + tinr, "Text " + tinr);
+            Run("insert into T_CPTEXTE (TINR, TENR, TITEL, TEXT, RTF) values (:p0, 2, :p1, null, '')", tinr, "Nur Titel " + tinr);
+            try
+            {
+                var export = new ExportTexte(TestDb.Name);
+                Assert.True(export.ExportCppTexte(), export.ErrorText);
+                string xml = File.ReadAllText("TEXTECPP.xml");
+                Assert.Contains("Text " + tinr, xml);
+                Assert.Contains("<Name>Nur Titel " + tinr + "</Name>", xml);
+                File.Delete("TEXTECPP.xml");
+            }
+            finally
+            {
+                Run("delete from T_CPTEXTE where TINR = :p0", tinr);
+            }
+        }
+
+        [Fact]
+        public void XmlExportIsReadBackByXmlImport()
+        {
+            int from = NewGutachten(), to = NewGutachten();
+            try
+            {
+                Run("insert into T_GU_FZ (ID, GKZ, FKZ, FFABRIKAT) values (:p0, 0, 'HH-I 14', 'Opel')", from);
+                Run("insert into T_GU_FZ (ID, GKZ) values (:p0, 0)", to);
+
+                string xml = new XmlExport(TestDb.Name, 1).CreateXmlClassicData(from);
+                Assert.Contains("HH-I 14", xml);
+
+                var import = new XmlImport(TestDb.Name, 1);
+                Assert.True(import.LoadXmlToDatabase(to, xml), import.ErrorText);
+                Assert.Equal("HH-I 14", Scalar("select FKZ from T_GU_FZ where ID = :p0", to));
+                Assert.Equal("Opel", Scalar("select FFABRIKAT from T_GU_FZ where ID = :p0", to));
+            }
+            finally
+            {
+                DeleteGutachten(from);
+                DeleteGutachten(to);
+            }
+        }
+
+        [Fact]
+        public void XmlImportRejectsXmlAgainstSchema()
+        {
+            var import = new XmlImport(TestDb.Name, 1);
+            Assert.False(import.ValidateImportXml("<DATA><UNBEKANNT>1</UNBEKANNT></DATA>"));
+            Assert.Contains("UNBEKANNT", import.ErrorText);
+        }
+
+        [Fact]
+        public void FotoCompressesOneImageAndKeepsTheOriginal()
+        {
+            // The photo folder comes from the settings (105), which end it with a Windows "\\".
+            string folder = Path.Combine(Path.GetTempPath(), "i14foto" + Ids.Next(1000000)), dir = folder + "/";
+            Directory.CreateDirectory(dir);
+            using (var bitmap = new Bitmap(800, 600))
+                bitmap.Save(dir + "bild.jpg", ImageFormat.Jpeg);
+            int guId = NewGutachten();
+            // photo compression on (252), width 200 (244), quality 50 (246)
+            Run("delete from T_EINST_INT where ID in (244, 246, 252)");
+            Run("delete from T_EINST_STR where ID = 105");
+            Run("insert into T_EINST_INT (ID, WERT) values (252, 1), (244, 200), (246, 50)");
+            Run("insert into T_EINST_STR (ID, WERT) values (105, :p0)", folder);
+            try
+            {
+                var worker = new FotoBearbeitungWorker(TestDb.Name);
+                Assert.True(worker.CreateKomprimierteBilder(guId) == 0, worker.ErrorText);
+                using (var original = Image.FromFile(dir + "o/bild.jpg"))
+                    Assert.Equal(800, original.Width);
+                using (var compressed = Image.FromFile(dir + "bild.jpg"))
+                    Assert.Equal(200, compressed.Width);
+            }
+            finally
+            {
+                Run("delete from T_EINST_INT where ID in (244, 246, 252)");
+                Run("delete from T_EINST_STR where ID = 105");
+                DeleteGutachten(guId);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void FotoUnknownGutachtenGivesMinus3()
+        {
+            var worker = new FotoBearbeitungWorker(TestDb.Name);
+            Assert.Equal(-3, worker.CreateKomprimierteBilder(-5));
+        }
+
+        /// <summary>A one-message SMTP server on 127.0.0.1; returns the port and the transcript of the session.</summary>
+        private static Task<string> SmtpServer(out int port)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            return Task.Run(() =>
+            {
+                var transcript = new StringBuilder();
+                using (var client = listener.AcceptTcpClient())
+                using (var stream = client.GetStream())
+                using (var reader = new StreamReader(stream, Encoding.ASCII))
+                using (var writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true })
+                {
+                    writer.WriteLine("220 localhost");
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        transcript.AppendLine(line);
+                        string command = line.ToUpperInvariant();
+                        if (command.StartsWith("EHLO") || command.StartsWith("HELO")) writer.WriteLine("250 localhost");
+                        else if (command.StartsWith("DATA"))
+                        {
+                            writer.WriteLine("354 go on");
+                            while ((line = reader.ReadLine()) != null && line != ".")
+                                transcript.AppendLine(line);
+                            writer.WriteLine("250 queued");
+                        }
+                        else if (command.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                        else writer.WriteLine("250 ok");
+                    }
+                }
+                listener.Stop();
+                return transcript.ToString();
+            });
+        }
+
+        [Fact]
+        public void EmailIsSentBySmtp()
+        {
+            var server = SmtpServer(out int port);
+            var email = new Email();
+            email.AddRecipientFrom("sv@example.org");
+            email.AddRecipientTo("kunde@example.org;werkstatt@example.org");
+            int result = email.SendMailSmtp("127.0.0.1", port, false, "", "", "Gutachten 4711", "Anbei das Gutachten.", false, EmailClientTypes.MailSmtpClient);
+
+            Assert.True(result == 0, email.GetErrorText(result));
+            Assert.True(server.Wait(10000));
+            string transcript = server.Result;
+            Assert.Contains("MAIL FROM:<sv@example.org>", transcript);
+            Assert.Contains("RCPT TO:<kunde@example.org>", transcript);
+            Assert.Contains("RCPT TO:<werkstatt@example.org>", transcript);
+            Assert.Contains("Subject: Gutachten 4711", transcript);
+            Assert.Contains("Anbei das Gutachten.", transcript);
+        }
+
+        [Fact]
+        public void EmailWithoutSenderIsNotSent()
+        {
+            var email = new Email();
+            email.AddRecipientTo("kunde@example.org");
+            int result = email.SendMailSmtp("127.0.0.1", 25, false, "", "", "Betreff", "Text", false, EmailClientTypes.MailSmtpClient);
+            Assert.Equal(-2, result);
+            Assert.Contains("Absenders darf nicht leer sein", email.GetErrorText(result));
+        }
+
+        [Fact]
+        public void EmailOverCdoFailsWithoutCdoHost()
+        {
+            var email = new Email();
+            email.AddRecipientFrom("sv@example.org");
+            email.AddRecipientTo("kunde@example.org");
+            int result = email.SendMailSmtp("127.0.0.1", 25, false, "", "", "Betreff", "Text", false, EmailClientTypes.MailSmtpCDO);
+            Assert.Equal(-3, result);
+            Assert.NotEmpty(email.GetErrorText(result));
+        }
+
+        [Fact]
+        public void SqlBaseAdminListsTheSessionsOfTheDatabase()
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                var admin = new SQLBaseAdmin("server1", string.Empty);
+                List<SQLBaseAdminProcess> processes = admin.GetProcesses();
+                admin.Dispose();
+                Assert.Equal(0, processes[0].Id);
+                Assert.Contains(processes, p => p.Database.ToUpper() == TestDb.Name.ToUpper() && p.LoginName == "SYSADM");
+            }
+        }
+    }
+}
