@@ -1,7 +1,5 @@
 using CombiPlusBasis.Common;
 using CombiPlusCore;
-using CombiPlusExternalServices.CartvExpertCalcByFesWorkflow;
-using CombiPlusExternalServices.CartvExpertCalcByFesWorkflow.MessageObjects;
 using CombiPlusTXTextControl;
 
 namespace LormeMex.DAT.CalculateExpert

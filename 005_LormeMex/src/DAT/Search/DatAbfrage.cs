@@ -8,7 +8,6 @@ using LormeMex.DAT.Common;
 using LormeMex.DAT.VehicleSelection;
 using System;
 using LormeMex.DAT.ValuateExpert;
-using LormeMex.DAT.Valuate;
 using LormeMex.DAT.Basis;
 
 namespace LormeMex.DAT.Search

@@ -1,6 +1,5 @@
 using CombiPlusCore;
 using CombiPlusCore.XmlManipulation;
-using CombiPlusCore.XmlManipulation.Common;
 using DorleRix.Settings;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;
