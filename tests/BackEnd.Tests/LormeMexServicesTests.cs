@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using CombiPlusTXTextControl;
+using DorleRix.Basis;
+using LormeMex.ZUGFeRD;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The service folders of 005 (issue 15) that need no outside server, through the 005 classes
+    /// against the test database. The PDF folder (setting 106) is a temp folder, report folders
+    /// (FPVERZ) lie below it; needs MONO_IOMAP=all (the code joins paths with "\"). ArchivTests sets
+    /// 106 too: both run in its collection, one after the other.
+    /// </summary>
+    [Collection("Test collection for BackEnd.Tests.ArchivTests")]
+    public class LormeMexServicesTests : IDisposable
+    {
+        private static readonly Random Ids = new Random();
+        private readonly List<int> _reports = new List<int>();
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "i15-" + Ids.Next(1000000)) + "/";
+        private readonly string _pdfFolder;
+
+        public LormeMexServicesTests()
+        {
+            _pdfFolder = Convert.ToString(Scalar("select WERT from T_EINST_STR where ID = 106"));
+            Run("delete from T_EINST_STR where ID = 106");
+            Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _root);
+            // ZUGFeRD import (1380) and export (1381) on
+            Run("delete from T_EINST_INT where ID in (1380, 1381)");
+            Run("insert into T_EINST_INT (ID, WERT) values (1380, 1), (1381, 1)");
+        }
+
+        public void Dispose()
+        {
+            foreach (int id in _reports)
+            {
+                Run("delete from T_GU_RGPOS where RG_ID in (select ID from T_GU_RG where GU_ID = :p0)", id);
+                foreach (var table in new[] { "T_GU_RG", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE" })
+                    Run("delete from " + table + " where GU_ID = :p0", id);
+                Run("delete from T_GU_GD2 where ID = :p0", id);
+                Run("delete from T_GU_GD where ID = :p0", id);
+            }
+            Run("delete from T_EINST_INT where ID in (1380, 1381)");
+            Run("delete from T_EINST_STR where ID = 106");
+            if (!string.IsNullOrEmpty(_pdfFolder))
+                Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _pdfFolder);
+            if (Directory.Exists(_root)) Directory.Delete(_root, true);
+        }
+
+        private static int Run(string sql, params object[] values)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                engine.Command.CommandText = sql;
+                engine.ClearParameters();
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + i, values[i]);
+                return engine.ExecuteNonQuery();
+            }
+        }
+
+        private static object Scalar(string sql, params object[] values)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                engine.Command.CommandText = sql;
+                engine.ClearParameters();
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + i, values[i]);
+                return engine.Command.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A report with its own folder below the PDF folder.</summary>
+        private int Report()
+        {
+            int id = 600000000 + Ids.Next(90000000);
+            _reports.Add(id);
+            Directory.CreateDirectory(_root + id);
+            Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I15-" + id);
+            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, id.ToString());
+            return id;
+        }
+
+        /// <summary>Invoice R-id (net 100, tax 19, gross 119) with one position and the billing address.</summary>
+        private static string Invoice(int gu)
+        {
+            int rg = gu;
+            string nr = "R-" + gu;
+            Run("insert into T_GU_RG (ID, GU_ID, RENR, REDATUM, LIDATUM, ZAHLZIEL, REBETRN, REBETRM, REBETRB, MWST, STATUS, GUTSCH, FREMDK) " +
+                "values (:p0, :p1, :p2, :p3, :p4, :p5, 100, 19, 119, 19, 10, 0, 0)",
+                rg, gu, nr, new DateTime(2024, 5, 2), new DateTime(2024, 4, 30), new DateTime(2024, 5, 16));
+            Run("insert into T_GU_RGPOS (RG_ID, POS, ARTGRUP_ID, TEXT, ANZ, PREIS, BETR, BEZ) values (:p0, 1, 0, 'Gutachten', 1, 100, 100, 'Stk.')", rg);
+            Run("insert into T_GU_ADR (GU_ID, ADR_ID, RECHADR, NAME1, STRASSE, PLZ, ORT) values (:p0, 3, 1, 'Muster GmbH', 'Hauptstr. 1', '10115', 'Berlin')", gu);
+            return nr;
+        }
+
+        /// <summary>A PDF that carries the file as attachment, made by 017 over the text control stand-in.</summary>
+        private string PdfWith(string file)
+        {
+            string rtf = null;
+            new CpTxTextControl().ConvertTxtToRtf("Rechnung", ref rtf);
+            string pdf = Path.Combine(_root, "rechnung.pdf");
+            File.WriteAllBytes(pdf, new CpTxTextControl().ConvertRtfToPdf(rtf));
+            CpTxControlPdf.AddEmbeddedFiles(pdf, new List<CpTxControlEmbeddedFile>
+            {
+                new CpTxControlEmbeddedFile { FileName = Path.GetFileName(file), Description = "Rechnung", DataContent = File.ReadAllBytes(file) }
+            });
+            return pdf;
+        }
+
+        [Fact]
+        public void ZugferdInvoiceXmlOfAReportImportsBackFromAPdf()
+        {
+            int a = Report(), b = Report();
+            string nr = Invoice(a);
+            var working = new ZugferdWorking(TestDb.Name, 1);
+            Assert.True(working.CreateXml(a, false, out string xml), working.ErrorText);
+            Assert.True(File.Exists(xml));
+            string pdf = PdfWith(xml);
+            // the number may stand only once: free it before the import into report b
+            Run("delete from T_GU_RGPOS where RG_ID = :p0", a);
+            Run("delete from T_GU_RG where ID = :p0", a);
+
+            var import = new ZugferdWorking(TestDb.Name, 1);
+            Assert.True(import.ImportRechnungFromPdf(b, pdf), import.ErrorText);
+            Assert.Equal(119M, Convert.ToDecimal(Scalar("select REBETRB from T_GU_RG where GU_ID = :p0 and RENR = :p1", b, nr)));
+            Assert.Equal(19M, Convert.ToDecimal(Scalar("select MWST from T_GU_RG where GU_ID = :p0", b)));
+            Assert.Equal(new DateTime(2024, 5, 16), Convert.ToDateTime(Scalar("select ZAHLZIEL from T_GU_RG where GU_ID = :p0", b)));
+            Assert.Equal("Gutachten", Scalar("select TEXT from T_GU_RGPOS where RG_ID = (select ID from T_GU_RG where GU_ID = :p0) and POS = 1", b));
+            Assert.Equal("Stk.", Scalar("select BEZ from T_GU_RGPOS where RG_ID = (select ID from T_GU_RG where GU_ID = :p0) and POS = 1", b));
+            Assert.Equal("Muster GmbH", Scalar("select NAME1 from T_GU_ADR where GU_ID = :p0 and ADR_ID = 10 and RECHADR = 1", b));
+            Assert.True(File.Exists(Path.Combine(_root, b.ToString(), "I15-" + b + "r.pdf")));
+            Assert.Equal("I15-" + b + "r.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'Rechnung'", b));
+        }
+
+        [Fact]
+        public void ZugferdImportRefusesANumberThatAnotherReportHolds()
+        {
+            int a = Report(), b = Report();
+            string nr = Invoice(a);
+            var working = new ZugferdWorking(TestDb.Name, 1);
+            Assert.True(working.CreateXml(a, false, out string xml), working.ErrorText);
+
+            var import = new ZugferdWorking(TestDb.Name, 1);
+            Assert.False(import.ImportXml(b, xml));
+            Assert.Contains("Rechnung-Nr. " + nr + " ist beim Gutachten I15-" + a + " vorhanden.", import.ErrorText);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from T_GU_RG where GU_ID = :p0", b)));
+        }
+
+        [Fact]
+        public void ZugferdCancellationIsWrittenAsCreditNoteThatTheImportRefuses()
+        {
+            int a = Report(), b = Report();
+            Invoice(a);
+            var working = new ZugferdWorking(TestDb.Name, 1);
+            Assert.True(working.CreateXml(a, true, out string xml), working.ErrorText);
+            Run("delete from T_GU_RGPOS where RG_ID = :p0", a);
+            Run("delete from T_GU_RG where ID = :p0", a);
+
+            var import = new ZugferdWorking(TestDb.Name, 1);
+            Assert.False(import.ImportXml(b, xml));
+            Assert.Contains("Typ CreditNote wird aktuell nicht bearbeitet.", import.ErrorText);
+        }
+
+        [Fact]
+        public void ZugferdExportWithoutInvoiceFails()
+        {
+            int a = Report();
+            var working = new ZugferdWorking(TestDb.Name, 1);
+            Assert.False(working.CreateXml(a, false, out string xml));
+            Assert.Equal(string.Empty, xml);
+            Assert.Contains("Für das Gutachten I15-" + a + " ist keine Rechnung vorhanden.", working.ErrorText);
+        }
+
+        [Fact]
+        public void WinValueResponseWithoutRequestGives40110()
+        {
+            int a = Report();
+            var winValue = new LormeMex.WinValueMarktwerte.WinValueMarktwerte(TestDb.Name, 1, a);
+            Assert.Equal(40110, winValue.StartResponse());
+            Assert.Contains("noch nicht durchgeführt", winValue.LastError.ToString());
+        }
+    }
+}
