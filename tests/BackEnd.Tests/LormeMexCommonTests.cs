@@ -167,17 +167,15 @@ namespace BackEnd.Tests
         [Fact]
         public void FotoCompressesOneImageAndKeepsTheOriginal()
         {
-            // The photo folder comes from the settings (105), which end it with a Windows "\\".
-            string folder = Path.Combine(Path.GetTempPath(), "i14foto" + Ids.Next(1000000)), dir = folder + "/";
+            // The report's folder (FPVERZ) is rooted, so it wins over the photo folder of the settings.
+            string dir = Path.Combine(Path.GetTempPath(), "i14foto" + Ids.Next(1000000)) + "/";
             Directory.CreateDirectory(dir);
             using (var bitmap = new Bitmap(800, 600))
                 bitmap.Save(dir + "bild.jpg", ImageFormat.Jpeg);
-            int guId = NewGutachten();
+            int guId = NewGutachten(dir);
             // photo compression on (252), width 200 (244), quality 50 (246)
             Run("delete from T_EINST_INT where ID in (244, 246, 252)");
-            Run("delete from T_EINST_STR where ID = 105");
             Run("insert into T_EINST_INT (ID, WERT) values (252, 1), (244, 200), (246, 50)");
-            Run("insert into T_EINST_STR (ID, WERT) values (105, :p0)", folder);
             try
             {
                 var worker = new FotoBearbeitungWorker(TestDb.Name);
@@ -190,7 +188,6 @@ namespace BackEnd.Tests
             finally
             {
                 Run("delete from T_EINST_INT where ID in (244, 246, 252)");
-                Run("delete from T_EINST_STR where ID = 105");
                 DeleteGutachten(guId);
                 Directory.Delete(dir, true);
             }
