@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
 using DorleRix.Settings;
-using LansaRenRestwertBoerseBasis;
-using LansaRenRestwertBoerseBasis.AnBoerse;
-using LansaRenRestwertBoerseBasis.Enums;
+using CombiPlusRestwertBoerseBasis;
+using CombiPlusRestwertBoerseBasis.AnBoerse;
+using CombiPlusRestwertBoerseBasis.Enums;
 using LormeMex.Gutachten;
 
 namespace LormeMex.RestwertBoersen
@@ -111,7 +111,7 @@ namespace LormeMex.RestwertBoersen
                 auftrag.Versicherung.Schadennummer = _gutachten.SchadenNr;
                 if (_gutachten.Ssh > 0)
                 {
-                    auftrag.Versicherung.PartnerNetz = EnumExtension.ToDescription(PartnerNetzEnum.GeGenPartnerNetz);
+                    auftrag.Versicherung.PartnerNetz = EnumExtension.ToDescription(PartnerNetzEnum.SSH);
                 }
 
                 // Address type 6 is the vehicle's location address.
@@ -406,7 +406,7 @@ namespace LormeMex.RestwertBoersen
             // CarTell receives the location country as the ISO code looked up from the country
             // plate code, compared without regard to case. If no match is found, the stored code
             // is sent unchanged.
-            if (restwertBoersenEnum == RestwertBoersenEnum.CarTell && !string.IsNullOrEmpty(_rwEinstellParameter.Lkz))
+            if (restwertBoersenEnum == RestwertBoersenEnum.CarTv && !string.IsNullOrEmpty(_rwEinstellParameter.Lkz))
             {
                 var al = _auslandkennzeichens.Find(match => !string.IsNullOrEmpty(match.Akz) && match.Akz.ToUpper() == _rwEinstellParameter.Lkz.ToUpper());
                 if (al != null)
@@ -460,21 +460,21 @@ namespace LormeMex.RestwertBoersen
                         var gdvVuNrOption = default(int?);
                         switch (restwertBoersenEnum)
                         {
-                            case RestwertBoersenEnum.OhneRestwertboerse:
+                            case RestwertBoersenEnum.None:
                                 break;
-                            case RestwertBoersenEnum.Autoverwertung:
+                            case RestwertBoersenEnum.AutoOnline:
                                 gdvVuNrOption = _versicherung.Sshvu_ao;
                                 break;
-                            case RestwertBoersenEnum.CarTell:
+                            case RestwertBoersenEnum.CarTv:
                                 gdvVuNrOption = _versicherung.Sshvu_ct;
                                 break;
-                            case RestwertBoersenEnum.CaroCar:
+                            case RestwertBoersenEnum.CarCasion:
                                 gdvVuNrOption = _versicherung.Sshvu_cc;
                                 break;
-                            case RestwertBoersenEnum.EasyWreck:
+                            case RestwertBoersenEnum.Wom:
                                 gdvVuNrOption = _versicherung.Sshvu_wo;
                                 break;
-                            case RestwertBoersenEnum.WreckValue:
+                            case RestwertBoersenEnum.WinValue:
                                 gdvVuNrOption = _versicherung.Sshvu_wv;
                                 break;
                             case RestwertBoersenEnum.Ecx:
@@ -695,7 +695,7 @@ namespace LormeMex.RestwertBoersen
                 fahrzeugdaten.Zulassungsland = _fahrzeug.Flkz;
                 // CarTell receives the registration country as an ISO code, and "DE" when no
                 // country is stored.
-                if(restwertBoersenEnum == RestwertBoersenEnum.CarTell)
+                if(restwertBoersenEnum == RestwertBoersenEnum.CarTv)
                 {
                     if(!string.IsNullOrEmpty(_fahrzeug.Flkz))
                     {

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using LansaRenCore;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
-using LansaRenRestwertBoerseBasis.AnBoerse;
+using CombiPlusRestwertBoerseBasis.AnBoerse;
 
 namespace LormeMex.RestwertBoersen;
 

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using LansaRenCore;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
-using LansaRenRestwertBoerseBasis.VonBoerse;
+using CombiPlusRestwertBoerseBasis.VonBoerse;
 
 namespace LormeMex.RestwertBoersen;
 

@@ -1,10 +1,9 @@
-using LansaRenCore;
-using LansaRenCore.Authentication;
-using LansaRenCore.EntityExtension;
-using LansaRenCore.JsonManipulation;
+using CombiPlusCore;
+using CombiPlusCore.Authentication;
+using CombiPlusCore.JsonManipulation;
 using DorleRix.Basis;
 using DorleRix.DataAccess;
-using LansaRenGui.Forms.SollerenApi;
+using CombiPlusGui.Forms.SollerenApi;
 using RensaFenApiSolleren.ApiSolleren.Entities;
 using RensaFenApiSolleren.ApiSolleren.Entities.Response;
 using RensaFenBasis;
@@ -16,7 +15,7 @@ using System.Net;
 
 namespace LormeMex.SollerenApi
 {
-    public class SollerenApiAbfrage : LansaRenCore.ErrorTextBasis, LansaRenGui.Forms.SollerenApi.ISollerenApiSearch
+    public class SollerenApiAbfrage : CombiPlusCore.ErrorTextBasis, CombiPlusGui.Forms.SollerenApi.ISollerenApiSearch
     {
         internal JsonWebServiceBasis webService = new JsonWebServiceBasis{ RequestUserAgentContent = "LansaRen_develop_20251001.1"};
 
@@ -1504,7 +1503,7 @@ namespace LormeMex.SollerenApi
 
         private void SaveToLogFile(string toLog)
         {
-            base.AddToErrorText(LansaRenBasis.Common.Logging.SaveToLog(_settings.RequestLogging, _settings.VerzeichnisLog, _settings.LogFilename, toLog, _settings.LogfilesNachTageLoeschen));
+            base.AddToErrorText(CombiPlusBasis.Common.Logging.SaveToLog(_settings.RequestLogging, _settings.VerzeichnisLog, _settings.LogFilename, toLog, _settings.LogfilesNachTageLoeschen));
         }
         #endregion
     }

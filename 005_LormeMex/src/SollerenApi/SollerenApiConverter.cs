@@ -5,13 +5,13 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using LansaRenCore;
-using LansaRenCore.JsonManipulation;
+using CombiPlusCore;
+using CombiPlusCore.JsonManipulation;
 using DorleRix.Data;
+using DorleRix.Constants;
 using DorleRix.Enums;
 using RensaFenApiSolleren.ApiSolleren.Entities.Enums;
 using RensaFenApiSolleren.ApiSolleren.Entities.Response;
-using static RensaFenApiAudaPad.AudaPadVorgang.VorgangCore.VorgangVerwaltung;
 
 namespace LormeMex.SollerenApi
 {
@@ -203,8 +203,8 @@ namespace LormeMex.SollerenApi
 
             // Only addresses with a city count as inspection locations. A missing one falls back
             // to an empty record, so the placeholder text is used instead.
-            var dataAdr6 = (adresseCPP ?? new List<GutachtenAdresseData>()).Find(match => !string.IsNullOrEmpty(match.Ort) && match.Adr_id.Equals((int)Adr.Adr_Besichtiger)) ?? new GutachtenAdresseData();
-            var dataAdr12 = (adresseCPP ?? new List<GutachtenAdresseData>()).Find(match => !string.IsNullOrEmpty(match.Ort) && match.Adr_id.Equals((int)Adr.Adr_Besichtiger2)) ?? new GutachtenAdresseData();
+            var dataAdr6 = (adresseCPP ?? new List<GutachtenAdresseData>()).Find(match => !string.IsNullOrEmpty(match.Ort) && match.Adr_id.Equals(GutachtenAdressArtConstants.Besichtigungsort)) ?? new GutachtenAdresseData();
+            var dataAdr12 = (adresseCPP ?? new List<GutachtenAdresseData>()).Find(match => !string.IsNullOrEmpty(match.Ort) && match.Adr_id.Equals(GutachtenAdressArtConstants.Besichtigungsort2)) ?? new GutachtenAdresseData();
             var vehicleLocation = dataAdr6.Besichtigungsort;
             if (string.IsNullOrEmpty(vehicleLocation))
             {
@@ -282,7 +282,7 @@ namespace LormeMex.SollerenApi
 
             ValuationDto locValuation = new()
             {
-                ReplacementValueTaxationTypeId = taxationType == TaxationType.NotSelected ? null : (int)taxationType,
+                ReplacementValueTaxationTypeId = taxationType == TaxationType.None ? null : (int)taxationType,
                 DifferentialTaxation = ergebnis.Diffstproz ?? versicherung?.Diffstproz ?? (diffstProz == 0 ? null : (decimal?)diffstProz),
                 ReplacementValueGrossTextTypeId = _enumFactory.GetId("ReplacementValueGrossTextType", ergebnis.Wtext),
                 ReplacementValueNet = ergebnis.Wwertn,
@@ -324,15 +324,15 @@ namespace LormeMex.SollerenApi
         private TaxationType GetTaxationType(string wiederbeschaffungwertText)
         {
             if (string.IsNullOrEmpty(wiederbeschaffungwertText))
-                return TaxationType.NotSelected;
+                return TaxationType.None;
             else if (wiederbeschaffungwertText.ToLower().Contains("regel"))
                 return TaxationType.Regular;
             else if (wiederbeschaffungwertText.ToLower().Contains("differenz"))
-                return TaxationType.Difference;
+                return TaxationType.Differential;
             else if (wiederbeschaffungwertText.ToLower().Contains("neutral"))
                 return TaxationType.Neutral;
             else
-                return TaxationType.NotSelected;
+                return TaxationType.None;
         }
         private CalculationDto GetCalculation(ErgebnisData ergebnis)
         {
@@ -1026,67 +1026,67 @@ namespace LormeMex.SollerenApi
                     switch (name)
                     {
                         case "Insurant":
-                            add.Adr_id = (int)Adr.Adr_Auftraggeber;
+                            add.Adr_id = GutachtenAdressArtConstants.Versicherungsnehmer;
                             break;
 
                         case "Claimant":
-                            add.Adr_id = (int)Adr.Adr_Geschaedigter;
+                            add.Adr_id = GutachtenAdressArtConstants.Anspruchsteller;
                             break;
 
                         case "Insurance":
-                            add.Adr_id = (int)Adr.Adr_Versicherung;
+                            add.Adr_id = GutachtenAdressArtConstants.Versicherung;
                             break;
 
                         case "Garage":
-                            add.Adr_id = (int)Adr.Adr_Haendler;
+                            add.Adr_id = GutachtenAdressArtConstants.Werkstatt;
                             break;
 
                         case "Lawyer":
-                            add.Adr_id = (int)Adr.Adr_Rechtsanwalt;
+                            add.Adr_id = GutachtenAdressArtConstants.Rechtsanwalt;
                             break;
 
                         case "VehicleLocation":
-                            add.Adr_id = (int)Adr.Adr_Besichtiger;
+                            add.Adr_id = GutachtenAdressArtConstants.Besichtigungsort;
                             break;
 
                         case "InvolvedVehicle1":
-                            add.Adr_id = (int)Adr.Adr_Beteiligter1;
+                            add.Adr_id = GutachtenAdressArtConstants.BeteiligtesFz1;
                             break;
 
                         case "InvolvedVehicle2":
-                            add.Adr_id = (int)Adr.Adr_Beteiligter2;
+                            add.Adr_id = GutachtenAdressArtConstants.BeteiligtesFz2;
                             break;
 
                         case "VehicleOwner":
-                            add.Adr_id = (int)Adr.Adr_Halter;
+                            add.Adr_id = GutachtenAdressArtConstants.FzHalter;
                             break;
 
                         case "Principal":
-                            add.Adr_id = (int)Adr.Adr_Auftragsgeber;
+                            add.Adr_id = GutachtenAdressArtConstants.Auftraggeber;
                             break;
 
                         case "DamageLocation":
-                            add.Adr_id = (int)Adr.Adr_Schadenort;
+                            add.Adr_id = GutachtenAdressArtConstants.Schadenort;
                             break;
 
                         case "VehicleLocation2":
-                            add.Adr_id = (int)Adr.Adr_Besichtiger2;
+                            add.Adr_id = GutachtenAdressArtConstants.Besichtigungsort2;
                             break;
 
                         case "Misc1":
-                            add.Adr_id = (int)Adr.Adr_ab100_1;
+                            add.Adr_id = GutachtenAdressArtConstants.SonstigeAdresse1;
                             break;
 
                         case "Misc2":
-                            add.Adr_id = (int)Adr.Adr_ab100_2;
+                            add.Adr_id = GutachtenAdressArtConstants.SonstigeAdresse2;
                             break;
 
                         case "Misc3":
-                            add.Adr_id = (int)Adr.Adr_ab100_3;
+                            add.Adr_id = GutachtenAdressArtConstants.SonstigeAdresse3;
                             break;
 
                         case "ClerkUser":
-                            add.Adr_id = (int)Adr.Adr_Sachbearbeiter;
+                            add.Adr_id = GutachtenAdressArtConstants.Schadenmanager;
                             break;
 
                     }
@@ -1155,67 +1155,67 @@ namespace LormeMex.SollerenApi
         
                     switch (data.Adr_id)
                     {
-                        case (int)Adr.Adr_Auftraggeber:
+                        case GutachtenAdressArtConstants.Versicherungsnehmer:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Insurant") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Geschaedigter:
+                        case GutachtenAdressArtConstants.Anspruchsteller:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Claimant") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Versicherung:
+                        case GutachtenAdressArtConstants.Versicherung:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Insurance") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Haendler:
+                        case GutachtenAdressArtConstants.Werkstatt:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Garage") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Rechtsanwalt:
+                        case GutachtenAdressArtConstants.Rechtsanwalt:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Lawyer") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Besichtiger:
+                        case GutachtenAdressArtConstants.Besichtigungsort:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "VehicleLocation") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Beteiligter1:
+                        case GutachtenAdressArtConstants.BeteiligtesFz1:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "InvolvedVehicle1") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Beteiligter2:
+                        case GutachtenAdressArtConstants.BeteiligtesFz2:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "InvolvedVehicle2") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Halter:
+                        case GutachtenAdressArtConstants.FzHalter:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "VehicleOwner") ?? 0;
                             break;
         
-                        case (int)Adr.Adr_Auftragsgeber:
+                        case GutachtenAdressArtConstants.Auftraggeber:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Principal") ?? 0;
                             break;
 
-                        case (int)Adr.Adr_Schadenort:
+                        case GutachtenAdressArtConstants.Schadenort:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "DamageLocation") ?? 0;
                             break;
 
-                        case (int)Adr.Adr_Besichtiger2:
+                        case GutachtenAdressArtConstants.Besichtigungsort2:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "VehicleLocation2") ?? 0;
                             break;
 
-                        case (int)Adr.Adr_Sachbearbeiter:
+                        case GutachtenAdressArtConstants.Schadenmanager:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "ClerkUser") ?? 0;
                             break;
 
-                        case (int)Adr.Adr_ab100_1:
+                        case GutachtenAdressArtConstants.SonstigeAdresse1:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Misc1") ?? 0;
                             break;
 
-                        case (int)Adr.Adr_ab100_2:
+                        case GutachtenAdressArtConstants.SonstigeAdresse2:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Misc2") ?? 0;
                             break;
 
-                        case (int)Adr.Adr_ab100_3:
+                        case GutachtenAdressArtConstants.SonstigeAdresse3:
                             contactTypeId = _enumFactory.GetIdFromName("ContactType", "Misc3") ?? 0;
                             break;
                     }

@@ -8,10 +8,10 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CombiPlusBasis.Common;
-using CombiPlusBasis.Enums;
 using CombiPlusCore;
 using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
+using DorleRix.Constants;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
@@ -21,6 +21,7 @@ using CombiPlusGui.Basis;
 using CombiPlusGui.Forms;
 using CombiPlusGui.Forms.SollerenApi;
 using CombiPlusRestwertBoerseBasis;
+using VonBoerse = CombiPlusRestwertBoerseBasis.VonBoerse;
 using LormeMex.Audatex.AudapadWS;
 using LormeMex.DAT.Common;
 using LormeMex.DAT.Working;
@@ -335,7 +336,7 @@ namespace LormeMex.SollerenApi
             bool readyForDownload = false;
             if (_settings.IstAktiv)
             {
-                readyForDownload = _sollerenApiAbfrage.CheckReadyForDownload();
+                readyForDownload = _sollerenApiAbfrage.CheckReadyForDownload(false);
             }
 
             // SSH online is asked only when SOLLEREN reports nothing ready or is inactive.
@@ -671,7 +672,7 @@ namespace LormeMex.SollerenApi
                 if (success)
                 {
                     SollerenApiDocumentWorking sollerenApiDocumentWorking = new SollerenApiDocumentWorking(_dbName, _userId, enumCollection, _sollerenApiAbfrage);
-                    sollerenApiDocumentWorking.StartUploadFiles(gutachtenId, erstesAuftragsdokument);
+                    sollerenApiDocumentWorking.StartUploadFiles(gutachtenId, erstesAuftragsdokument, null);
                     if (!string.IsNullOrEmpty(sollerenApiDocumentWorking.ErrorText))
                     {
                         success = false;
@@ -759,7 +760,7 @@ namespace LormeMex.SollerenApi
                 if (success)
                 {
                     SollerenApiDocumentWorking sollerenApiDocumentWorking = new SollerenApiDocumentWorking(_dbName, _userId, enumCollection, _sollerenApiAbfrage);
-                    sollerenApiDocumentWorking.StartUploadFiles(gutachtenId, uploadPdfFiles);
+                    sollerenApiDocumentWorking.StartUploadFiles(gutachtenId, uploadPdfFiles, null);
                     if (!string.IsNullOrEmpty(sollerenApiDocumentWorking.ErrorText))
                     {
                         success = false;
@@ -2764,15 +2765,15 @@ namespace LormeMex.SollerenApi
                         name1 = (gutachtenAdresseItem.Name1 + " " + gutachtenAdresseItem.Name2).Trim();
                     }
 
-                    switch ((GutachtenAdresseIdKennzeichen)gutachtenAdresseItem.Adr_id)
+                    switch (gutachtenAdresseItem.Adr_id)
                     {
-                        case GutachtenAdresseIdKennzeichen.Vn:
+                        case GutachtenAdressArtConstants.Versicherungsnehmer:
                             gutachten.Vnname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.As:
+                        case GutachtenAdressArtConstants.Anspruchsteller:
                             gutachten.Asname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.Vu:
+                        case GutachtenAdressArtConstants.Versicherung:
                             gutachten.Vuname = name1;
                             if (!string.IsNullOrEmpty(sollerenCase.InsuranceCompanyNumber))
                             {
@@ -2786,38 +2787,38 @@ namespace LormeMex.SollerenApi
                             }
 
                             break;
-                        case GutachtenAdresseIdKennzeichen.Rf:
+                        case GutachtenAdressArtConstants.Werkstatt:
                             gutachten.Rfname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.Ra:
+                        case GutachtenAdressArtConstants.Rechtsanwalt:
                             gutachten.Raname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.Bs:
+                        case GutachtenAdressArtConstants.Besichtigungsort:
                             gutachten.Bsname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.Bh:
+                        case GutachtenAdressArtConstants.BeteiligtesFz1:
                             break;
-                        case GutachtenAdresseIdKennzeichen.Hi:
+                        case GutachtenAdressArtConstants.BeteiligtesFz2:
                             break;
-                        case GutachtenAdresseIdKennzeichen.Fh:
+                        case GutachtenAdressArtConstants.FzHalter:
                             gutachten.Fhname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.Ag:
+                        case GutachtenAdressArtConstants.Auftraggeber:
                             gutachten.Agname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.St:
+                        case GutachtenAdressArtConstants.Schadenort:
                             break;
-                        case GutachtenAdresseIdKennzeichen.Fa:
+                        case GutachtenAdressArtConstants.Referenzwerkstatt:
                             break;
-                        case GutachtenAdresseIdKennzeichen.St2:
+                        case GutachtenAdressArtConstants.Besichtigungsort2:
                             break;
-                        case GutachtenAdresseIdKennzeichen.Sx:
+                        case GutachtenAdressArtConstants.SonstigeAdresse1:
                             gutachten.Sxname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.Sy:
+                        case GutachtenAdressArtConstants.SonstigeAdresse2:
                             gutachten.Syname = name1;
                             break;
-                        case GutachtenAdresseIdKennzeichen.So:
+                        case GutachtenAdressArtConstants.SonstigeAdresse3:
                             gutachten.Soname = name1;
                             break;
                     }
@@ -3194,7 +3195,7 @@ namespace LormeMex.SollerenApi
                 return;
             }
 
-            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbEngine, RestwertBoersenEnum.Keins);
+            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbEngine, RestwertBoersenEnum.None);
             var restwertLocalDataAccess = new RestwertboerseLokalDataAccess(_dbEngine);
             var restwertLocalData = restwertLocalDataAccess.Load(gutachten.GutachtenId);
 
@@ -3204,7 +3205,7 @@ namespace LormeMex.SollerenApi
                 {
                     string sollerenSalvageBoerseName = enumFactoryLocal.GetName("SalvageExchange", salvageRequestItem.SalvageExchangeId);
                     var restwertBoersenEnum = RestwertboerseEnumFactory.GetRestwertboerse(sollerenSalvageBoerseName);
-                    if (restwertBoersenEnum == RestwertBoersenEnum.Keins)
+                    if (restwertBoersenEnum == RestwertBoersenEnum.None)
                     {
                         if (salvageRequestItem.Bids != null && salvageRequestItem.Bids.Count > 0)
                         {
@@ -3260,39 +3261,39 @@ namespace LormeMex.SollerenApi
                         // 0.
                         switch (restwertBoersenEnum)
                         {
-                            case RestwertBoersenEnum.Keins:
+                            case RestwertBoersenEnum.None:
                                 break;
-                            case RestwertBoersenEnum.AutoRestwertOnline:
+                            case RestwertBoersenEnum.AutoOnline:
                                 restwertboersePictureEnumId = 27;
                                 break;
-                            case RestwertBoersenEnum.CarCasion:
+                            case RestwertBoersenEnum.CarTv:
                                 restwertboersePictureEnumId = 28;
                                 break;
-                            case RestwertBoersenEnum.CarTV:
+                            case RestwertBoersenEnum.CarCasion:
                                 restwertboersePictureEnumId = 29;
                                 break;
-                            case RestwertBoersenEnum.CarTV2:
+                            case RestwertBoersenEnum.Wom:
                                 restwertboersePictureEnumId = 30;
                                 break;
-                            case RestwertBoersenEnum.Restwert24:
+                            case RestwertBoersenEnum.WinValue:
                                 restwertboersePictureEnumId = 31;
                                 break;
-                            case RestwertBoersenEnum.AutoAviso:
+                            case RestwertBoersenEnum.CrashCar24:
                                 restwertboersePictureEnumId = 167;
                                 break;
-                            case RestwertBoersenEnum.Ecx:
+                            case RestwertBoersenEnum.Restwert24:
                                 restwertboersePictureEnumId = 187;
                                 break;
-                            case RestwertBoersenEnum.WOM:
+                            case RestwertBoersenEnum.Ecx:
                                 restwertboersePictureEnumId = 218;
                                 break;
-                            case RestwertBoersenEnum.WinValue:
+                            case RestwertBoersenEnum.Rw40:
                                 restwertboersePictureEnumId = 222;
                                 break;
-                            case RestwertBoersenEnum.Rw4:
+                            case RestwertBoersenEnum.CopartPriceFinder:
                                 restwertboersePictureEnumId = 223;
                                 break;
-                            case RestwertBoersenEnum.CarTVCheck:
+                            case RestwertBoersenEnum.CartvCheckRestwertprognose:
                                 restwertboersePictureEnumId = 228;
                                 break;
                         }

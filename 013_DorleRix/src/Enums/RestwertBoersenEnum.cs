@@ -46,6 +46,15 @@ namespace DorleRix.Enums
 		[Description("CARTV check RWP")]
 		CartvCheckRestwertprognose = 14,
 
+		// exchanges the order data tells apart (VU number rules) that have no query of their own
+		Partner = 15,
+
+		DatenTransfer = 16,
+
+		Restworth = 17,
+
+		CarSecur24 = 18,
+
 
 	}
 }

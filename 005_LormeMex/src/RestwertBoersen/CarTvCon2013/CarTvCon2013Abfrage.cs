@@ -1,8 +1,8 @@
-using LansaRenCore;
+using CombiPlusCore;
 using RensaFenBasis;
 using System;
 using System.Collections.Generic;
-using LansaRenCore.XmlManipulation;
+using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
@@ -10,15 +10,15 @@ using DorleRix.Enums;
 using DorleRix.Settings;
 using LormeMex.Gutachten;
 using MelveZo.Con2013;
-using LansaRenBasis.Common;
-using LansaRenExternalServices;
-using LansaRenExternalServices.SalvageExchangeSvc;
+using CombiPlusBasis.Common;
+using CombiPlusExternalServices;
+using CombiPlusExternalServices.SalvageExchangeSvc;
 
 namespace LormeMex.RestwertBoersen.CarTvCon2013
 {
     public class CarTvCon2013Abfrage : ErrorTextBasis
     {
-        public readonly static string Caption = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.CarTvCon2013);
+        public readonly static string Caption = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.CarTv);
 
         private readonly string _dbName;
         private readonly int _userId;
@@ -84,7 +84,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
             Zugangsdaten zugangsdaten = GetZugangsdaten();
 
-            LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTvCon2013);
+            CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTv);
             Direkteinstellung direkteinstellung = CarTvCon2013Konverter.ConvertFrom(restwertGkzDaten);
 
             string zugangsdatenSerialize = XmlTransformation.TransformationToXmlText(zugangsdaten, true);
@@ -121,7 +121,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             // Passes false where the direct and answer paths pass true. It builds the request XML
             // only. The caller sends it through the bundling service and hands the answer to
             // AntwortZentraleSammelEinstellung.
-            LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, false, RestwertBoersenEnum.CarTvCon2013);
+            CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, false, RestwertBoersenEnum.CarTv);
             Direkteinstellung direkteinstellung = CarTvCon2013Konverter.ConvertFrom(restwertGkzDaten);
 
             string zugangsdatenSerialize = XmlTransformation.TransformationToXmlText(zugangsdaten, true);
@@ -202,7 +202,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                     return -3;
                 }
 
-                LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTvCon2013);
+                CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertGkzDaten = new RestwertDataFactory(_dbName, _userId).GetAuftragRestwertboerse(gutachtenId, true, RestwertBoersenEnum.CarTv);
                 return WorkAntwortEinstellungBoerse(gutachtenId, restwertGkzDaten, auftragsbestaetigung, userRequestReference);
 
             }
@@ -221,7 +221,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         /// for an earlier listing disappear. Any exception returns -2 with the steps done so far
         /// kept.
         /// </summary>
-        private int WorkAntwortEinstellungBoerse(int gutachtenId, LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, Auftragsbestaetigung auftragsbestaetigung, int userRequestReference = -1)
+        private int WorkAntwortEinstellungBoerse(int gutachtenId, CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, Auftragsbestaetigung auftragsbestaetigung, int userRequestReference = -1)
         {
             try
             {
@@ -231,7 +231,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                     return -3;
                 }
 
-                RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013);
+                RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv);
                 RestwertboerseEinstelldatenData rwEinstellParameter = restwertboerseFactory.GetRestwertboerseEinstelldaten(gutachtenId);
                 if (rwEinstellParameter == null)
                 {
@@ -282,7 +282,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                 return -3;
             }
 
-            RestwertboerseData rwBoersenData = (new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013)).GetDataRestwertboerseEinstellung(gutachtenId, boerseId);
+            RestwertboerseData rwBoersenData = (new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv)).GetDataRestwertboerseEinstellung(gutachtenId, boerseId);
             if (rwBoersenData == null)
             {
                 return -1;
@@ -333,7 +333,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             Zugangsdaten zugangsdaten = GetZugangsdaten();
             SalvageExchangeCredentials cred = new SalvageExchangeCredentials()
             {
-                SalvageExchange = SalvageExchange.RWB002,
+                SalvageExchange = SalvageExchange.CarTvConnect2013,
                 Key = zugangsdaten.Key,
                 Username = zugangsdaten.Kunde.ToString(),
                 ProgramName = zugangsdaten.ProgramName,
@@ -342,7 +342,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
             SalvageExchangeXml request = new SalvageExchangeXml()
             {
-                SalvageExchange = SalvageExchange.RWB002,
+                SalvageExchange = SalvageExchange.CarTvConnect2013,
                 Xml = boerseId
             };
 
@@ -409,7 +409,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             {
                 GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, 63);
 
-                RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013);
+                RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv);
                 restwertboerseFactory.SaveAntwortStorno(gutachtenId, stornobestaetigung.Nummer);
                 SaveToLogFile(@"BörseID=" + (stornobestaetigung.Nummer) + ": Storno erfolgreich");
             }
@@ -444,7 +444,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                 return -3;
             }
 
-            RestwertboerseFactory rwBoerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013);
+            RestwertboerseFactory rwBoerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv);
 
             RestwertboerseData rwBoersenData = rwBoerseFactory.GetDataRestwertboerseEinstellung(gutachtenId, boerseId);
             if (rwBoersenData == null)
@@ -502,7 +502,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             Zugangsdaten zugangsdaten = GetZugangsdaten();
             SalvageExchangeCredentials cred = new SalvageExchangeCredentials()
             {
-                SalvageExchange = SalvageExchange.RWB002,
+                SalvageExchange = SalvageExchange.CarTvConnect2013,
                 Key = zugangsdaten.Key,
                 Username = zugangsdaten.Kunde.ToString(),
                 ProgramName = zugangsdaten.ProgramName,
@@ -514,7 +514,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             Auftragsabruf auftragsabruf = new Auftragsabruf()
             {
                 Auftrag = boerseId,
-                Region = regional_enum.MarktpreisInLandeskennung
+                Region = regional_enum.bundesweit
             };
 
             if (regionalRadius.HasValue)
@@ -524,7 +524,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
             SalvageExchangeXml request = new SalvageExchangeXml()
             {
-                SalvageExchange = SalvageExchange.RWB002,
+                SalvageExchange = SalvageExchange.CarTvConnect2013,
                 Xml = XmlTransformation.TransformationToXmlText(auftragsabruf, true)
             };
 
@@ -696,9 +696,9 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             };
         }
 
-        private void SaveChronik(int gutachtenId, Auftragsbestaetigung auftragsbestaetigung, DateTime transferDateTime, LansaRenRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, RestwertboerseEinstelldatenData rwEinstellParameter)
+        private void SaveChronik(int gutachtenId, Auftragsbestaetigung auftragsbestaetigung, DateTime transferDateTime, CombiPlusRestwertBoerseBasis.AnBoerse.Auftrag restwertBoerse, RestwertboerseEinstelldatenData rwEinstellParameter)
         {
-            RestwertboerseChronikFactory factoryRestwertboerse = new RestwertboerseChronikFactory(_dbName, _userId, RestwertBoersenEnum.CarTvCon2013);
+            RestwertboerseChronikFactory factoryRestwertboerse = new RestwertboerseChronikFactory(_dbName, _userId, RestwertBoersenEnum.CarTv);
             factoryRestwertboerse.SaveChronik(gutachtenId, transferDateTime, restwertBoerse, rwEinstellParameter, auftragsbestaetigung.Nummer, string.Empty);
             AddToErrorText(factoryRestwertboerse.ErrorText);
         }
@@ -719,7 +719,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                 return;
             }
 
-            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013);
+            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv);
             restwertboerseFactory.SaveAntwort(gutachtenId, auftragsbestaetigung.Nummer, string.Empty, transferDateTime, rwEinstellParameter.Einstellfrist, userRequestReference);
             AddToErrorText(restwertboerseFactory.ErrorText);
         }
@@ -730,25 +730,25 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         /// </summary>
         private void SaveAntwortGeboteAbrufen(int gutachtenId, string boerseId, Angebote gebote)
         {
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote gk = CarTvCon2013Konverter.ConvertFrom(gebote);
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote gk = CarTvCon2013Konverter.ConvertFrom(gebote);
             if (gk == null)
             {
                 AddToErrorText(_boersenNameGkz + ": Angebote ist leer.");
                 return;
             }
 
-            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013);
+            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv);
             restwertboerseFactory.SaveAntwortGeboteAbrufen(gutachtenId, boerseId, gk, _dateinameGebote1);
             AddToErrorText(restwertboerseFactory.ErrorText);
         }
 
         private void SaveGebote(int gutachtenId, string boerseId, Angebote gebote)
         {
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote asm = CarTvCon2013Konverter.ConvertFrom(gebote);
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote asm = CarTvCon2013Konverter.ConvertFrom(gebote);
             if (asm == null)
                 return;
 
-            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTvCon2013);
+            RestwertboerseFactory restwertboerseFactory = new RestwertboerseFactory(_dbName, RestwertBoersenEnum.CarTv);
             restwertboerseFactory.SaveGebote(gutachtenId, boerseId, asm);
         }
 

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using MelveZo;
 using MelveZo.Con2013;
-using LansaRenRestwertBoerseBasis.AnBoerse;
-using LansaRenRestwertBoerseBasis.VonBoerse;
+using CombiPlusRestwertBoerseBasis.AnBoerse;
+using CombiPlusRestwertBoerseBasis.VonBoerse;
 
 namespace LormeMex.RestwertBoersen.CarTvCon2013
 {
@@ -45,12 +45,12 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         /// Converts the service's answer back into the program's offer list. The base64 payloads
         /// and the evaluation date are passed through unchanged.
         /// </summary>
-        public static LansaRenRestwertBoerseBasis.VonBoerse.Angebote ConvertFrom(MelveZo.Con2013.Angebote gebote)
+        public static CombiPlusRestwertBoerseBasis.VonBoerse.Angebote ConvertFrom(MelveZo.Con2013.Angebote gebote)
         {
             if (gebote == null)
                 return null;
 
-            var data = new LansaRenRestwertBoerseBasis.VonBoerse.Angebote
+            var data = new CombiPlusRestwertBoerseBasis.VonBoerse.Angebote
             {
                 Auswertungsdatum = gebote.Auswertungsdatum,
                 Base64 = gebote.Base64,
@@ -67,22 +67,22 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         public static regional_enum ConvertRegionalRadius(int? regionalRadius)
         {
             if (!regionalRadius.HasValue)
-                return regional_enum.keine_Regionalkalkulation;
+                return regional_enum.unbekannt;
 
             regional_enum radiusKm;
             switch (regionalRadius.Value)
             {
                 case 30:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_30km;
+                    radiusKm = regional_enum.regio30;
                     break;
                 case 50:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_50km;
+                    radiusKm = regional_enum.regio50;
                     break;
                 case 100:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_100km;
+                    radiusKm = regional_enum.regio100;
                     break;
                 default:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_200km;
+                    radiusKm = regional_enum.regio200;
                     break;
             }
 
@@ -92,7 +92,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
         #region Konvertierung
 
-        private static MelveZo.Con2013.Auftragsdaten GetAuftragsdaten(LansaRenRestwertBoerseBasis.AnBoerse.Auftragsdaten rwbAuftragsdaten)
+        private static MelveZo.Con2013.Auftragsdaten GetAuftragsdaten(CombiPlusRestwertBoerseBasis.AnBoerse.Auftragsdaten rwbAuftragsdaten)
         {
             if (rwbAuftragsdaten == null)
                 return null;
@@ -112,7 +112,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             return data;
         }
 
-        private static MelveZo.Con2013.Fahrzeugdaten GetFahrzeugdaten(LansaRenRestwertBoerseBasis.AnBoerse.Fahrzeugdaten rwbFahrzeugdaten)
+        private static MelveZo.Con2013.Fahrzeugdaten GetFahrzeugdaten(CombiPlusRestwertBoerseBasis.AnBoerse.Fahrzeugdaten rwbFahrzeugdaten)
         {
             if (rwbFahrzeugdaten == null)
                 return null;
@@ -188,7 +188,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             return data;
         }
 
-        private static MelveZo.Con2013.Schaden GetSchaden(LansaRenRestwertBoerseBasis.AnBoerse.Schaden schaden, LansaRenRestwertBoerseBasis.AnBoerse.Anhang kalkulation)
+        private static MelveZo.Con2013.Schaden GetSchaden(CombiPlusRestwertBoerseBasis.AnBoerse.Schaden schaden, CombiPlusRestwertBoerseBasis.AnBoerse.Anhang kalkulation)
         {
             if (schaden == null)
                 return null;
@@ -288,7 +288,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             return data;
         }
 
-        private static MelveZo.Con2013.Versicherung GetVersicherung(LansaRenRestwertBoerseBasis.AnBoerse.Versicherung versicherung)
+        private static MelveZo.Con2013.Versicherung GetVersicherung(CombiPlusRestwertBoerseBasis.AnBoerse.Versicherung versicherung)
         {
             if (versicherung == null)
                 return null;
@@ -316,7 +316,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             {
                 var newGebot = new Gebot
                 {
-                    Adresse = new LansaRenRestwertBoerseBasis.Adresse
+                    Adresse = new CombiPlusRestwertBoerseBasis.Adresse
                     {
                         Anrede = "Firma",
                         Nachname = rwbGebot.Firma,
@@ -346,7 +346,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         /// picture is re-encoded from bytes to a base64 string, and only the content is sent, not
         /// the name.
         /// </summary>
-        private static Fahrzeugbild[] GetBilder(List<LansaRenRestwertBoerseBasis.AnBoerse.Anhang> bilder)
+        private static Fahrzeugbild[] GetBilder(List<CombiPlusRestwertBoerseBasis.AnBoerse.Anhang> bilder)
         {
             if (bilder == null || bilder.Count == 0)
                 return null;
@@ -359,7 +359,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             return list.ToArray();
         }
 
-        private static MelveZo.Con2013.Adresse GetAdresseAnsprechparter(LansaRenRestwertBoerseBasis.Adresse sachverstaendige)
+        private static MelveZo.Con2013.Adresse GetAdresseAnsprechparter(CombiPlusRestwertBoerseBasis.Adresse sachverstaendige)
         {
             // The expert's address is sent only when Anzeigen has a value. Without it the whole
             // contact block is left out, even if the other address fields are filled.

@@ -2,14 +2,14 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.Generic;
-using LansaRenCore;
-using LansaRenBasis.Common;
+using CombiPlusCore;
+using CombiPlusBasis.Common;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.Enums;
 using DorleRix.Settings;
 using DorleRix.DataAccess;
-using LansaRenRestwertBoerseBasis.AnBoerse;
+using CombiPlusRestwertBoerseBasis.AnBoerse;
 using LormeMex.Gutachten;
 using RensaFen.CrashCar24Soap;
 using RensaFen.RestwertBoersen;
@@ -95,7 +95,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				// The answers are reference types left null here. If Import returns without
 				// assigning one, reading .Meldung throws, and the catch block turns that into -2.
 				CrashCar24_Import_Antwort antwortImport = default;
-				var requestSuccessful = crashcar.Import(importData, ref antwortImport);
+				var requestSuccessful = crashcar.Import(importData, out antwortImport);
 				var result = MeldungBearbeiten(requestSuccessful, antwortImport.Meldung, crashcar.ErrorText);
 
 				if (requestSuccessful)
@@ -129,7 +129,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 					};
 
 					CrashCar24_Export_Antwort antwortExport = default;
-					requestSuccessful = crashcar.ErzeugeGebote(exportRequest, ref antwortExport);
+					requestSuccessful = crashcar.ErzeugeGebote(exportRequest, out antwortExport);
 					result = MeldungBearbeiten(requestSuccessful, antwortExport.Meldung, crashcar.ErrorText);
 				}
 
@@ -211,7 +211,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				var crashcar = new CrashCar24WebRequest();
 				crashcar.ProcessLoggingEvent += CrashCar24WebRequest_ProcessLoggingEvent;
 				CrashCar24_Beenden_Antwort antwortStorno = default;
-				var requestSuccessful = crashcar.Storno(stornoRequest, ref antwortStorno);
+				var requestSuccessful = crashcar.Storno(stornoRequest, out antwortStorno);
 				var result = MeldungBearbeiten(requestSuccessful, antwortStorno.Meldung, crashcar.ErrorText);
 
 				if (requestSuccessful)
@@ -298,7 +298,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				var crashcar = new CrashCar24WebRequest();
 				crashcar.ProcessLoggingEvent += CrashCar24WebRequest_ProcessLoggingEvent;
 				CrashCar24_Export_Antwort antwortExport = default;
-				var requestSuccessful = crashcar.Export(exportRequest, ref antwortExport);
+				var requestSuccessful = crashcar.Export(exportRequest, out antwortExport);
 				var result = MeldungBearbeiten(requestSuccessful, antwortExport.Meldung, crashcar.ErrorText);
 
 				XmlFileManipulation.SaveAsXmlFile(antwortExport, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("responseExport.xml"));
@@ -405,7 +405,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				var crashcar = new CrashCar24WebRequest();
 				crashcar.ProcessLoggingEvent += CrashCar24WebRequest_ProcessLoggingEvent;
 				CrashCar24_Export_Antwort antwortGeboteErzeugen = default;
-				var requestSuccessful = crashcar.ErzeugeGebote(erzeugeGeboteRequest, ref antwortGeboteErzeugen);
+				var requestSuccessful = crashcar.ErzeugeGebote(erzeugeGeboteRequest, out antwortGeboteErzeugen);
 
 				var result = MeldungBearbeiten(requestSuccessful, antwortGeboteErzeugen.Meldung, crashcar.ErrorText);
 
@@ -524,7 +524,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 			var anzeige = new AnzeigeModel
 			{
 				ActiveUntil = auftrag.Auftragsdaten.Ablauf,
-				AirbagsAusgelöst = !string.IsNullOrEmpty(auftrag.Schaden.Airbags.Beschreibung) ? ZustandJaNein.Ja : ZustandJaNein.Nein,
+				AirbagsAusgelöst = !string.IsNullOrEmpty(auftrag.Schaden.Airbags.Beschreibung) ? ZustandJaNein.ja : ZustandJaNein.nein,
 				Aktenzeichen = (settings.AktenzeichenSchadenNr && !string.IsNullOrEmpty(auftrag.Versicherung.Schadennummer))
 					? auftrag.Versicherung.Schadennummer : auftrag.Auftragsdaten.Vorgangsnummer,
 				Altschaden = "siehe Schadenbeschreibung",
@@ -564,7 +564,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				Unterbodenschaden = auftrag.Schaden.Schadensart.Unterboden ?? default,
 				Wasserschaden = auftrag.Schaden.Schadensart.Wasserschaden ?? default,
 				Allgemeinzustand = GetZustand(fahrzeug.Azustand),
-				Innenraumzustand = Zustand.Keine_Information,
+				Innenraumzustand = Zustand.unbekannt,
 				Karosseriezustand = GetZustand(fahrzeug.Kzustand),
 				Lackzustand = GetZustand(fahrzeug.Lzustand)
 			};
@@ -574,15 +574,15 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				// Mileage source follows the exchange settings for this appraisal. An unknown
 				// Laufleistung value matches no case, leaving Laufleistung and
 				// Laufleistung_geschätzt at their defaults.
-				case (int)LaufleistungRequestEnum.Gelesen:
+				case (int)LaufleistungOptionenCombi.Abgelesen:
 					anzeige.Laufleistung = fahrzeug.Km_gelesen_wert ?? default;
 					anzeige.Laufleistung_geschätzt = false;
 					break;
-				case (int)LaufleistungRequestEnum.Geschätzt:
+				case (int)LaufleistungOptionenCombi.Geschaetzt:
 					anzeige.Laufleistung = fahrzeug.Km_geschaetzt_wert ?? default;
 					anzeige.Laufleistung_geschätzt = true;
 					break;
-				case (int)LaufleistungRequestEnum.AngegebenerWert:
+				case (int)LaufleistungOptionenCombi.Angegeben:
 					anzeige.Laufleistung = fahrzeug.Km_angegeben_wert ?? default;
 					anzeige.Laufleistung_geschätzt = false;
 					break;
@@ -624,16 +624,16 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 		private Zustand GetZustand(string zustand)
 		{
 			if (string.IsNullOrEmpty(zustand))
-				return Zustand.Keine_Information;
+				return Zustand.unbekannt;
 
 			zustand = zustand.ToLowerInvariant();
-			if (zustand.Equals("sehr gut"))		return Zustand.Sehr_gut;
-			if (zustand.Equals("gut"))			return Zustand.Gut;
-			if (zustand.Equals("normal"))		return Zustand.Normal;
-			if (zustand.Equals("mäßig") || zustand.Equals("maeßig") || zustand.Equals("mässig") || zustand.Equals("maessig"))	return Zustand.Maessig;
-			if (zustand.Equals("schlecht"))		return Zustand.Schlecht;
-			if (zustand.Equals("sehr schlecht"))return Zustand.Sehr_schlecht;
-			return Zustand.Keine_Information;
+			if (zustand.Equals("sehr gut"))		return Zustand.sehr_gut;
+			if (zustand.Equals("gut"))			return Zustand.gut;
+			if (zustand.Equals("normal"))		return Zustand.normal;
+			if (zustand.Equals("mäßig") || zustand.Equals("maeßig") || zustand.Equals("mässig") || zustand.Equals("maessig"))	return Zustand.mäßig;
+			if (zustand.Equals("schlecht"))		return Zustand.schlecht;
+			if (zustand.Equals("sehr schlecht"))return Zustand.sehr_schlecht;
+			return Zustand.unbekannt;
 		}
 
 		private List<Serienausstattung> ConvertToListAusstattung(string ausstattungen)

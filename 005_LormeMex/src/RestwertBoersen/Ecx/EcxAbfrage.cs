@@ -3,7 +3,7 @@ using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
 using DorleRix.Settings;
-using LansaRenRestwertBoerseBasis.AnBoerse;
+using CombiPlusRestwertBoerseBasis.AnBoerse;
 using LormeMex.Gutachten;
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace LormeMex.RestwertBoersen.Ecx
     /// Client for one salvage exchange. Public Start methods clear ErrorText first and return 0 on
     /// success or a negative code on failure; ErrorText then holds the reason.
     /// </summary>
-    public class EcxAbfrage : LansaRenCore.ErrorTextBasis
+    public class EcxAbfrage : CombiPlusCore.ErrorTextBasis
     {
         public static readonly string Caption = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.Ecx);
 
@@ -90,24 +90,24 @@ namespace LormeMex.RestwertBoersen.Ecx
             url = url.Replace("{api_key}", _settings.ApiKey);
 
             string path = _settings.VerzeichnisLog +
-                          LansaRenCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
+                          CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
             // The request is saved before sending, so it is logged even when the call fails.
-            LansaRenBasis.Common.XmlFileManipulation.SaveAsXmlFile(restwertBoerse, path);
+            CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(restwertBoerse, path);
 
             RensaFenBasis.XmlWebServiceBasis webService =
                 new RensaFenBasis.XmlWebServiceBasis();
             webService.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
 
             string xmlRequest =
-                LansaRenCore.XmlManipulation.XmlTransformation.TransformationToXmlText(restwertBoerse, true);
+                CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(restwertBoerse, true);
 
             // The response is not checked here; empty, error and HTML bodies are all classified in
             // WorkAntwortEinstellungBoerse.
-            string xmlAntwort = webService.CreatePostRequest(xmlRequest, url);
+            string xmlAntwort = webService.CreatePostRequestTextXml(xmlRequest, url);
 
             path = _settings.VerzeichnisLog +
-                   LansaRenCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
-            LansaRenBasis.Common.XmlFileManipulation.SaveAsXmlFile(xmlAntwort, path);
+                   CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
+            CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(xmlAntwort, path);
 
             return WorkAntwortEinstellungBoerse(gutachtenId, restwertBoerse, xmlAntwort);
         }
@@ -131,9 +131,9 @@ namespace LormeMex.RestwertBoersen.Ecx
                 // contains the word is also treated as an error.
                 if (xmlAntwort.Contains("Fehlermeldung"))
                 {
-                    LansaRenRestwertBoerseBasis.VonBoerse.Fehlermeldung fehlermeldung =
-                        LansaRenCore.XmlManipulation.XmlTransformation
-                                        .TransformationToObject<LansaRenRestwertBoerseBasis.VonBoerse
+                    CombiPlusRestwertBoerseBasis.VonBoerse.Fehlermeldung fehlermeldung =
+                        CombiPlusCore.XmlManipulation.XmlTransformation
+                                        .TransformationToObject<CombiPlusRestwertBoerseBasis.VonBoerse
                                          .Fehlermeldung>(xmlAntwort);
                     if (fehlermeldung != null && !string.IsNullOrEmpty(fehlermeldung.Information))
                     {
@@ -153,8 +153,8 @@ namespace LormeMex.RestwertBoersen.Ecx
                 {
                     ErrorText = xmlAntwort.Length > 200 ? xmlAntwort.Substring(0, 200) : xmlAntwort;
                     string path = _settings.VerzeichnisLog +
-                                  LansaRenCore.FileExtention.GetFilenameWithDateTime("response.html");
-                    LansaRenBasis.Common.XmlFileManipulation.SaveAsXmlFile(xmlAntwort, path);
+                                  CombiPlusCore.FileExtention.GetFilenameWithDateTime("response.html");
+                    CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(xmlAntwort, path);
                     return -64;
                 }
 
@@ -163,7 +163,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                 if (!string.IsNullOrEmpty(xmlAntwort))
                 {
                     if (xmlAntwort.Contains("Auftragsbestaetigung"))
-                        auftragsbestätigung = LansaRenCore.XmlManipulation.XmlTransformation
+                        auftragsbestätigung = CombiPlusCore.XmlManipulation.XmlTransformation
                                                .TransformationToObject<Auftragsbestaetigung>(xmlAntwort);
                 }
 
@@ -213,7 +213,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             }
             catch (Exception ex)
             {
-                ErrorText = LansaRenCore.ExceptionExtention.GetExceptionText(ex);
+                ErrorText = CombiPlusCore.ExceptionExtention.GetExceptionText(ex);
                 return -2;
             }
         }
@@ -266,7 +266,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                 new RensaFenBasis.XmlWebServiceBasis();
             webService.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
 
-            string response = webService.CreatePostRequest(string.Empty, url);
+            string response = webService.CreatePostRequestTextXml(string.Empty, url);
 
             if (string.IsNullOrEmpty(response))
             {
@@ -278,7 +278,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             if (response.Contains("Auftragsstornobestaetingung"))
             {
                 Auftragsstornobestaetingung antwortStorno =
-                    LansaRenRestwertBoerseBasis.RestwertboerseConvertToData.ToAuftragsstornobestaetingung(response);
+                    CombiPlusRestwertBoerseBasis.RestwertboerseConvertToData.ToAuftragsstornobestaetingung(response);
                 // Accepted when success is true and the returned number matches. A missing success
                 // flag with a matching number is also accepted; an explicit false never is.
                 if (antwortStorno.Erfolg.HasValue && antwortStorno.Erfolg.Value &&
@@ -301,9 +301,9 @@ namespace LormeMex.RestwertBoersen.Ecx
                 ErrorText = "boerseId=" + boerseId + ": Storno fehlgeschlagen.";
                 if (response.Contains("Fehlermeldung"))
                 {
-                    LansaRenRestwertBoerseBasis.VonBoerse.Fehlermeldung fehlermeldung =
-                        LansaRenCore.XmlManipulation.XmlTransformation
-                                        .TransformationToObject<LansaRenRestwertBoerseBasis.VonBoerse
+                    CombiPlusRestwertBoerseBasis.VonBoerse.Fehlermeldung fehlermeldung =
+                        CombiPlusCore.XmlManipulation.XmlTransformation
+                                        .TransformationToObject<CombiPlusRestwertBoerseBasis.VonBoerse
                                          .Fehlermeldung>(response);
                     if (fehlermeldung != null && !string.IsNullOrEmpty(fehlermeldung.Information))
                     {
@@ -343,7 +343,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             }
             catch (Exception ex)
             {
-                ErrorText = LansaRenCore.ExceptionExtention.GetExceptionText(ex);
+                ErrorText = CombiPlusCore.ExceptionExtention.GetExceptionText(ex);
                 return -2;
             }
 
@@ -406,11 +406,11 @@ namespace LormeMex.RestwertBoersen.Ecx
                 return -1;
             }
 
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote vonBoersenGebote = null;
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote vonBoersenGebote = null;
             if (xmlAntwort.Contains("Angebote"))
             {
-                vonBoersenGebote = LansaRenCore.XmlManipulation.XmlTransformation
-                                    .TransformationToObject<LansaRenRestwertBoerseBasis.VonBoerse.Angebote>(xmlAntwort);
+                vonBoersenGebote = CombiPlusCore.XmlManipulation.XmlTransformation
+                                    .TransformationToObject<CombiPlusRestwertBoerseBasis.VonBoerse.Angebote>(xmlAntwort);
                 // The response must belong to the requested listing. Otherwise it is rejected even
                 // though it parsed.
                 if (vonBoersenGebote != null && vonBoersenGebote.Auftragsnummer == boerseId)
@@ -426,9 +426,9 @@ namespace LormeMex.RestwertBoersen.Ecx
                 ErrorText = "boerseId=" + boerseId + ": Gebot abholen fehlgeschlagen.";
                 if (xmlAntwort.Contains("Fehlermeldung"))
                 {
-                    LansaRenRestwertBoerseBasis.VonBoerse.Fehlermeldung fehlermeldung =
-                        LansaRenCore.XmlManipulation.XmlTransformation
-                                        .TransformationToObject<LansaRenRestwertBoerseBasis.VonBoerse
+                    CombiPlusRestwertBoerseBasis.VonBoerse.Fehlermeldung fehlermeldung =
+                        CombiPlusCore.XmlManipulation.XmlTransformation
+                                        .TransformationToObject<CombiPlusRestwertBoerseBasis.VonBoerse
                                          .Fehlermeldung>(xmlAntwort);
                     if (fehlermeldung != null && !string.IsNullOrEmpty(fehlermeldung.Information))
                     {
@@ -436,7 +436,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                         // with the message, so the appraisal still records that bids were checked.
                         if (fehlermeldung.Information.ToLower().Contains("no bids available"))
                         {
-                            vonBoersenGebote = new LansaRenRestwertBoerseBasis.VonBoerse.Angebote()
+                            vonBoersenGebote = new CombiPlusRestwertBoerseBasis.VonBoerse.Angebote()
                             {
                                 Auftragsnummer = boerseId,
                                 Informationen = fehlermeldung.Information,
@@ -470,12 +470,12 @@ namespace LormeMex.RestwertBoersen.Ecx
         /// PDF report.
         /// </summary>
         private int WorkGeboteAbholen(string boerseId, GutachtenData gutachten,
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote gebote)
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote gebote)
         {
             try
             {
-                string path = _settings.VerzeichnisLog + LansaRenCore.FileExtention.GetFilenameWithDateTime($"{gutachten.GutachtenId}_{_filenameGebote}");
-                LansaRenBasis.Common.XmlFileManipulation.SaveAsXmlFile(gebote, path);
+                string path = _settings.VerzeichnisLog + CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachten.GutachtenId}_{_filenameGebote}");
+                CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(gebote, path);
 
                 GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachten.GutachtenId,
                     ((int) HistorieAktionenFs.ANBOERSE_ANGEBOTE_PRUEFEN));
@@ -493,7 +493,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                             gotGebotCombi = true;
                             if (item.Adresse == null)
                             {
-                                item.Adresse = new LansaRenRestwertBoerseBasis.Adresse();
+                                item.Adresse = new CombiPlusRestwertBoerseBasis.Adresse();
                             }
 
                             item.Adresse.Nachname = item.Bemerkung;
@@ -510,7 +510,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                 if (gotGebotCombi)
                 {
                     restwertboerseFactory.SaveAntwortGeboteAbrufen(gutachten.GutachtenId, boerseId,
-                        new LansaRenRestwertBoerseBasis.VonBoerse.Angebote(),
+                        new CombiPlusRestwertBoerseBasis.VonBoerse.Angebote(),
                         DateinameGebote1);
                     AddToErrorText(restwertboerseFactory.ErrorText);
                 }
@@ -528,7 +528,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             }
             catch (Exception ex)
             {
-                ErrorText = LansaRenCore.ExceptionExtention.GetExceptionText(ex);
+                ErrorText = CombiPlusCore.ExceptionExtention.GetExceptionText(ex);
                 return -2;
             }
 
@@ -542,10 +542,10 @@ namespace LormeMex.RestwertBoersen.Ecx
         /// </summary>
         public int StartGeboteAbholenDebug(int gutachtenId, string filename)
         {
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote vonBoersenGebote = null;
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote vonBoersenGebote = null;
             ErrorText = string.Empty;
 
-            if (string.IsNullOrEmpty(filename) || !LansaRenBasis.Common.FileManipulation.FileExists(filename))
+            if (string.IsNullOrEmpty(filename) || !CombiPlusBasis.Common.FileManipulation.FileExists(filename))
             {
                 ErrorText = "StartGeboteAbholenDEbug: Dateiname ist leer oder Datei ist nicht vorhanden";
                 return -1;
@@ -562,8 +562,8 @@ namespace LormeMex.RestwertBoersen.Ecx
 
             if (xmlAntwort.Contains("Angebote"))
             {
-                vonBoersenGebote = LansaRenCore.XmlManipulation.XmlTransformation
-                    .TransformationToObject<LansaRenRestwertBoerseBasis.VonBoerse.Angebote>(xmlAntwort);
+                vonBoersenGebote = CombiPlusCore.XmlManipulation.XmlTransformation
+                    .TransformationToObject<CombiPlusRestwertBoerseBasis.VonBoerse.Angebote>(xmlAntwort);
                 return WorkGeboteAbholen(vonBoersenGebote.Auftragsnummer, gutachten, vonBoersenGebote);
             }
             return -2;
@@ -707,7 +707,7 @@ namespace LormeMex.RestwertBoersen.Ecx
         }
 
         private void SaveDateien(int gutachtenId, string pathToSave,
-            LansaRenRestwertBoerseBasis.VonBoerse.Angebote gebote)
+            CombiPlusRestwertBoerseBasis.VonBoerse.Angebote gebote)
         {
             // Only the Base64 PDF is stored. It is written as ecx.pdf and overwrites the previous
             // file.
@@ -721,16 +721,16 @@ namespace LormeMex.RestwertBoersen.Ecx
             if (!string.IsNullOrEmpty(gebote.Base64))
             {
                 string path = pathToSave + dateiname;
-                LansaRenBasis.Common.FileManipulation.SaveToBinaryFile(gebote.Base64, path);
+                CombiPlusBasis.Common.FileManipulation.SaveToBinaryFile(gebote.Base64, path);
                 // A document row is added only if the file really exists after writing.
-                if (LansaRenBasis.Common.FileManipulation.FileExists(path))
+                if (CombiPlusBasis.Common.FileManipulation.FileExists(path))
                 {
                     dokumentenList.Add(new DokumenteData()
                     {
                         Gu_Id = gutachtenId,
                         Dateiname = dateiname,
                         Gkz = datenlieferant,
-                        Art_Id = (int) EnumDokumentArt.PdfFileEcx
+                        Art_Id = (int) DokumentArtId.Restwertboersen
                     });
                 }
             }
@@ -766,7 +766,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             if (!string.IsNullOrEmpty(_settings?.ApiKey)) toLog = toLog.Replace(_settings.ApiKey, "*****");
             if (!string.IsNullOrEmpty(_settings?.PasswordZentraleSammel))
                 toLog = toLog.Replace(_settings.PasswordZentraleSammel, "*****");
-            AddToErrorText(LansaRenBasis.Common.Logging.SaveToLog(_settings.RequestLogging,
+            AddToErrorText(CombiPlusBasis.Common.Logging.SaveToLog(_settings.RequestLogging,
                 _settings.VerzeichnisLog, _settings.LogFilename, toLog,
                 _settings.LogfilesNachTageLoeschen));
         }

@@ -32,7 +32,7 @@ namespace LormeMex.RestwertBoersen.Rw40
         private const string SoapActionAngebotsanfrage = "AngebotsanfrageAction";
         private const string SoapActionAuftragsstornoanfrage = "AuftragsstornoanfrageAction";
 
-        public static readonly string Caption = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.rw40);
+        public static readonly string Caption = RestwertboerseEnumFactory.GetRestwertboerse(RestwertBoersenEnum.Rw40);
         /// <summary>
         /// The bid document is always saved under this fixed name, so a later bid download
         /// overwrites the earlier file in the same PDF folder.
@@ -48,7 +48,7 @@ namespace LormeMex.RestwertBoersen.Rw40
         private readonly string _filenameAntwort = "rw40Antwort.xml";
         private readonly string _filenameGebote = "rw40Gebote.xml";
 
-        public Rw40Abfrage(string dbName, int userId) : base(dbName, userId, RestwertBoersenEnum.rw40)
+        public Rw40Abfrage(string dbName, int userId) : base(dbName, userId, RestwertBoersenEnum.Rw40)
         {
         }
 
@@ -766,7 +766,7 @@ namespace LormeMex.RestwertBoersen.Rw40
                         Gu_Id = gutachtenId,
                         Dateiname = fileName,
                         Gkz = gkz,
-                        Art_Id = (int)DokumenteDatenbankArt.rw40
+                        Art_Id = (int)DokumentArtId.Restwertboersen
                     });
             }
 

@@ -5,7 +5,7 @@ using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
-using CombiPlusGui.Kalkulation.Abrechnung.Schadenregulierung;
+using DorleRix.Constants;
 using CombiPlusRestwertBoerseBasis.AnBoerse;
 using CombiPlusRestwertBoerseBasis.VonBoerse;
 using LormeMex.Gutachten;
@@ -366,21 +366,21 @@ namespace LormeMex.RestwertBoersen.Vermarktung
                 case 1:   // 2mv HTML
                     return;
                 case 5:   // PAD3 (Audatex)
-                case (int)GutachtenDatenquelleObj.EDatenquelle.PAD3_nEtos1_1: // 6 Pad3 Axel Springer neuer Kernel
+                case DatenquelleConstants.AudaExtern: // 6 Pad3 Axel Springer neuer Kernel
                     hauptverzeichnisPdf += gutachtenData.VerzeichnisPad3 + "auda_in.xml";
                     break;
-                case (int)GutachtenDatenquelleObj.EDatenquelle.OOW: // 7 OOW
+                case DatenquelleConstants.Audaweb: // 7 OOW
                     hauptverzeichnisPdf += gutachtenData.VerzeichnisQapter + "qapter.xml";
                     break;
                 case 2:   // Dat
-                case (int)GutachtenDatenquelleObj.EDatenquelle.DATNach2022: // 4 DAT nach 2022
+                case DatenquelleConstants.DatOnline: // 4 DAT nach 2022
                     hauptverzeichnisPdf += gutachtenData.VerzeichnisDat + GutachtenDatenquelleFunktionen.GetDatVxsDateiname(gutachtenData.GuNummer);
                     break;
                 case 3:  // Schwacke XML 
-                case (int)GutachtenDatenquelleObj.EDatenquelle.SchwackeFahrmanIglAlX: // 8 SchwackeFahrmanIglAlX
+                case DatenquelleConstants.SchwackeOnline: // 8 SchwackeFahrmanIglAlX
                     hauptverzeichnisPdf += gutachtenData.VerzeichnisSchwacke + "SchwackeVorgang.xml";
                     break;
-                case (int)GutachtenDatenquelleObj.EDatenquelle.Altedex: // 10 Altedex
+                case DatenquelleConstants.Altedex: // 10 Altedex
                     hauptverzeichnisPdf += gutachtenData.VerzeichnisAltedex + GutachtenDatenquelleFunktionen.GetDatVxsDateiname(gutachtenData.GuNummer);
                     break;
                 // Unknown data sources attach nothing rather than failing.
@@ -437,7 +437,7 @@ namespace LormeMex.RestwertBoersen.Vermarktung
 
             if (!(gtAdressen is null) && gtAdressen.Count > 0)
             {
-                var adresseFürVermarkter = gtAdressen.Find(match => match.Adr_id == (int)EPerson.Versicherung); // Versicherung
+                var adresseFürVermarkter = gtAdressen.Find(match => match.Adr_id == GutachtenAdressArtConstants.Versicherung); // Versicherung
                 if (!(adresseFürVermarkter is null) 
                     && (!string.IsNullOrEmpty(adresseFürVermarkter.Telefon) || !string.IsNullOrEmpty(adresseFürVermarkter.Mobil1)))
                 {
@@ -454,12 +454,12 @@ namespace LormeMex.RestwertBoersen.Vermarktung
                     ansprechpartner.EMail = adresseFürVermarkter.Email;
                     // The data source holds the person type number, so validation messages can
                     // name where the contact came from.
-                    ansprechpartner.Datenquelle = ((int)EPerson.Versicherung).ToString("G");
+                    ansprechpartner.Datenquelle = (GutachtenAdressArtConstants.Versicherung).ToString("G");
                     auftrag.Versicherung.Ansprechpartner = ansprechpartner;
                 }
                 else
                 {
-                    adresseFürVermarkter = gtAdressen.Find(match => match.Adr_id == (int)EPerson.Schadenmanager); // Schadenmanager
+                    adresseFürVermarkter = gtAdressen.Find(match => match.Adr_id == GutachtenAdressArtConstants.Schadenmanager); // Schadenmanager
                     if (!(adresseFürVermarkter is null) 
                         && (!string.IsNullOrEmpty(adresseFürVermarkter.Telefon) || !string.IsNullOrEmpty(adresseFürVermarkter.Mobil1)))
                     {
@@ -470,7 +470,7 @@ namespace LormeMex.RestwertBoersen.Vermarktung
                         ansprechpartner.Telefon = adresseFürVermarkter.Telefon;
                         ansprechpartner.TelefonMobil = adresseFürVermarkter.Mobil1;
                         ansprechpartner.EMail = adresseFürVermarkter.Email;
-                        ansprechpartner.Datenquelle = ((int)EPerson.Schadenmanager).ToString("G");
+                        ansprechpartner.Datenquelle = (GutachtenAdressArtConstants.Schadenmanager).ToString("G");
                         auftrag.Versicherung.Ansprechpartner = ansprechpartner;
                     }
                     else

@@ -36,14 +36,14 @@ namespace LormeMex.RestwertBoersen.Ecx.Data
         public DateTime? GebotsDatum { get; set; }
         public decimal? Preis { get; set; }
         public string status { get; set; }
-        public LansaRenRestwertBoerseBasis.Adresse Adresse { get; set; }
+        public CombiPlusRestwertBoerseBasis.Adresse Adresse { get; set; }
 
         /// <summary>
         /// The address is pre-created so callers can set fields without a null check.
         /// </summary>
         public GebotEcx()
         {
-            Adresse = new LansaRenRestwertBoerseBasis.Adresse();
+            Adresse = new CombiPlusRestwertBoerseBasis.Adresse();
         }
     }
 }
