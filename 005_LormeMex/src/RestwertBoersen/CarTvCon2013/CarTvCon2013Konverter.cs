@@ -67,22 +67,22 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
         public static regional_enum ConvertRegionalRadius(int? regionalRadius)
         {
             if (!regionalRadius.HasValue)
-                return regional_enum.keine_Regionalkalkulation;
+                return regional_enum.unbekannt;
 
             regional_enum radiusKm;
             switch (regionalRadius.Value)
             {
                 case 30:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_30km;
+                    radiusKm = regional_enum.regio30;
                     break;
                 case 50:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_50km;
+                    radiusKm = regional_enum.regio50;
                     break;
                 case 100:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_100km;
+                    radiusKm = regional_enum.regio100;
                     break;
                 default:
-                    radiusKm = regional_enum.Regionalkalkulation_im_Radius_von_200km;
+                    radiusKm = regional_enum.regio200;
                     break;
             }
 
