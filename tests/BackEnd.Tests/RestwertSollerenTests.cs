@@ -1,0 +1,111 @@
+using System;
+using DorleRix.Basis;
+using DorleRix.Enums;
+using LormeMex.RestwertBoersen;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// 005 RestwertBoersen and SollerenApi against the test database: a report with its result row
+    /// (19 % VAT), bids of two exchanges (T_GU_RW_GEB) and local bids (T_MAIL_LRW).
+    /// </summary>
+    public class RestwertSollerenTests : IDisposable
+    {
+        private static readonly Random Ids = new Random();
+        private readonly int _id = 1180000000 + Ids.Next(10000000);
+
+        public RestwertSollerenTests()
+        {
+            using (var engine = Connect())
+            {
+                Sql(engine, "insert into T_GU_GD (ID, GNR) values (:p0, :p1)", _id, "RW" + _id);
+                Sql(engine, "insert into T_GU_ERGEBNIS (ID, MWSTPROZ) values (:p0, 19)", _id);
+            }
+        }
+
+        public void Dispose()
+        {
+            using (var engine = Connect())
+                foreach (var table in new[] { "T_GU_RW_GEB where GU_ID", "T_MAIL_LRW where GU_ID", "T_GU_ERGEBNIS where ID", "T_GU_GD where ID" })
+                    Sql(engine, "delete from " + table + " = :p0", _id);
+        }
+
+        private static DatabaseEngine Connect()
+        {
+            var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM"));
+            engine.Connect();
+            return engine;
+        }
+
+        private static void Sql(DatabaseEngine engine, string sql, params object[] values)
+        {
+            engine.Command.CommandText = sql;
+            engine.ClearParameters();
+            for (int i = 0; i < values.Length; i++)
+                engine.AddParamter("p" + i, values[i]);
+            engine.ExecuteNonQuery();
+        }
+
+        private object Query(string sql, params object[] values)
+        {
+            using (var engine = Connect())
+            {
+                engine.ClearParameters();
+                engine.AddParamter("p0", _id);
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + (i + 1), values[i]);
+                return engine.ExecuteSingleQuery(sql);
+            }
+        }
+
+        private void Gebot(string gkz, string gebotId, decimal wert, string selekt = null)
+        {
+            using (var engine = Connect())
+                Sql(engine, "insert into T_GU_RW_GEB (GU_ID, GKZ, LOCALID, BOERSEID, GEBOTID, GEBOTWERT, SELEKT) values (:p0, :p1, 'L', 'B', :p2, :p3, :p4)",
+                    _id, gkz, gebotId, wert, (object)selekt ?? DBNull.Value);
+        }
+
+        private void Lokal(int nr, decimal betrag)
+        {
+            using (var engine = Connect())
+                Sql(engine, "insert into T_MAIL_LRW (GU_ID, NR, BETRAG, NAME1) values (:p0, :p1, :p2, 'Lokal')", _id, nr, betrag);
+        }
+
+        private string Selekt(string gebotId) => Query("select SELEKT from T_GU_RW_GEB where GU_ID = :p0 and GEBOTID = :p1", gebotId)?.ToString();
+
+        private string Sel(int nr) => Query("select SEL from T_MAIL_LRW where GU_ID = :p0 and NR = :p1", nr)?.ToString();
+
+        [Fact]
+        public void GeboteMarkierenMarksTheThreeBestBidsAndSetsTheResidualValue()
+        {
+            Gebot("AUTOonline", "A1", 1000m);
+            Gebot("car.tv", "C1", 1500m);
+            Gebot("car.tv", "C2", 400m, "1");
+            Lokal(1, 1190m);
+
+            new RestwertboerseFactory(TestDb.Name, RestwertBoersenEnum.None).GeboteMarkieren(_id, true, true);
+
+            Assert.Equal("1", Selekt("C1"));
+            Assert.Equal("2", Sel(1));
+            Assert.Equal("3", Selekt("A1"));
+            Assert.True(string.IsNullOrEmpty(Selekt("C2")));
+            Assert.Equal(1500m, Convert.ToDecimal(Query("select RWERTB from T_GU_ERGEBNIS where ID = :p0")));
+            Assert.Equal(1260.50m, Convert.ToDecimal(Query("select RWERTN from T_GU_ERGEBNIS where ID = :p0")));
+            Assert.Equal(239.50m, Convert.ToDecimal(Query("select RWERTM from T_GU_ERGEBNIS where ID = :p0")));
+        }
+
+        [Fact]
+        public void GeboteMarkierenPrefersTheLocalBidOnEqualAmountsAndMarksOnlyTheBest()
+        {
+            Gebot("car.tv", "C1", 1190m);
+            Lokal(1, 1190m);
+
+            new RestwertboerseFactory(TestDb.Name, RestwertBoersenEnum.None).GeboteMarkieren(_id, true, false);
+
+            Assert.Equal("1", Sel(1));
+            Assert.True(string.IsNullOrEmpty(Selekt("C1")));
+            Assert.Equal(1000m, Convert.ToDecimal(Query("select RWERTN from T_GU_ERGEBNIS where ID = :p0")));
+        }
+    }
+}
