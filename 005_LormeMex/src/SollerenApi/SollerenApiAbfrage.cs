@@ -1,6 +1,5 @@
 using CombiPlusCore;
 using CombiPlusCore.Authentication;
-using CombiPlusCore.EntityExtension;
 using CombiPlusCore.JsonManipulation;
 using DorleRix.Basis;
 using DorleRix.DataAccess;

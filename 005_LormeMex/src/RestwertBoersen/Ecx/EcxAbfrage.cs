@@ -103,7 +103,7 @@ namespace LormeMex.RestwertBoersen.Ecx
 
             // The response is not checked here; empty, error and HTML bodies are all classified in
             // WorkAntwortEinstellungBoerse.
-            string xmlAntwort = webService.CreatePostRequest(xmlRequest, url);
+            string xmlAntwort = webService.CreatePostRequestTextXml(xmlRequest, url);
 
             path = _settings.VerzeichnisLog +
                    CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
@@ -266,7 +266,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                 new RensaFenBasis.XmlWebServiceBasis();
             webService.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
 
-            string response = webService.CreatePostRequest(string.Empty, url);
+            string response = webService.CreatePostRequestTextXml(string.Empty, url);
 
             if (string.IsNullOrEmpty(response))
             {
@@ -730,7 +730,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                         Gu_Id = gutachtenId,
                         Dateiname = dateiname,
                         Gkz = datenlieferant,
-                        Art_Id = (int) EnumDokumentArt.PdfFileEcx
+                        Art_Id = (int) DokumentArtId.Restwertboersen
                     });
                 }
             }
