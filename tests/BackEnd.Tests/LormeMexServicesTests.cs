@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using CombiPlusCore;
 using CombiPlusTXTextControl;
 using DorleRix.Basis;
+using LormeMex.Copart.PriceFinder;
 using LormeMex.ZUGFeRD;
 using Xunit;
 
@@ -22,6 +24,7 @@ namespace BackEnd.Tests
         private readonly List<int> _reports = new List<int>();
         private readonly string _root = Path.Combine(Path.GetTempPath(), "i15-" + Ids.Next(1000000)) + "/";
         private readonly string _pdfFolder;
+        private readonly int _user = 900000 + Ids.Next(90000);
 
         public LormeMexServicesTests()
         {
@@ -38,11 +41,12 @@ namespace BackEnd.Tests
             foreach (int id in _reports)
             {
                 Run("delete from T_GU_RGPOS where RG_ID in (select ID from T_GU_RG where GU_ID = :p0)", id);
-                foreach (var table in new[] { "T_GU_RG", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE" })
+                foreach (var table in new[] { "T_GU_RG", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE", "T_GU_COPART_MARKTWERTE", "T_GU_RW", "T_GU_RW_GEB", "T_GU_WBW" })
                     Run("delete from " + table + " where GU_ID = :p0", id);
                 Run("delete from T_GU_GD2 where ID = :p0", id);
                 Run("delete from T_GU_GD where ID = :p0", id);
             }
+            Run("delete from T_USER_PW where USER_ID = :p0", _user);
             Run("delete from T_EINST_INT where ID in (1380, 1381)");
             Run("delete from T_EINST_STR where ID = 106");
             if (!string.IsNullOrEmpty(_pdfFolder))
@@ -185,6 +189,42 @@ namespace BackEnd.Tests
             var winValue = new LormeMex.WinValueMarktwerte.WinValueMarktwerte(TestDb.Name, 1, a);
             Assert.Equal(40110, winValue.StartResponse());
             Assert.Contains("noch nicht durchgeführt", winValue.LastError.ToString());
+        }
+    
+        /// <summary>A Copart Price Finder case linked to the report, its exchange row and one bid.</summary>
+        private int CopartCase()
+        {
+            int a = Report();
+            Run("insert into T_GU_COPART_MARKTWERTE (GU_ID, AUTOLOGINURL, VORGANG_ID) values (:p0, 'http://127.0.0.1/case/C1', 'C1')", a);
+            Run("insert into T_GU_RW (GU_ID, BOERSEID, DATUM, GKZ, LOCALID, STATUS) values (:p0, 'C1', :p1, 'Copart', 'C1', 'eingestellt')", a, DateTime.Now);
+            Run("insert into T_GU_RW_GEB (GU_ID, BOERSEID, GEBOTID, GKZ, LOCALID, GEBOTWERT) values (:p0, 'C1', 'G1', 'Copart', 'C1', 1500)", a);
+            return a;
+        }
+
+        [Fact]
+        public void CopartDeleteVerbindungDropsTheLinkTheExchangeRowAndItsBids()
+        {
+            int a = CopartCase();
+            Run("insert into T_USER_PW (USER_ID, SCHNITTSTELLE, PW1, PW2) values (:p0, 14, :p1, :p2)", _user, "kunde".ToCrypt(), "geheim".ToCrypt());
+            var copart = new CopartPriceFinderAbfrage(TestDb.Name, _user);
+            Assert.True(copart.IstVerbindungVorhanden(a));
+            Assert.True(copart.DeleteVerbindung(a), copart.ErrorText);
+            Assert.False(copart.IstVerbindungVorhanden(a));
+            Assert.Equal("C1", Scalar("select VORGANG_ID from T_GU_COPART_MARKTWERTE where GU_ID = :p0", a));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from T_GU_RW where GU_ID = :p0", a)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from T_GU_RW_GEB where GU_ID = :p0", a)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_GU_HIS where GU_ID = :p0 and BEMERKUNG = 'Verbindung gelöscht.'", a)));
+        }
+
+        [Fact]
+        public void CopartDeleteVerbindungWithoutLoginKeepsTheLink()
+        {
+            int a = CopartCase();
+            var copart = new CopartPriceFinderAbfrage(TestDb.Name, _user);
+            Assert.False(copart.DeleteVerbindung(a));
+            Assert.Contains("CopartPriceFinder: Anmeldedaten sind nicht vorhanden.", copart.ErrorText);
+            Assert.True(copart.IstVerbindungVorhanden(a));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_GU_RW_GEB where GU_ID = :p0", a)));
         }
     }
 }
