@@ -1,14 +1,20 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using DorleRix.Basis;
+using DorleRix.Data;
+using DorleRix.DataAccess;
 using DorleRix.Enums;
 using LormeMex.RestwertBoersen;
+using LormeMex.SollerenApi;
+using RensaFenApiSolleren.ApiSolleren.Entities.Response;
 using Xunit;
 
 namespace BackEnd.Tests
 {
     /// <summary>
     /// 005 RestwertBoersen and SollerenApi against the test database: a report with its result row
-    /// (19 % VAT), bids of two exchanges (T_GU_RW_GEB) and local bids (T_MAIL_LRW).
+    /// (19 % VAT), bids of two exchanges (T_GU_RW_GEB) and local bids (T_MAIL_LRW); posted to SOLLEREN as case 4711.
     /// </summary>
     public class RestwertSollerenTests : IDisposable
     {
@@ -19,7 +25,8 @@ namespace BackEnd.Tests
         {
             using (var engine = Connect())
             {
-                Sql(engine, "insert into T_GU_GD (ID, GNR) values (:p0, :p1)", _id, "RW" + _id);
+                Sql(engine, "insert into T_GU_GD (ID, GNR, CM_ID) values (:p0, :p1, 4711)", _id, "RW" + _id);
+                Sql(engine, "insert into T_GU_GD2 (ID) values (:p0)", _id);
                 Sql(engine, "insert into T_GU_ERGEBNIS (ID, MWSTPROZ) values (:p0, 19)", _id);
             }
         }
@@ -27,7 +34,7 @@ namespace BackEnd.Tests
         public void Dispose()
         {
             using (var engine = Connect())
-                foreach (var table in new[] { "T_GU_RW_GEB where GU_ID", "T_MAIL_LRW where GU_ID", "T_GU_ERGEBNIS where ID", "T_GU_GD where ID" })
+                foreach (var table in new[] { "T_GU_RW_GEB where GU_ID", "T_MAIL_LRW where GU_ID", "T_GU_ERGEBNIS where ID", "T_GU_GD2 where ID", "T_GU_GD where ID" })
                     Sql(engine, "delete from " + table + " = :p0", _id);
         }
 
@@ -106,6 +113,26 @@ namespace BackEnd.Tests
             Assert.Equal("1", Sel(1));
             Assert.True(string.IsNullOrEmpty(Selekt("C1")));
             Assert.Equal(1000m, Convert.ToDecimal(Query("select RWERTN from T_GU_ERGEBNIS where ID = :p0")));
+        }
+
+        [Fact]
+        public void SollerenUploadOfAPostedReportPatchesItsCaseNumber()
+        {
+            using (var engine = Connect())
+            {
+                var working = new SollerenApiWorking(engine, 1);
+                working.Initialize();
+                var enums = new EnumCollectionDto { Enums = new List<EnumDto> { new EnumDto { Key = "ContactType", Value = new List<BaseEnumDto>() } } };
+                var caseDto = typeof(SollerenApiWorking).GetMethod("CreateCaseDtoForPatch", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(working, new object[] { new GutachtenDataAccess(engine).Load(_id), new EinstellungenDataAccess(engine).GetEinstellungData(), enums });
+                var converterType = typeof(SollerenApiWorking).Assembly.GetType("LormeMex.SollerenApi.SollerenApiConverter");
+                var body = (string)converterType.GetMethod("ToJsonPatchString", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Activator.CreateInstance(converterType, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new object[] { enums }, null), new[] { caseDto });
+
+                Assert.StartsWith("[", body);
+                Assert.EndsWith("]", body);
+                Assert.Contains("{\"op\": \"add\",\"path\": \"/CaseNumber\",\"value\":\"RW" + _id + "\"}", body);
+            }
         }
     }
 }
