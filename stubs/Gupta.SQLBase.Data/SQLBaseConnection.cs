@@ -22,6 +22,9 @@ namespace Gupta.SQLBase.Data
         {
           Host = Environment.GetEnvironmentVariable("SQLBASE_HOST") ?? "127.0.0.1",
           Port = int.Parse(Environment.GetEnvironmentVariable("SQLBASE_PORT") ?? "5432"),
+          // No pool: with pooled connections, engines working side by side in one process now and
+          // then lost the protocol state ("ParseComplete while expecting ReadyForQuery").
+          Pooling = false,
         };
         foreach (string part in (value ?? "").Split(';'))
         {
