@@ -5,6 +5,7 @@ using System.Text;
 using CombiPlusCore;
 using CombiPlusTXTextControl;
 using DorleRix.Basis;
+using LormeMex.CarTv.Check;
 using LormeMex.Copart.PriceFinder;
 using LormeMex.ZUGFeRD;
 using Xunit;
@@ -43,10 +44,13 @@ namespace BackEnd.Tests
                 Run("delete from T_GU_RGPOS where RG_ID in (select ID from T_GU_RG where GU_ID = :p0)", id);
                 foreach (var table in new[] { "T_GU_RG", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE", "T_GU_COPART_MARKTWERTE", "T_GU_RW", "T_GU_RW_GEB", "T_GU_WBW" })
                     Run("delete from " + table + " where GU_ID = :p0", id);
+                Run("delete from T_GU_ERGEBNIS where ID = :p0", id);
                 Run("delete from T_GU_GD2 where ID = :p0", id);
                 Run("delete from T_GU_GD where ID = :p0", id);
             }
             Run("delete from T_USER_PW where USER_ID = :p0", _user);
+            Run("delete from T_NUTZAUSFALL where GRUPPE = :p0", "I" + _user);
+            Run("delete from T_MIETWAGEN where GRUPPE = :p0", _user.ToString());
             Run("delete from T_EINST_INT where ID in (1380, 1381)");
             Run("delete from T_EINST_STR where ID = 106");
             if (!string.IsNullOrEmpty(_pdfFolder))
@@ -190,6 +194,18 @@ namespace BackEnd.Tests
             Assert.Equal(40110, winValue.StartResponse());
             Assert.Contains("noch nicht durchgeführt", winValue.LastError.ToString());
         }
+
+        [Fact]
+        public void WinValueErrorRecordOfAReportIsShownWithTheGermanText()
+        {
+            int a = Report();
+            Run("insert into T_GU_WINVALUE_MARKTWERTE (GU_ID, ERRORSTATUS, ERRORCODE, ERRORREASON, ERRORMOREINFO) values (:p0, 400, 40040, 'Invalid API key', 'apiKey')", a);
+            string text = new LormeMex.WinValueMarktwerte.WinValueMarktwerte(TestDb.Name, 1, a).GetLastErrorRecord();
+            Assert.Contains("Status: 400", text);
+            Assert.Contains("Fehlercode: 40040 - Invalid API key", text);
+            Assert.Contains("Die Anmeldedaten sind nicht korrekt.", text);
+            Assert.DoesNotContain("apiKey", text);
+        }
     
         /// <summary>A Copart Price Finder case linked to the report, its exchange row and one bid.</summary>
         private int CopartCase()
@@ -225,6 +241,36 @@ namespace BackEnd.Tests
             Assert.Contains("CopartPriceFinder: Anmeldedaten sind nicht vorhanden.", copart.ErrorText);
             Assert.True(copart.IstVerbindungVorhanden(a));
             Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_GU_RW_GEB where GU_ID = :p0", a)));
+        }
+    
+        private void Login(int schnittstelle) =>
+            Run("insert into T_USER_PW (USER_ID, SCHNITTSTELLE, PW1, PW2) values (:p0, :p1, :p2, :p3)", _user, schnittstelle, "kunde".ToCrypt(), "geheim".ToCrypt());
+
+        [Fact]
+        public void CarTvCheckTakesLossOfUseAndRentalClassFromTheStoredResult()
+        {
+            int a = Report();
+            Login(7);
+            File.WriteAllText(_root + a + "/CarTVCheck.xml", "<root><cartvNumber>CT1</cartvNumber><datRentalCar><renatlCarClass>" + _user +
+                "</renatlCarClass><lossOfUseClass>I" + _user + "</lossOfUseClass><lossOfUsePerDay>59,50</lossOfUsePerDay><dateRetrieve>2024-05-02</dateRetrieve></datRentalCar></root>");
+            var cartv = new CarTvCheckWorking(TestDb.Name, _user);
+            Assert.True(cartv.SaveNutzungsausfall(a), cartv.ErrorText);
+            Assert.Equal("I" + _user, Scalar("select NAGRUPPE from T_GU_ERGEBNIS where ID = :p0", a));
+            Assert.Equal(59.5M, Convert.ToDecimal(Scalar("select NAUSFALL from T_GU_ERGEBNIS where ID = :p0", a)));
+            Assert.Equal(_user.ToString(), Scalar("select MIETGRUPPE from T_GU_ERGEBNIS where ID = :p0", a));
+            Assert.Equal(59.5M, Convert.ToDecimal(Scalar("select BETR from T_NUTZAUSFALL where GRUPPE = :p0", "I" + _user)));
+        }
+
+        [Fact]
+        public void CarTvCheckResultsWithoutCaseOrLoginAreRefused()
+        {
+            int a = Report();
+            var cartv = new CarTvCheckWorking(TestDb.Name, _user);
+            Assert.False(cartv.GetAndSaveResults(a));
+            Assert.Contains("car.tv check: Anmeldedaten sind nicht vorhanden.", cartv.ErrorText);
+            Login(7);
+            Assert.False(cartv.GetAndSaveResults(a));
+            Assert.Contains("Vorgang wurde bei car.tv check nicht erstellt.", cartv.ErrorText);
         }
     }
 }

@@ -219,9 +219,9 @@ namespace LormeMex.CarTv.Check
           return false;
 
         WieberschaffungswertData ws = new WieberschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
-        // Gu_id of 0 means no session row was saved for this case by CreateVorgang, so there are
-        // no links to fetch from.
-        if (ws.Gu_id == 0)
+        // A Gu_id that is not positive (the empty object holds int.MinValue) means no session row
+        // was saved for this case by CreateVorgang, so there are no links to fetch from.
+        if (ws.Gu_id <= 0)
         {
           AddToErrorText("Vorgang wurde bei " + Caption + " nicht erstellt.");
           return false;
