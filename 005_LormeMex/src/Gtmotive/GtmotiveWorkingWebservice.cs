@@ -656,9 +656,7 @@ namespace LormeMex.Gtmotive
                 string xmlEstimateFilename = Path.Combine(_settings.VerzeichnisPdf, _gutachten.VerzeichnisGtmotive, "gtmotiveEstimate.xml");
                 string xmlEstimate = XmlFileManipulation.LoadFromFile(xmlEstimateFilename);
 
-                // SaveKalkulationDate always returns true, so the calculated flag is never set
-                // from this method.
-                if (!SaveKalkulationDate(xmlEstimate, ergebnis))
+                if (SaveKalkulationDate(xmlEstimate, ergebnis))
                 {
                     if (GtmotiveConverter.IsCalculated(xmlEstimate))
                     {
