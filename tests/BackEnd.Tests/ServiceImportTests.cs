@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using CombiPlusCore.XmlManipulation;
+using CombiPlusBasis.Common;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
@@ -9,6 +9,7 @@ using LormeMex.Audatex.AudapadWS;
 using LormeMex.Datenquellen;
 using LormeMex.Gtmotive;
 using LormeMex.Schwacke;
+using ValtaRen.SaxifData;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -16,8 +17,14 @@ namespace BackEnd.Tests
     /// <summary>
     /// The import jobs of 005's Audatex, Gtmotive, Schwacke and Altedex folders: each reads the file that the
     /// fetch job left in the report folder and writes the test database; no server is called.
+    /// The report folders lie under the PDF folder of the settings (106), which other test classes set for
+    /// their runs: this class runs after them, alone.
     /// </summary>
-    public class ServiceImportTests
+    [CollectionDefinition("PDF folder setting", DisableParallelization = true)]
+    public class PdfFolderSetting { }
+
+    [Collection("PDF folder setting")]
+    public class ServiceImportTests : IDisposable
     {
         private static readonly Random Ids = new Random();
 
@@ -34,19 +41,37 @@ namespace BackEnd.Tests
             }
         }
 
-        /// <summary>A report with its vehicle, a login of the user for the interface and the report's
-        /// subfolder; returns the report id and the subfolder (PDF folder of the settings + FPVERZ + sub).</summary>
-        private static int NewGutachten(int userId, int schnittstelle, string sub, out string folder)
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "i17-" + Ids.Next(1000000)) + "/";
+        private readonly object _pdfFolder;
+
+        /// <summary>The PDF folder of the settings (106) points at a temp folder for the test; Dispose restores it.</summary>
+        public ServiceImportTests()
+        {
+            _pdfFolder = Sql("select WERT from T_EINST_STR where ID = 106");
+            Sql("delete from T_EINST_STR where ID = 106");
+            Sql("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _root);
+        }
+
+        public void Dispose()
+        {
+            Sql("delete from T_EINST_STR where ID = 106");
+            if (_pdfFolder is string old)
+                Sql("insert into T_EINST_STR (ID, WERT) values (106, :p0)", old);
+            if (Directory.Exists(_root)) Directory.Delete(_root, true);
+        }
+
+        /// <summary>A report with its vehicle and folder (FPVERZ) and a login of the user for the interface;
+        /// returns the report id and its subfolder sub.</summary>
+        private int NewGutachten(int userId, int schnittstelle, string sub, out string folder)
         {
             int id = 600000000 + Ids.Next(90000000);
-            string root = Path.Combine(Path.GetTempPath(), "i17-" + id) + "/";
             Sql("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I17-" + id);
-            Sql("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, root);
+            Sql("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
             Sql("insert into T_GU_FZ (ID, GKZ) values (:p0, 0)", id);
             var login = new UserPasswordData { Pw1 = "user", Pw2 = "geheim", Pw3 = "4711" };
             Sql("insert into T_USER_PW (USER_ID, SCHNITTSTELLE, PW1, PW2, PW3) values (:p0, :p1, :p2, :p3, :p4)",
                 userId, schnittstelle, login.CryptPw1, login.CryptPw2, login.CryptPw3);
-            folder = (Sql("select WERT from T_EINST_STR where ID = 106") as string ?? string.Empty) + root + sub + "/";
+            folder = _root + "G" + id + "/" + sub + "/";
             Directory.CreateDirectory(folder);
             return id;
         }
@@ -66,8 +91,6 @@ namespace BackEnd.Tests
             foreach (var table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
                 Sql("delete from " + table + " where ID = :p0", id);
             Sql("delete from T_USER_PW where USER_ID = :p0", userId);
-            var root = Path.Combine(Path.GetTempPath(), "i17-" + id);
-            if (Directory.Exists(root)) Directory.Delete(root, true);
         }
 
         public class SysTable
@@ -81,6 +104,77 @@ namespace BackEnd.Tests
             Fahrzeugdaten_Identifikationsnummer = true,
             Fahrzeugdaten_AmtlichesKennzeichen = true
         };
+
+        private static string WriteQapterTask(int id, string folder, string vin)
+        {
+            var task = new ValtaRen.SaxifData.Task
+            {
+                ItemId = "T-" + id,
+                CaseId = "C-" + id,
+                BasicClaimData = new BasicClaimData
+                {
+                    Vehicle = new Vehicle
+                    {
+                        VehicleIdentification = new VehicleIdentification { VehicleIdentNumber = vin },
+                        VehicleAdmin = new VehicleAdmin { PlateNumber = "HH-AP 17" }
+                    }
+                }
+            };
+            XmlFileManipulation.SaveAsXmlFile(task, folder + "qapter.xml", true);
+            return task.ItemId;
+        }
+
+        [Fact]
+        public void AudapadSaveDataFromTaskTakesVehicle()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 11, "QAPTER", out string folder);
+            try
+            {
+                WriteQapterTask(id, folder, "WAP17000000000001");
+
+                var working = new ApwsWorkingWebservice(TestDb.Name, userId);
+                bool ok = working.SaveDataFromTask(id, Fahrzeugdaten(), false, false, false, false, false, false, false);
+
+                Assert.True(ok, working.ErrorText);
+                Assert.Equal("WAP17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
+                Assert.Equal("HH-AP 17", Sql("select FKZ from T_GU_FZ where ID = :p0", id));
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void AudapadTaskIdIsSavedFromTheFileAndReset()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 11, "QAPTER", out string folder);
+            try
+            {
+                string taskId = WriteQapterTask(id, folder, "WAP17000000000002");
+                var gutachten = new GutachtenData { GutachtenId = id, VerzeichnisGutachten = "G" + id };
+
+                var working = new ApwsWorkingWebservice(TestDb.Name, userId);
+                Assert.True(working.SaveTaskIdFromSolleren(gutachten, taskId), working.ErrorText);
+                Assert.Equal(taskId, Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id));
+                Assert.Equal("C-" + id, Sql("select CASEID from T_GU_PAD3 where GU_ID = :p0", id));
+
+                // Another task id than the file's is named in ErrorText; the file's ids are kept.
+                var other = new ApwsWorkingWebservice(TestDb.Name, userId);
+                other.SaveTaskIdFromSolleren(gutachten, "T-anders");
+                Assert.Contains("T-anders", other.ErrorText);
+                Assert.Equal(taskId, Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id));
+
+                Assert.True(new ApwsWorkingWebservice(TestDb.Name, userId).ResetApwsData(id));
+                Assert.Null(Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id) as string);
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
 
         [Fact]
         public void GtmotiveSaveDataToVorgangTakesVehicleAndResult()
