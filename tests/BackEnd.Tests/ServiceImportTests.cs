@@ -1,0 +1,208 @@
+using System;
+using System.IO;
+using CombiPlusBasis.Common;
+using DorleRix.Basis;
+using DorleRix.Data;
+using DorleRix.DataAccess;
+using LormeMex.Altedex;
+using LormeMex.Audatex.AudapadWS;
+using LormeMex.Datenquellen;
+using LormeMex.Gtmotive;
+using LormeMex.Schwacke;
+using ValtaRen.SaxifData;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The import jobs of 005's Audatex, Gtmotive, Schwacke and Altedex folders: each reads the file that the
+    /// fetch job left in the report folder and writes the test database; no server is called.
+    /// The report folders lie under the PDF folder of the settings (106), which other test classes set for
+    /// their runs: this class runs after them, alone.
+    /// </summary>
+    [CollectionDefinition("PDF folder setting", DisableParallelization = true)]
+    public class PdfFolderSetting { }
+
+    [Collection("PDF folder setting")]
+    public class ServiceImportTests : IDisposable
+    {
+        private static readonly Random Ids = new Random();
+
+        private static object Sql(string sql, params object[] values)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                engine.Command.CommandText = sql;
+                engine.ClearParameters();
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + i, values[i]);
+                return sql.StartsWith("select") ? engine.Command.ExecuteScalar() : engine.ExecuteNonQuery();
+            }
+        }
+
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "i17-" + Ids.Next(1000000)) + "/";
+        private readonly object _pdfFolder;
+
+        /// <summary>The PDF folder of the settings (106) points at a temp folder for the test; Dispose restores it.</summary>
+        public ServiceImportTests()
+        {
+            _pdfFolder = Sql("select WERT from T_EINST_STR where ID = 106");
+            Sql("delete from T_EINST_STR where ID = 106");
+            Sql("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _root);
+        }
+
+        public void Dispose()
+        {
+            Sql("delete from T_EINST_STR where ID = 106");
+            if (_pdfFolder is string old)
+                Sql("insert into T_EINST_STR (ID, WERT) values (106, :p0)", old);
+            if (Directory.Exists(_root)) Directory.Delete(_root, true);
+        }
+
+        /// <summary>A report with its vehicle and folder (FPVERZ) and a login of the user for the interface;
+        /// returns the report id and its subfolder sub.</summary>
+        private int NewGutachten(int userId, int schnittstelle, string sub, out string folder)
+        {
+            int id = 600000000 + Ids.Next(90000000);
+            Sql("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I17-" + id);
+            Sql("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
+            Sql("insert into T_GU_FZ (ID, GKZ) values (:p0, 0)", id);
+            var login = new UserPasswordData { Pw1 = "user", Pw2 = "geheim", Pw3 = "4711" };
+            Sql("insert into T_USER_PW (USER_ID, SCHNITTSTELLE, PW1, PW2, PW3) values (:p0, :p1, :p2, :p3, :p4)",
+                userId, schnittstelle, login.CryptPw1, login.CryptPw2, login.CryptPw3);
+            folder = _root + "G" + id + "/" + sub + "/";
+            Directory.CreateDirectory(folder);
+            return id;
+        }
+
+        /// <summary>Deletes the report's rows in every table that holds a GU_ID, its own rows and the login.</summary>
+        private static void Delete(int id, int userId)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
+            {
+                engine.Connect();
+                foreach (var table in engine.ExecuteQuery<SysTable>("select distinct TABLE_NAME as Name from information_schema.columns where COLUMN_NAME = 'gu_id' and TABLE_SCHEMA = 'public'"))
+                {
+                    engine.Command.CommandText = "delete from " + table.Name + " where GU_ID = " + id;
+                    engine.ExecuteNonQuery();
+                }
+            }
+            foreach (var table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
+                Sql("delete from " + table + " where ID = :p0", id);
+            Sql("delete from T_USER_PW where USER_ID = :p0", userId);
+        }
+
+        public class SysTable
+        {
+            public string Name { get; set; }
+        }
+
+        private static DatenquelleUebernahmeOptionen Fahrzeugdaten() => new DatenquelleUebernahmeOptionen
+        {
+            Fahrzeugdaten = true,
+            Fahrzeugdaten_Identifikationsnummer = true,
+            Fahrzeugdaten_AmtlichesKennzeichen = true
+        };
+
+        private static string WriteQapterTask(int id, string folder, string vin)
+        {
+            var task = new ValtaRen.SaxifData.Task
+            {
+                ItemId = "T-" + id,
+                CaseId = "C-" + id,
+                BasicClaimData = new BasicClaimData
+                {
+                    Vehicle = new Vehicle
+                    {
+                        VehicleIdentification = new VehicleIdentification { VehicleIdentNumber = vin },
+                        VehicleAdmin = new VehicleAdmin { PlateNumber = "HH-AP 17" }
+                    }
+                }
+            };
+            XmlFileManipulation.SaveAsXmlFile(task, folder + "qapter.xml", true);
+            return task.ItemId;
+        }
+
+        [Fact]
+        public void AudapadSaveDataFromTaskTakesVehicle()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 11, "QAPTER", out string folder);
+            try
+            {
+                WriteQapterTask(id, folder, "WAP17000000000001");
+
+                var working = new ApwsWorkingWebservice(TestDb.Name, userId);
+                bool ok = working.SaveDataFromTask(id, Fahrzeugdaten(), false, false, false, false, false, false, false);
+
+                Assert.True(ok, working.ErrorText);
+                Assert.Equal("WAP17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
+                Assert.Equal("HH-AP 17", Sql("select FKZ from T_GU_FZ where ID = :p0", id));
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void AudapadTaskIdIsSavedFromTheFileAndReset()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 11, "QAPTER", out string folder);
+            try
+            {
+                string taskId = WriteQapterTask(id, folder, "WAP17000000000002");
+                var gutachten = new GutachtenData { GutachtenId = id, VerzeichnisGutachten = "G" + id };
+
+                var working = new ApwsWorkingWebservice(TestDb.Name, userId);
+                Assert.True(working.SaveTaskIdFromSolleren(gutachten, taskId), working.ErrorText);
+                Assert.Equal(taskId, Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id));
+                Assert.Equal("C-" + id, Sql("select CASEID from T_GU_PAD3 where GU_ID = :p0", id));
+
+                // Another task id than the file's is named in ErrorText; the file's ids are kept.
+                var other = new ApwsWorkingWebservice(TestDb.Name, userId);
+                other.SaveTaskIdFromSolleren(gutachten, "T-anders");
+                Assert.Contains("T-anders", other.ErrorText);
+                Assert.Equal(taskId, Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id));
+
+                Assert.True(new ApwsWorkingWebservice(TestDb.Name, userId).ResetApwsData(id));
+                Assert.Null(Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id) as string);
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void GtmotiveSaveDataToVorgangTakesVehicleAndResult()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 13, "gtmotive", out string folder);
+            try
+            {
+                Sql("delete from T_EINST_STR where ID in (1432, 1433)");
+                Sql("insert into T_EINST_STR (ID, WERT) values (1432, 'gs'), (1433, 'gspw')");
+                File.WriteAllText(folder + GtmotiveConstants.EstimateXml,
+                    "<estimate><calculated><id>1</id></calculated>" +
+                    "<vehicleInfo><vin><value>WGT17000000000001</value></vin><registrationNumber><value>HH-GT 17</value></registrationNumber></vehicleInfo>" +
+                    "<result><parts><total>600</total></parts><taxBase>1000</taxBase></result></estimate>");
+
+                var working = new GtmotiveWorkingWebservice(TestDb.Name, userId);
+                bool ok = working.SaveDataToVorgang(id, Fahrzeugdaten());
+
+                Assert.True(ok, working.ErrorText);
+                Assert.Equal("WGT17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
+                Assert.Equal("HH-GT 17", Sql("select FKZ from T_GU_FZ where ID = :p0", id));
+                Assert.Equal(1000M, Convert.ToDecimal(Sql("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
+            }
+            finally
+            {
+                Sql("delete from T_EINST_STR where ID in (1432, 1433)");
+                Delete(id, userId);
+            }
+        }
+    }
+}
