@@ -10,6 +10,7 @@ namespace LormeMex.Obrilix.Egub
         [Description("Import wurde erfolgreich abgeschlossen")]
         Ok = 0,
         /// <summary>The interop reads success as None.</summary>
+        [Description("Import wurde erfolgreich abgeschlossen")]
         None = Ok,
         [Description("Keine Daten vorhanden")]
         DateiLeer,
