@@ -177,6 +177,97 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AltedexSaveDataTakesVehicleFromCase()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 1, "ALTEDEX", out string folder);
+            try
+            {
+                var document = new RensaFen.Altedex.docType
+                {
+                    @case = new RensaFen.Altedex.caseType { vehicle = new RensaFen.Altedex.vehicleType { vin = "WAX17000000000001", dat_e_code = "0101" } }
+                };
+                XmlFileManipulation.SaveAsXmlFile(document, folder + "altedexCase.xml", true);
+
+                var working = new AltedexWorking(TestDb.Name, userId);
+                bool ok = working.SaveData(id, Fahrzeugdaten(), false, false, false, false, false, false);
+
+                Assert.True(ok, working.ErrorText);
+                Assert.Equal("WAX17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
+                Assert.Equal("0101", Sql("select EC from T_GU_FZ where ID = :p0", id));
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void AltedexSaveDataWithoutCaseFileFails()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 1, "ALTEDEX", out _);
+            try
+            {
+                var working = new AltedexWorking(TestDb.Name, userId);
+                Assert.False(working.SaveData(id, Fahrzeugdaten(), false, false, false, false, false, false));
+                Assert.Contains("docType Objekt ist leer", working.ErrorText);
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void SchwackeSaveDataFromRepairCalculationTakesVehicleResultAndText()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 2, "SCHWACKE", out string folder);
+            Sql("delete from T_EINST_INT where ID = 365");
+            Sql("insert into T_EINST_INT (ID, WERT) values (365, 1)");
+            try
+            {
+                var ere = new Estimation
+                {
+                    UID = "ERE-I17-" + id,
+                    Calculation = new EstimationCalculation
+                    {
+                        Result = new EstimationCalculationResult
+                        {
+                            ExclVatResults = new EstimationCalculationResultExclVatResults { TotRepCostExclVat = 1000 },
+                            ExclVatStatisticResults = new EstimationCalculationResultExclVatStatisticResults()
+                        }
+                    }
+                };
+                var response = new RensaFen.Schwacke.Calculation.getRepairCalculationResponse
+                {
+                    vehicle = new RensaFen.Schwacke.Calculation.VehicleOut { Ident_Number = "WSN17000000000001", Licence_Number = "HH-SN 17" },
+                    ere_xml = System.Text.Encoding.UTF8.GetBytes(CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(ere))
+                };
+                XmlFileManipulation.SaveAsXmlFile(response, folder + SchwackeWorking.SchwackeVorgangDateiname, true);
+
+                // The stylesheet lies beside the program; xunit runs LormeMex from a shadow copy.
+                string xsl = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SchwackeWorking.SchwackeBatchEreXmlToTextDateiname);
+                string beside = Path.Combine(Path.GetDirectoryName(typeof(SchwackeWorking).Assembly.Location), SchwackeWorking.SchwackeBatchEreXmlToTextDateiname);
+                if (Path.GetFullPath(xsl) != Path.GetFullPath(beside)) File.Copy(xsl, beside, true);
+                var working = new SchwackeWorking(TestDb.Name, userId);
+                bool ok = working.SaveDataFromRepairCalculation(id, Fahrzeugdaten(), false, true, false, false);
+
+                Assert.True(ok, working.ErrorText);
+                Assert.Equal("WSN17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
+                Assert.Equal(1000M, Convert.ToDecimal(Sql("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
+                // xsltproc, wkhtmltopdf and pdftotext made the calculation text of the ERE XML.
+                Assert.Contains("ERE-I17-" + id, File.ReadAllText(folder + SchwackeWorking.SchwackeKalkulationTextDateiname));
+            }
+            finally
+            {
+                Sql("delete from T_EINST_INT where ID = 365");
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
         public void GtmotiveSaveDataToVorgangTakesVehicleAndResult()
         {
             int userId = 9000 + Ids.Next(900000);

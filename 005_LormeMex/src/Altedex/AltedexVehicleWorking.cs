@@ -251,7 +251,7 @@ namespace LormeMex.Altedex
                 return mileageUnitType.Item1; // km;
             }
             
-            if (unitCpp.ToLower().Equals(mileageUnitType.Miles.ToString("G")))
+            if (unitCpp.ToLower().Equals(mileageUnitType.Miles.ToString("G").ToLower()))
             {
                 return mileageUnitType.Miles; // miles;
             }
