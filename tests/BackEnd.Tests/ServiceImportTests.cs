@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using CombiPlusBasis.Common;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
+using CombiPlusGui.Datenquellen;
 using LormeMex.Altedex;
 using LormeMex.Audatex.AudapadWS;
 using LormeMex.Datenquellen;
@@ -264,6 +267,83 @@ namespace BackEnd.Tests
             {
                 Sql("delete from T_EINST_INT where ID = 365");
                 Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void GtmotiveCalculationIdIsSavedFilteredAndDeleted()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 13, "gtmotive", out _);
+            string calculationId = "CALC-I17-" + id;
+            try
+            {
+                using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
+                {
+                    engine.Connect();
+                    var access = new FahrzeugGtmotiveDataAccess(engine);
+                    var record = access.GetErster(id);
+                    Assert.Equal(int.MinValue, record.GuId);
+                    access.Save(new FahrzeugGtmotiveData { GuId = id, Gkz = 0, CalculationId = calculationId });
+                    Assert.Equal(calculationId, access.GetErster(id).CalculationId);
+                }
+
+                // The case search leaves out the cases whose calculation a report holds already.
+                var found = new GtmotiveWorkingWebservice(TestDb.Name, userId).CheckCasesExistInDatabase(new List<CaseSearchDataGridItem>
+                {
+                    new CaseSearchDataGridItem { Description = calculationId },
+                    new CaseSearchDataGridItem { Description = "CALC-NEU-" + id }
+                });
+                Assert.Equal(new[] { "CALC-NEU-" + id }, found.Select(item => item.Description));
+
+                using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
+                {
+                    engine.Connect();
+                    new FahrzeugGtmotiveDataAccess(engine).Delete(new FahrzeugGtmotiveData { GuId = id, Gkz = 0 });
+                    Assert.Equal(int.MinValue, new FahrzeugGtmotiveDataAccess(engine).GetErster(id).GuId);
+                }
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
+        public void AltedexCaseIdCopiedToTheNewReportIsLeftOutOfTheSearch()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int from = NewGutachten(userId, 1, "ALTEDEX", out _), to = NewGutachten(userId + 1, 1, "ALTEDEX", out _);
+            string caseId = "CASE-I17-" + from;
+            try
+            {
+                using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
+                {
+                    engine.Connect();
+                    var access = new GutachtenAltedexDataAccess(engine);
+                    access.Save(new GutachtenAltedexData { Gu_Id = from, Case_Id = caseId, Create_am = DateTime.Today, Get_am = DateTime.Today });
+                    // The copy keeps case id and creation date; fetch and update dates start empty.
+                    var copy = access.Load(from);
+                    copy.Gu_Id = to;
+                    copy.Get_am = null;
+                    copy.Update_am = null;
+                    access.Save(copy);
+                    var loaded = access.Load(to);
+                    Assert.Equal(caseId, loaded.Case_Id);
+                    Assert.Null(loaded.Get_am);
+                }
+
+                var found = new AltedexWorking(TestDb.Name, userId).CheckCasesExistInDatabase(new List<CaseSearchDataGridItem>
+                {
+                    new CaseSearchDataGridItem { TaskId = caseId },
+                    new CaseSearchDataGridItem { TaskId = "CASE-NEU-" + from }
+                });
+                Assert.Equal(new[] { "CASE-NEU-" + from }, found.Select(item => item.TaskId));
+            }
+            finally
+            {
+                Delete(from, userId);
+                Delete(to, userId + 1);
             }
         }
 
