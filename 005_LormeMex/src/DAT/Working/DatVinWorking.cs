@@ -1,5 +1,5 @@
-using LansaRenBasis.Common;
-using LansaRenCore;
+using CombiPlusBasis.Common;
+using CombiPlusCore;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
@@ -9,7 +9,6 @@ using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;
 using LormeMex.DAT.VehicleIndentification;
 using LormeMex.Datenquellen;
-using LormeMex.Datenquellen.Common;
 using LormeMex.DataAccess;
 using RensaFen.DatWebService;
 using System;

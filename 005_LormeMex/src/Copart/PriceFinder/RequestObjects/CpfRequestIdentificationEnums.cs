@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using LansaRenCore;
+using CombiPlusCore;
 
 namespace LormeMex.Copart.PriceFinder.RequestObjects
 {
@@ -15,6 +15,12 @@ namespace LormeMex.Copart.PriceFinder.RequestObjects
 
         [Description("KBA")] Kba,
 
-        [Description("DAT_EURO_CODE")] DatEuroCode
+        [Description("DAT_EURO_CODE")] DatEuroCode,
+
+        [Description("VIN")] Identification = Vin,
+
+        [Description("KBA")] KbaNumber = Kba,
+
+        [Description("DAT_EURO_CODE")] DatEuropaCode = DatEuroCode
     }
 }
