@@ -15,7 +15,7 @@ namespace BackEnd.Tests
     public class FotoTests
     {
         // Button order of the tool column: the tools, then the commands.
-        private const int SelectionTool = 1, RectangleTool = 7, CropCommand = 17, Zoom100Command = 24;
+        private const int SelectionTool = 1, RectangleTool = 7, CropCommand = 17, TurnRightCommand = 20, Zoom100Command = 24;
 
         private static void Call(Control control, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -29,9 +29,11 @@ namespace BackEnd.Tests
             Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
         }
 
+        /// <summary>Pumps the form's messages until done holds; a file still being written counts as not done.</summary>
         private static void WaitFor(Func<bool> done)
         {
-            for (int i = 0; i < 1000 && !done(); i++)
+            bool Done() { try { return done(); } catch (Exception) { return false; } }
+            for (int i = 0; i < 1000 && !Done(); i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -39,14 +41,10 @@ namespace BackEnd.Tests
             Assert.True(done());
         }
 
-        private static Bitmap Read(string file)
-        {
-            try { return new Bitmap(new MemoryStream(File.ReadAllBytes(file))); }
-            catch (Exception) { return null; }
-        }
+        private static Bitmap Read(string file) => new Bitmap(new MemoryStream(File.ReadAllBytes(file)));
 
         [Fact]
-        public void EditorDrawsOnTheSecondImageSavesItAndCrops()
+        public void EditorDrawsOnTheSecondImageSavesItCropsAndTurns()
         {
             string dir = Path.Combine(Path.GetTempPath(), "FotoTests" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -82,21 +80,19 @@ namespace BackEnd.Tests
                     WaitFor(() =>
                     {
                         using (var b = Read(second))
-                            return b != null && Enumerable.Range(0, 400).Any(x => b.GetPixel(x, 150).ToArgb() != Color.White.ToArgb());
+                            return Enumerable.Range(0, 400).Any(x => b.GetPixel(x, 150).ToArgb() != Color.White.ToArgb());
                     });
 
                     Call(tools.Controls[SelectionTool], "OnClick", EventArgs.Empty);
                     Drag(paint, new Point(c.X - 40, c.Y - 30), new Point(c.X + 40, c.Y + 30));
                     Call(tools.Controls[CropCommand], "OnClick", EventArgs.Empty);
+                    Call(tools.Controls[TurnRightCommand], "OnClick", EventArgs.Empty);
                     save.PerformClick();
                     WaitFor(() =>
                     {
                         using (var b = Read(second))
-                            return b != null && b.Size == new Size(80, 60);
+                            return b.Size == new Size(60, 80);
                     });
-                    // Lets the save finish and the thumb strip take its new thumbnail before the form goes.
-                    WaitFor(() => form.Cursor == Cursors.Default);
-                    for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(10); }
                 }
             }
             finally

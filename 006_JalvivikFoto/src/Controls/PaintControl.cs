@@ -367,10 +367,10 @@ namespace Jalvivik.Foto.Controls
             this.AutoZoom = AutoZoom;
             if (Image != null)
             {
-                // Both the displayed and the original copies are redrawn into premultiplied 32-bit
-                // bitmaps of the same size and resolution, so they are independent of the caller's
-                // Image and share one pixel layout.
-                Bitmap im = new Bitmap(Image.Width, Image.Height, PixelFormat.Format32bppPArgb);
+                // Both the displayed and the original copies are redrawn into 32-bit ARGB bitmaps
+                // of the same size and resolution, so they are independent of the caller's Image and
+                // share one pixel layout (not premultiplied: libgdiplus crashes turning those).
+                Bitmap im = new Bitmap(Image.Width, Image.Height, PixelFormat.Format32bppArgb);
                 im.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
                 using (Graphics g = Graphics.FromImage(im))
                 {
@@ -381,7 +381,7 @@ namespace Jalvivik.Foto.Controls
                 // unadjusted and is the source for every later contrast change and for Apply.
                 CurrentImage = im;
 
-                OrigImage = new Bitmap(Image.Width, Image.Height, PixelFormat.Format32bppPArgb);
+                OrigImage = new Bitmap(Image.Width, Image.Height, PixelFormat.Format32bppArgb);
                 OrigImage.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
                 using (Graphics g = Graphics.FromImage(OrigImage))
                 {

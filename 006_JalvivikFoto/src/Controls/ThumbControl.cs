@@ -239,7 +239,9 @@ namespace Jalvivik.Foto.Controls {
         SkipInvoke = true ;
         StopEvent.Set();
         ReleaseBackBuffer();
-        LoaderThread.Join();
+        // Mono disposes the children before their window goes, so a loader already blocked in
+        // Invoke is never released; it is a background thread and is left behind after a second.
+        LoaderThread.Join(1000);
         // Clearing StopEvent makes later calls, including the one from Dispose, do nothing.
         StopEvent = null ;
       }
