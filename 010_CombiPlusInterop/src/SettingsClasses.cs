@@ -1,4 +1,4 @@
-using LormeMex.Datei;
+using LormeMex.Mail;
 
 namespace CombiPlusInterop
 {
@@ -33,34 +33,5 @@ namespace CombiPlusInterop
         Users
     }
 
-    /// <summary>
-    /// Art der zu verwendenden Mailschnittstelle.
-    /// </summary>
-    public enum EmailClientTypes
-    {
-        /// <summary>
-        /// Über Outlook versenden.
-        /// </summary>
-        MailViaOutlook,
-
-        /// <summary>
-        /// Als Text-Bodyeintrag.
-        /// </summary>
-        MailBodyAsText,
-
-        /// <summary>
-        ///  Als HTML-Bodyeintrag.
-        /// </summary>
-        MailBodyAsHtml,
-
-        /// <summary>
-        /// Als SMTP/CDO.
-        /// </summary>
-        MailSmtpCDO,
-
-        /// <summary>
-        /// Als SMTP-Klient.
-        /// </summary>
-        MailSmtpClient
-    }
+    // EmailClientTypes: one copy, in LormeMex.Mail (005).
 }

@@ -5,7 +5,7 @@ namespace CombiPlusInterop.RestwertBoersen
 {
   /// <summary>
   /// Marks bids without targeting a particular exchange. The factory is built with
-  /// RestwertBoersenEnum.keine.
+  /// RestwertBoersenEnum.None.
   /// </summary>
   public class Gebote : BasisInterop
   {
@@ -16,7 +16,7 @@ namespace CombiPlusInterop.RestwertBoersen
 
     public bool GeboteMarkieren(int gutachtenId, bool geboteMarkieren, bool mehrfachMarkieren)
     {
-      RestwertboerseFactory RestwertboerseFactory = new RestwertboerseFactory(DbName, RestwertBoersenEnum.keine);
+      RestwertboerseFactory RestwertboerseFactory = new RestwertboerseFactory(DbName, RestwertBoersenEnum.None);
       RestwertboerseFactory.GeboteMarkieren(gutachtenId, geboteMarkieren, mehrfachMarkieren);
       ErrorText = RestwertboerseFactory.ErrorText;
       // Success is judged only by an empty ErrorText, since the factory call returns nothing.

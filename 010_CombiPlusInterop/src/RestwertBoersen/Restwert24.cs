@@ -12,7 +12,7 @@ namespace CombiPlusInterop.RestwertBoersen
   /// </summary>
   public class Restwert24 : BasisInterop
   {
-    private readonly string _caption = RestwertBoersenEnum.restwert24.ToString("G");
+    private readonly string _caption = RestwertBoersenEnum.Restwert24.ToString("G");
 
     public Restwert24(string dbName, int userId)
       : base(dbName, userId)

@@ -11,7 +11,8 @@ namespace CombiPlusInterop.TXTextControl
         /// </summary>
         public string ToRtf(string input)
         {
-            if (!new CpTxTextControl().ConvertTxtToRtf(input, out var rtf))
+            string rtf = null;
+            if (!new CpTxTextControl().ConvertTxtToRtf(input, ref rtf))
             {
                 return string.Empty;
             }
