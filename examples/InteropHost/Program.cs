@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -48,10 +49,15 @@ namespace InteropHost
                 output.WriteLine("ErrorText: " + Show(target.GetType().GetProperty("ErrorText")?.GetValue(target)));
                 return 0;
             }
-            catch (Exception exception)
+            catch (Exception exception) when (exception is ArgumentException || exception is MissingMemberException || exception is FormatException)
             {
-                output.WriteLine((exception as TargetInvocationException)?.InnerException ?? exception);
-                return exception is ArgumentException || exception is MissingMemberException ? 1 : 2;
+                output.WriteLine(exception.Message + Environment.NewLine + Usage);
+                return 1;
+            }
+            catch (TargetInvocationException exception)
+            {
+                output.WriteLine(exception.InnerException);
+                return 2;
             }
         }
 
@@ -70,7 +76,8 @@ namespace InteropHost
         }
 
         /// <summary>
-        /// Every parameter but an out parameter takes one argument; values holds the arguments after
+        /// Every parameter but an out parameter takes one argument (an array: its items joined with
+        /// ';'); values holds the arguments after
         /// the call, with the out and ref values.
         /// </summary>
         public static object Call(object target, string methodName, string[] arguments, out ParameterInfo[] parameters, out object[] values)
@@ -104,12 +111,37 @@ namespace InteropHost
                 return text.Length == 0 ? null : Convert(text, underlying);
             }
 
+            if (type.IsArray)
+            {
+                string[] items = text.Length == 0 ? new string[0] : text.Split(';');
+                Array array = Array.CreateInstance(type.GetElementType(), items.Length);
+                for (int i = 0; i < items.Length; i++)
+                {
+                    array.SetValue(Convert(items[i], type.GetElementType()), i);
+                }
+
+                return array;
+            }
+
             return type.IsEnum ? Enum.Parse(type, text, true) : System.Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }
 
         private static string Show(object value)
         {
-            return value == null ? "(null)" : System.Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (value == null)
+            {
+                return "(null)";
+            }
+
+            if (value is IEnumerable items && !(value is string))
+            {
+                return string.Join(";", items.Cast<object>().Select(Show));
+            }
+
+            // The data objects of the interop (AltedexDataInterop, ...) show their properties.
+            return value.GetType().Assembly == typeof(CombiPlusInterop.BasisInterop).Assembly
+                ? "{ " + string.Join(", ", value.GetType().GetProperties().Select(p => p.Name + " = " + Show(p.GetValue(value)))) + " }"
+                : System.Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
 }
