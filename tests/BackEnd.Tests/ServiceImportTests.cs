@@ -368,6 +368,8 @@ namespace BackEnd.Tests
                 Assert.Equal("WGT17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
                 Assert.Equal("HH-GT 17", Sql("select FKZ from T_GU_FZ where ID = :p0", id));
                 Assert.Equal(1000M, Convert.ToDecimal(Sql("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
+                // A calculated estimate (calculated id 1) becomes the report's calculation source.
+                Assert.Equal("gtmotiveEstimate.xml", Sql("select QUELLEDATEI from T_GU_QUELLE where GU_ID = :p0 and QUELLE_ID = 9", id));
             }
             finally
             {
