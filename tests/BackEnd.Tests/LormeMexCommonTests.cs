@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -8,11 +7,9 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using DorleRix.Basis;
-using LormeMex.Export;
 using LormeMex.Export.ManuelleKalkulation;
 using LormeMex.Foto;
 using LormeMex.Mail;
-using LormeMex.SQLBase;
 using LormeMex.XmlExportImport;
 using Xunit;
 
@@ -49,11 +46,11 @@ namespace BackEnd.Tests
             }
         }
 
-        private static int NewGutachten(string verzeichnis = null)
+        private static int NewGutachten()
         {
             int id = 700000000 + Ids.Next(90000000);
             Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I14-" + id);
-            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, verzeichnis ?? string.Empty);
+            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, string.Empty);
             return id;
         }
 
@@ -119,8 +116,8 @@ namespace BackEnd.Tests
             Run("insert into T_CPTEXTE (TINR, TENR, TITEL, TEXT, RTF) values (:p0, 2, :p1, null, '')", tinr, "Nur Titel " + tinr);
             try
             {
-                var export = new ExportTexte(TestDb.Name);
-                Assert.True(export.ExportCppTexte(), export.ErrorText);
+                var export = new CombiPlusInterop.Export.Texte(TestDb.Name, 1);
+                Assert.True(export.CppTexte(), export.ErrorText);
                 string xml = File.ReadAllText("TEXTECPP.xml");
                 Assert.Contains("Text " + tinr, xml);
                 Assert.Contains("<Name>Nur Titel " + tinr + "</Name>", xml);
@@ -167,28 +164,21 @@ namespace BackEnd.Tests
         [Fact]
         public void FotoCompressesOneImageAndKeepsTheOriginal()
         {
-            // The report's folder (FPVERZ) is rooted, so it wins over the photo folder of the settings.
             string dir = Path.Combine(Path.GetTempPath(), "i14foto" + Ids.Next(1000000)) + "/";
             Directory.CreateDirectory(dir);
             using (var bitmap = new Bitmap(800, 600))
                 bitmap.Save(dir + "bild.jpg", ImageFormat.Jpeg);
-            int guId = NewGutachten(dir);
-            // photo compression on (252), width 200 (244), quality 50 (246)
-            Run("delete from T_EINST_INT where ID in (244, 246, 252)");
-            Run("insert into T_EINST_INT (ID, WERT) values (252, 1), (244, 200), (246, 50)");
             try
             {
-                var worker = new FotoBearbeitungWorker(TestDb.Name);
-                Assert.True(worker.CreateKomprimierteBilder(guId) == 0, worker.ErrorText);
-                using (var original = Image.FromFile(dir + "o/bild.jpg"))
+                var foto = new CombiPlusInterop.Foto.FotoBearbeitung(TestDb.Name, 1);
+                Assert.True(foto.BildKomprimieren(dir + "bild.jpg", dir + "klein.jpg", 200, 50) == 0, foto.ErrorText);
+                using (var original = Image.FromFile(dir + "bild.jpg"))
                     Assert.Equal(800, original.Width);
-                using (var compressed = Image.FromFile(dir + "bild.jpg"))
+                using (var compressed = Image.FromFile(dir + "klein.jpg"))
                     Assert.Equal(200, compressed.Width);
             }
             finally
             {
-                Run("delete from T_EINST_INT where ID in (244, 246, 252)");
-                DeleteGutachten(guId);
                 Directory.Delete(dir, true);
             }
         }
@@ -241,7 +231,7 @@ namespace BackEnd.Tests
         public void EmailIsSentBySmtp()
         {
             var server = SmtpServer(out int port);
-            var email = new Email();
+            var email = new CombiPlusInterop.Email();
             email.AddRecipientFrom("sv@example.org");
             email.AddRecipientTo("kunde@example.org;werkstatt@example.org");
             int result = email.SendMailSmtp("127.0.0.1", port, false, "", "", "Gutachten 4711", "Anbei das Gutachten.", false, EmailClientTypes.MailSmtpClient);
@@ -259,7 +249,7 @@ namespace BackEnd.Tests
         [Fact]
         public void EmailWithoutSenderIsNotSent()
         {
-            var email = new Email();
+            var email = new CombiPlusInterop.Email();
             email.AddRecipientTo("kunde@example.org");
             int result = email.SendMailSmtp("127.0.0.1", 25, false, "", "", "Betreff", "Text", false, EmailClientTypes.MailSmtpClient);
             Assert.Equal(-2, result);
@@ -269,7 +259,7 @@ namespace BackEnd.Tests
         [Fact]
         public void EmailOverCdoFailsWithoutCdoHost()
         {
-            var email = new Email();
+            var email = new CombiPlusInterop.Email();
             email.AddRecipientFrom("sv@example.org");
             email.AddRecipientTo("kunde@example.org");
             int result = email.SendMailSmtp("127.0.0.1", 25, false, "", "", "Betreff", "Text", false, EmailClientTypes.MailSmtpCDO);
@@ -283,11 +273,8 @@ namespace BackEnd.Tests
             using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
             {
                 engine.Connect();
-                var admin = new SQLBaseAdmin("server1", string.Empty);
-                List<SQLBaseAdminProcess> processes = admin.GetProcesses();
-                admin.Dispose();
-                Assert.Equal(0, processes[0].Id);
-                Assert.Contains(processes, p => p.Database.ToUpper() == TestDb.Name.ToUpper() && p.LoginName == "SYSADM");
+                string summary = new CombiPlusInterop.SQLBaseAdmin("server1", TestDb.Name).CheckConnections();
+                Assert.Matches("Es (ist eine Verbindung|sind [0-9]+ Verbindungen) zur Datenbank " + TestDb.Name + " offen", summary);
             }
         }
     }

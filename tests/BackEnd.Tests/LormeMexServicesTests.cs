@@ -6,17 +6,16 @@ using CombiPlusCore;
 using CombiPlusTXTextControl;
 using DorleRix.Basis;
 using LormeMex.CarTv.Check;
-using LormeMex.Copart.PriceFinder;
 using LormeMex.ZUGFeRD;
 using Xunit;
 
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The service folders of 005 (issue 15) that need no outside server, through the 005 classes
-    /// against the test database. The PDF folder (setting 106) is a temp folder, report folders
-    /// (FPVERZ) lie below it; needs MONO_IOMAP=all (the code joins paths with "\"). ArchivTests sets
-    /// 106 too: both run in its collection, one after the other.
+    /// The service folders of 005 (issue 15) that need no outside server, through the interop classes
+    /// of 010 as the host calls them (else the 005 classes) against the test database. The PDF folder
+    /// (setting 106) is a temp folder, report folders (FPVERZ) lie below it; needs MONO_IOMAP=all (the
+    /// code joins paths with "\"). ArchivTests sets 106 too: both run in its collection, one after the other.
     /// </summary>
     [Collection("Test collection for BackEnd.Tests.ArchivTests")]
     public class LormeMexServicesTests : IDisposable
@@ -127,8 +126,8 @@ namespace BackEnd.Tests
         {
             int a = Report(), b = Report();
             string nr = Invoice(a);
-            var working = new ZugferdWorking(TestDb.Name, 1);
-            Assert.True(working.CreateXml(a, false, out string xml), working.ErrorText);
+            var working = new CombiPlusInterop.Debitoren.Zugferd(TestDb.Name, 1);
+            Assert.True(working.CreateXmlRechnung(a, out string xml), working.ErrorText);
             Assert.True(File.Exists(xml));
             string pdf = PdfWith(xml);
             // the number may stand only once: free it before the import into report b
@@ -152,8 +151,8 @@ namespace BackEnd.Tests
         {
             int a = Report(), b = Report();
             string nr = Invoice(a);
-            var working = new ZugferdWorking(TestDb.Name, 1);
-            Assert.True(working.CreateXml(a, false, out string xml), working.ErrorText);
+            var working = new CombiPlusInterop.Debitoren.Zugferd(TestDb.Name, 1);
+            Assert.True(working.CreateXmlRechnung(a, out string xml), working.ErrorText);
 
             var import = new ZugferdWorking(TestDb.Name, 1);
             Assert.False(import.ImportXml(b, xml));
@@ -166,8 +165,8 @@ namespace BackEnd.Tests
         {
             int a = Report(), b = Report();
             Invoice(a);
-            var working = new ZugferdWorking(TestDb.Name, 1);
-            Assert.True(working.CreateXml(a, true, out string xml), working.ErrorText);
+            var working = new CombiPlusInterop.Debitoren.Zugferd(TestDb.Name, 1);
+            Assert.True(working.CreateXmlStornoRechnung(a, out string xml), working.ErrorText);
             Run("delete from T_GU_RGPOS where RG_ID = :p0", a);
             Run("delete from T_GU_RG where ID = :p0", a);
 
@@ -190,9 +189,9 @@ namespace BackEnd.Tests
         public void WinValueResponseWithoutRequestGives40110()
         {
             int a = Report();
-            var winValue = new LormeMex.WinValueMarktwerte.WinValueMarktwerte(TestDb.Name, 1, a);
+            var winValue = new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a);
             Assert.Equal(40110, winValue.StartResponse());
-            Assert.Contains("noch nicht durchgeführt", winValue.LastError.ToString());
+            Assert.Contains("noch nicht durchgeführt", winValue.LastErrorText);
         }
 
         [Fact]
@@ -200,7 +199,7 @@ namespace BackEnd.Tests
         {
             int a = Report();
             Run("insert into T_GU_WINVALUE_MARKTWERTE (GU_ID, ERRORSTATUS, ERRORCODE, ERRORREASON, ERRORMOREINFO) values (:p0, 400, 40040, 'Invalid API key', 'apiKey')", a);
-            string text = new LormeMex.WinValueMarktwerte.WinValueMarktwerte(TestDb.Name, 1, a).GetLastErrorRecord();
+            string text = new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a).GetLastErrorRecord();
             Assert.Contains("Status: 400", text);
             Assert.Contains("Fehlercode: 40040 - Invalid API key", text);
             Assert.Contains("Die Anmeldedaten sind nicht korrekt.", text);
@@ -222,7 +221,7 @@ namespace BackEnd.Tests
         {
             int a = CopartCase();
             Run("insert into T_USER_PW (USER_ID, SCHNITTSTELLE, PW1, PW2) values (:p0, 14, :p1, :p2)", _user, "kunde".ToCrypt(), "geheim".ToCrypt());
-            var copart = new CopartPriceFinderAbfrage(TestDb.Name, _user);
+            var copart = new CombiPlusInterop.Copart.CopartPriceFinder(TestDb.Name, _user);
             Assert.True(copart.IstVerbindungVorhanden(a));
             Assert.True(copart.DeleteVerbindung(a), copart.ErrorText);
             Assert.False(copart.IstVerbindungVorhanden(a));
@@ -236,7 +235,7 @@ namespace BackEnd.Tests
         public void CopartDeleteVerbindungWithoutLoginKeepsTheLink()
         {
             int a = CopartCase();
-            var copart = new CopartPriceFinderAbfrage(TestDb.Name, _user);
+            var copart = new CombiPlusInterop.Copart.CopartPriceFinder(TestDb.Name, _user);
             Assert.False(copart.DeleteVerbindung(a));
             Assert.Contains("CopartPriceFinder: Anmeldedaten sind nicht vorhanden.", copart.ErrorText);
             Assert.True(copart.IstVerbindungVorhanden(a));
@@ -253,8 +252,8 @@ namespace BackEnd.Tests
             Login(7);
             File.WriteAllText(_root + a + "/CarTVCheck.xml", "<root><cartvNumber>CT1</cartvNumber><datRentalCar><renatlCarClass>" + _user +
                 "</renatlCarClass><lossOfUseClass>I" + _user + "</lossOfUseClass><lossOfUsePerDay>59,50</lossOfUsePerDay><dateRetrieve>2024-05-02</dateRetrieve></datRentalCar></root>");
-            var cartv = new CarTvCheckWorking(TestDb.Name, _user);
-            Assert.True(cartv.SaveNutzungsausfall(a), cartv.ErrorText);
+            var cartv = new CombiPlusInterop.CarTv.CarTvCheck(TestDb.Name, _user);
+            Assert.True(cartv.NutzungsausfallMietwagenklasseSpeichern(a), cartv.ErrorText);
             Assert.Equal("I" + _user, Scalar("select NAGRUPPE from T_GU_ERGEBNIS where ID = :p0", a));
             Assert.Equal(59.5M, Convert.ToDecimal(Scalar("select NAUSFALL from T_GU_ERGEBNIS where ID = :p0", a)));
             Assert.Equal(_user.ToString(), Scalar("select MIETGRUPPE from T_GU_ERGEBNIS where ID = :p0", a));

@@ -4,8 +4,6 @@ using System.Reflection;
 using DorleRix.Basis;
 using DorleRix.Data;
 using DorleRix.DataAccess;
-using DorleRix.Enums;
-using LormeMex.RestwertBoersen;
 using LormeMex.SollerenApi;
 using RensaFenApiSolleren.ApiSolleren.Entities.Response;
 using Xunit;
@@ -13,7 +11,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// 005 RestwertBoersen and SollerenApi against the test database: a report with its result row
+    /// 005 RestwertBoersen (through the interop class Gebote) and SollerenApi against the test database: a report with its result row
     /// (19 % VAT), bids of two exchanges (T_GU_RW_GEB) and local bids (T_MAIL_LRW); posted to SOLLEREN as case 4711.
     /// </summary>
     public class RestwertSollerenTests : IDisposable
@@ -91,7 +89,7 @@ namespace BackEnd.Tests
             Gebot("car.tv", "C2", 400m, "1");
             Lokal(1, 1190m);
 
-            new RestwertboerseFactory(TestDb.Name, RestwertBoersenEnum.None).GeboteMarkieren(_id, true, true);
+            Assert.True(new CombiPlusInterop.RestwertBoersen.Gebote(TestDb.Name, 1).GeboteMarkieren(_id, true, true));
 
             Assert.Equal("1", Selekt("C1"));
             Assert.Equal("2", Sel(1));
@@ -108,7 +106,7 @@ namespace BackEnd.Tests
             Gebot("car.tv", "C1", 1190m);
             Lokal(1, 1190m);
 
-            new RestwertboerseFactory(TestDb.Name, RestwertBoersenEnum.None).GeboteMarkieren(_id, true, false);
+            Assert.True(new CombiPlusInterop.RestwertBoersen.Gebote(TestDb.Name, 1).GeboteMarkieren(_id, true, false));
 
             Assert.Equal("1", Sel(1));
             Assert.True(string.IsNullOrEmpty(Selekt("C1")));

@@ -5,7 +5,6 @@ using System.Linq;
 using CombiPlusBasis.Common;
 using DorleRix.Basis;
 using DorleRix.Data;
-using DorleRix.DataAccess;
 using CombiPlusGui.Datenquellen;
 using LormeMex.Altedex;
 using LormeMex.Audatex.AudapadWS;
@@ -18,8 +17,9 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The import jobs of 005's Audatex, Gtmotive, Schwacke and Altedex folders: each reads the file that the
-    /// fetch job left in the report folder and writes the test database; no server is called.
+    /// The import jobs of 005's Audatex, Gtmotive, Schwacke and Altedex folders, through the interop classes of 010
+    /// where they have one: each reads the file that the fetch job left in the report folder and writes the test
+    /// database; no server is called.
     /// The report folders lie under the PDF folder of the settings (106), which other test classes set for
     /// their runs: this class runs after them, alone.
     /// </summary>
@@ -108,6 +108,13 @@ namespace BackEnd.Tests
             Fahrzeugdaten_AmtlichesKennzeichen = true
         };
 
+        /// <summary>The interop class with the options of Fahrzeugdaten() set as the host sets them: 27 flags, the first three on.</summary>
+        private static T Fahrzeugdaten<T>(T interop)
+        {
+            InteropHost.Program.Call(interop, "SetDatenquelleUebernahmeOptionen", Enumerable.Range(0, 27).Select(i => (i < 3).ToString()).ToArray(), out _, out _);
+            return interop;
+        }
+
         private static string WriteQapterTask(int id, string folder, string vin)
         {
             var task = new ValtaRen.SaxifData.Task
@@ -136,10 +143,10 @@ namespace BackEnd.Tests
             {
                 WriteQapterTask(id, folder, "WAP17000000000001");
 
-                var working = new ApwsWorkingWebservice(TestDb.Name, userId);
-                bool ok = working.SaveDataFromTask(id, Fahrzeugdaten(), false, false, false, false, false, false, false);
+                var audaPad = Fahrzeugdaten(new CombiPlusInterop.Audatex.AudaPad(TestDb.Name, userId));
+                bool ok = audaPad.SaveTaskInVorgang(id, false, false, false, false, false, false, false);
 
-                Assert.True(ok, working.ErrorText);
+                Assert.True(ok, audaPad.ErrorText);
                 Assert.Equal("WAP17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
                 Assert.Equal("HH-AP 17", Sql("select FKZ from T_GU_FZ where ID = :p0", id));
             }
@@ -170,7 +177,7 @@ namespace BackEnd.Tests
                 Assert.Contains("T-anders", other.ErrorText);
                 Assert.Equal(taskId, Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id));
 
-                Assert.True(new ApwsWorkingWebservice(TestDb.Name, userId).ResetApwsData(id));
+                Assert.True(new CombiPlusInterop.Audatex.AudaPad(TestDb.Name, userId).ResetApwsData(id));
                 Assert.Null(Sql("select TASKID from T_GU_PAD3 where GU_ID = :p0", id) as string);
             }
             finally
@@ -188,14 +195,18 @@ namespace BackEnd.Tests
             {
                 var document = new RensaFen.Altedex.docType
                 {
-                    @case = new RensaFen.Altedex.caseType { vehicle = new RensaFen.Altedex.vehicleType { vin = "WAX17000000000001", dat_e_code = "0101" } }
+                    @case = new RensaFen.Altedex.caseType
+                    {
+                        vehicle = new RensaFen.Altedex.vehicleType { vin = "WAX17000000000001", dat_e_code = "0101" },
+                        calculation = new RensaFen.Altedex.calculationType { calculation1 = "Kalkulation" }
+                    }
                 };
                 XmlFileManipulation.SaveAsXmlFile(document, folder + "altedexCase.xml", true);
 
-                var working = new AltedexWorking(TestDb.Name, userId);
-                bool ok = working.SaveData(id, Fahrzeugdaten(), false, false, false, false, false, false);
+                var altedex = Fahrzeugdaten(new CombiPlusInterop.Altedex.Altedex(TestDb.Name, userId));
+                bool ok = altedex.SaveDataInVorgang(id, false, false, false, false, false, false);
 
-                Assert.True(ok, working.ErrorText);
+                Assert.True(ok, altedex.ErrorText);
                 Assert.Equal("WAX17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
                 Assert.Equal("0101", Sql("select EC from T_GU_FZ where ID = :p0", id));
             }
@@ -212,9 +223,9 @@ namespace BackEnd.Tests
             int id = NewGutachten(userId, 1, "ALTEDEX", out _);
             try
             {
-                var working = new AltedexWorking(TestDb.Name, userId);
-                Assert.False(working.SaveData(id, Fahrzeugdaten(), false, false, false, false, false, false));
-                Assert.Contains("docType Objekt ist leer", working.ErrorText);
+                var altedex = Fahrzeugdaten(new CombiPlusInterop.Altedex.Altedex(TestDb.Name, userId));
+                Assert.False(altedex.SaveDataInVorgang(id, false, false, false, false, false, false));
+                Assert.Contains("docType Objekt ist leer", altedex.ErrorText);
             }
             finally
             {
@@ -278,15 +289,10 @@ namespace BackEnd.Tests
             string calculationId = "CALC-I17-" + id;
             try
             {
-                using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
-                {
-                    engine.Connect();
-                    var access = new FahrzeugGtmotiveDataAccess(engine);
-                    var record = access.GetErster(id);
-                    Assert.Equal(int.MinValue, record.GuId);
-                    access.Save(new FahrzeugGtmotiveData { GuId = id, Gkz = 0, CalculationId = calculationId });
-                    Assert.Equal(calculationId, access.GetErster(id).CalculationId);
-                }
+                var gtmotive = new CombiPlusInterop.Gtmotive.Gtmotive(TestDb.Name, userId);
+                Assert.Equal(int.MinValue, gtmotive.GetGtmotiveDataInterop(id).GuId);
+                Assert.True(gtmotive.SaveCalculationId(id, calculationId), gtmotive.ErrorText);
+                Assert.Equal(calculationId, gtmotive.GetGtmotiveDataInterop(id).CalculationId);
 
                 // The case search leaves out the cases whose calculation a report holds already.
                 var found = new GtmotiveWorkingWebservice(TestDb.Name, userId).CheckCasesExistInDatabase(new List<CaseSearchDataGridItem>
@@ -296,12 +302,8 @@ namespace BackEnd.Tests
                 });
                 Assert.Equal(new[] { "CALC-NEU-" + id }, found.Select(item => item.Description));
 
-                using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
-                {
-                    engine.Connect();
-                    new FahrzeugGtmotiveDataAccess(engine).Delete(new FahrzeugGtmotiveData { GuId = id, Gkz = 0 });
-                    Assert.Equal(int.MinValue, new FahrzeugGtmotiveDataAccess(engine).GetErster(id).GuId);
-                }
+                Assert.True(gtmotive.DeleteCalculationId(id));
+                Assert.Equal(int.MinValue, gtmotive.GetGtmotiveDataInterop(id).GuId);
             }
             finally
             {
@@ -317,21 +319,15 @@ namespace BackEnd.Tests
             string caseId = "CASE-I17-" + from;
             try
             {
-                using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name)))
-                {
-                    engine.Connect();
-                    var access = new GutachtenAltedexDataAccess(engine);
-                    access.Save(new GutachtenAltedexData { Gu_Id = from, Case_Id = caseId, Create_am = DateTime.Today, Get_am = DateTime.Today });
-                    // The copy keeps case id and creation date; fetch and update dates start empty.
-                    var copy = access.Load(from);
-                    copy.Gu_Id = to;
-                    copy.Get_am = null;
-                    copy.Update_am = null;
-                    access.Save(copy);
-                    var loaded = access.Load(to);
-                    Assert.Equal(caseId, loaded.Case_Id);
-                    Assert.Null(loaded.Get_am);
-                }
+                var altedex = new CombiPlusInterop.Altedex.Altedex(TestDb.Name, userId);
+                Assert.True(altedex.SaveCalculationId(from, caseId), altedex.ErrorText);
+                Sql("update T_GU_ALTEDEX set GET_AM = :p1 where GU_ID = :p0", from, DateTime.Today);
+                // The copy keeps case id and creation date; fetch and update dates start empty.
+                Assert.True(altedex.CopyAltedexData(from, to), altedex.ErrorText);
+                var loaded = altedex.GetAltedexDataInterop(to);
+                Assert.Equal(caseId, loaded.Case_Id);
+                Assert.Equal(altedex.GetAltedexDataInterop(from).Create_am, loaded.Create_am);
+                Assert.Equal(DateTime.MinValue, loaded.Get_am);
 
                 var found = new AltedexWorking(TestDb.Name, userId).CheckCasesExistInDatabase(new List<CaseSearchDataGridItem>
                 {
@@ -339,6 +335,9 @@ namespace BackEnd.Tests
                     new CaseSearchDataGridItem { TaskId = "CASE-NEU-" + from }
                 });
                 Assert.Equal(new[] { "CASE-NEU-" + from }, found.Select(item => item.TaskId));
+
+                Assert.True(altedex.DeleteAltedexData(to));
+                Assert.Equal(int.MinValue, altedex.GetAltedexDataInterop(to).Gu_Id);
             }
             finally
             {
@@ -361,10 +360,10 @@ namespace BackEnd.Tests
                     "<vehicleInfo><vin><value>WGT17000000000001</value></vin><registrationNumber><value>HH-GT 17</value></registrationNumber></vehicleInfo>" +
                     "<result><parts><total>600</total></parts><taxBase>1000</taxBase></result></estimate>");
 
-                var working = new GtmotiveWorkingWebservice(TestDb.Name, userId);
-                bool ok = working.SaveDataToVorgang(id, Fahrzeugdaten());
+                var gtmotive = Fahrzeugdaten(new CombiPlusInterop.Gtmotive.Gtmotive(TestDb.Name, userId));
+                bool ok = gtmotive.SaveTaskToVorgang(id);
 
-                Assert.True(ok, working.ErrorText);
+                Assert.True(ok, gtmotive.ErrorText);
                 Assert.Equal("WGT17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
                 Assert.Equal("HH-GT 17", Sql("select FKZ from T_GU_FZ where ID = :p0", id));
                 Assert.Equal(1000M, Convert.ToDecimal(Sql("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
