@@ -1542,7 +1542,7 @@ create table t_gu_fz_datvin (
   dat_ecode varchar(254),
   dat_vin_restriction varchar(254),
   gkz integer not null,
-  vin_abfrage varchar(254),
+  vin_abfrage text,
   primary key (gu_id, gkz)
 );
 

@@ -11,11 +11,10 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// DAT (005 src/DAT): a valuation dossier with a VIN-identified vehicle, kept as a Dossiers
-    /// document (as DatVinWorking keeps DATVin.xml), is read back by DossiersFactory and imported by
-    /// DatVehicleWorking, the class DatVinWorking and DatValuateWorking hand their dossiers to, into
-    /// the report's tables of the test database. (A bare VIN result also stores its XML in
-    /// T_GU_FZ_DATVIN.VIN_ABFRAGE, which the schema holds as varchar(254).)
+    /// DAT (005 src/DAT): a bare VIN lookup result, kept as a Dossiers document (as DatVinWorking
+    /// keeps DATVin.xml), is read back by DossiersFactory and imported by DatVehicleWorking as
+    /// DatVinWorking hands it on (its web service call needs the DAT server), into the report's
+    /// tables of the test database.
     /// </summary>
     public class DatTests : IDisposable
     {
@@ -29,8 +28,7 @@ namespace BackEnd.Tests
             "<Container>DE001</Container><ConstructionTime>5010</ConstructionTime><VehicleTypeNameN>PKW</VehicleTypeNameN>" +
             "<ManufacturerName>Testwerk</ManufacturerName><BaseModelName>Modell A</BaseModelName><SubModelName>A 200</SubModelName>" +
             "<IdentificationSource>IDENTIFICATIONSOURCE_VIN</IdentificationSource>" +
-            "<RegistrationData><KbaCode>" + kba + "</KbaCode></RegistrationData></Vehicle>" +
-            "<Valuation><Condition><ConditionComment>gepflegt</ConditionComment></Condition></Valuation></Dossier></Dossiers>";
+            "<RegistrationData><KbaCode>" + kba + "</KbaCode></RegistrationData></Vehicle></Dossier></Dossiers>";
 
         public DatTests()
         {
@@ -109,7 +107,8 @@ namespace BackEnd.Tests
             Assert.Equal("0710/123", Value("select FKBA from T_GU_FZ where ID = :p0"));
             Assert.Equal("Testwerk|Modell A|A 200|PKW", Value("select FFABRIKAT || '|' || FTYP || '|' || FUNTERTYP || '|' || FART from T_GU_FZ where ID = :p0"));
             Assert.Equal("010600490010001|DE001|5010", Value("select DAT_ECODE || '|' || DAT_CONTAINER || '|' || DAT_CONSTRUCTIONTIME from T_GU_FZ_DATVIN where GU_ID = :p0"));
-            Assert.Equal("gepflegt", Value("select LTEXT from T_GU_LT where GU_ID = :p0 and GKZ = 'DAT_Zustand' and ZEILE = 5"));
+            Assert.Equal("REPAIR", Value("select DAT_VIN_RESTRICTION from T_GU_FZ_DATVIN where GU_ID = :p0"));
+            Assert.Equal("WDB2030461A123456", DossiersFactory.ConvertToDossier(Value("select VIN_ABFRAGE from T_GU_FZ_DATVIN where GU_ID = :p0")).Vehicle.VehicleIdentNumber.Value);
             Assert.Equal("PKW", Value("select DRUCK from T_GU_KALK where GU_ID = :p0 and GKZ like 'Vin%' and ZEILE = 1"));
         }
 
