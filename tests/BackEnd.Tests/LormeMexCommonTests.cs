@@ -12,6 +12,7 @@ using LormeMex.Foto;
 using LormeMex.Mail;
 using LormeMex.XmlExportImport;
 using Xunit;
+using static BackEnd.Tests.TestDb;
 
 namespace BackEnd.Tests
 {
@@ -19,32 +20,6 @@ namespace BackEnd.Tests
     public class LormeMexCommonTests
     {
         private static readonly Random Ids = new Random();
-
-        private static int Run(string sql, params object[] values)
-        {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
-            {
-                engine.Connect();
-                engine.Command.CommandText = sql;
-                engine.ClearParameters();
-                for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
-                return engine.ExecuteNonQuery();
-            }
-        }
-
-        private static object Scalar(string sql, params object[] values)
-        {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
-            {
-                engine.Connect();
-                engine.Command.CommandText = sql;
-                engine.ClearParameters();
-                for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
-                return engine.Command.ExecuteScalar();
-            }
-        }
 
         private static int NewGutachten()
         {

@@ -8,6 +8,7 @@ using DorleRix.Basis;
 using LormeMex.CarTv.Check;
 using LormeMex.ZUGFeRD;
 using Xunit;
+using static BackEnd.Tests.TestDb;
 
 namespace BackEnd.Tests
 {
@@ -55,32 +56,6 @@ namespace BackEnd.Tests
             if (!string.IsNullOrEmpty(_pdfFolder))
                 Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _pdfFolder);
             if (Directory.Exists(_root)) Directory.Delete(_root, true);
-        }
-
-        private static int Run(string sql, params object[] values)
-        {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
-            {
-                engine.Connect();
-                engine.Command.CommandText = sql;
-                engine.ClearParameters();
-                for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
-                return engine.ExecuteNonQuery();
-            }
-        }
-
-        private static object Scalar(string sql, params object[] values)
-        {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
-            {
-                engine.Connect();
-                engine.Command.CommandText = sql;
-                engine.ClearParameters();
-                for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
-                return engine.Command.ExecuteScalar();
-            }
         }
 
         /// <summary>A report with its own folder below the PDF folder.</summary>

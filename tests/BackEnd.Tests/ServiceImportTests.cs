@@ -31,18 +31,8 @@ namespace BackEnd.Tests
     {
         private static readonly Random Ids = new Random();
 
-        private static object Sql(string sql, params object[] values)
-        {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM")))
-            {
-                engine.Connect();
-                engine.Command.CommandText = sql;
-                engine.ClearParameters();
-                for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
-                return sql.StartsWith("select") ? engine.Command.ExecuteScalar() : engine.ExecuteNonQuery();
-            }
-        }
+        private static object Sql(string sql, params object[] values) =>
+            sql.StartsWith("select") ? TestDb.Scalar(sql, values) : TestDb.Run(sql, values);
 
         private readonly string _root = Path.Combine(Path.GetTempPath(), "i17-" + Ids.Next(1000000)) + "/";
         private readonly object _pdfFolder;

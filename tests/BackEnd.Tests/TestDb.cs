@@ -1,4 +1,5 @@
 using System;
+using DorleRix.Basis;
 
 // The jobs share one test database and its settings rows: the test classes run one after another.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -9,5 +10,24 @@ namespace BackEnd.Tests
     public static class TestDb
     {
         public static string Name => Environment.GetEnvironmentVariable("BACKEND_TEST_DB") ?? "CPDB";
+
+        /// <summary>Runs a statement with the values bound as :p0, :p1, ...; gives the row count.</summary>
+        public static int Run(string sql, params object[] values) => (int)Execute(sql, values, false);
+
+        /// <summary>Runs a query with the values bound as :p0, :p1, ...; gives the first value.</summary>
+        public static object Scalar(string sql, params object[] values) => Execute(sql, values, true);
+
+        private static object Execute(string sql, object[] values, bool scalar)
+        {
+            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(Name, "SYSADM", "SYSADM")))
+            {
+                engine.Connect();
+                engine.Command.CommandText = sql;
+                engine.ClearParameters();
+                for (int i = 0; i < values.Length; i++)
+                    engine.AddParamter("p" + i, values[i]);
+                return scalar ? engine.Command.ExecuteScalar() : engine.ExecuteNonQuery();
+            }
+        }
     }
 }
