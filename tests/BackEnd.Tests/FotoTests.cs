@@ -43,26 +43,48 @@ namespace BackEnd.Tests
 
         private static Bitmap Read(string file) => new Bitmap(new MemoryStream(File.ReadAllBytes(file)));
 
-        [Fact]
-        public void EditorDrawsOnTheSecondImageSavesItCropsAndTurns()
+        private static string Folder(params (string Name, Color Color)[] images)
         {
             string dir = Path.Combine(Path.GetTempPath(), "FotoTests" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            string second = Path.Combine(dir, "b.png");
-            foreach (var (name, color) in new[] { ("a.png", Color.Blue), ("b.png", Color.White) })
+            foreach (var (name, color) in images)
                 using (var b = new Bitmap(400, 300))
                 {
                     using (var g = Graphics.FromImage(b)) g.Clear(color);
                     b.Save(Path.Combine(dir, name), ImageFormat.Png);
                 }
+            return dir;
+        }
+
+        /// <summary>Runs the editor as Main starts it, on the thread's own message loop.</summary>
+        private static void Edit(string[] args, Action<FotoEdit> edit)
+        {
             var context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try
             {
-                using (FotoEdit form = Program.CreateEditor(new[] { dir }))
+                using (FotoEdit form = Program.CreateEditor(args))
                 {
                     form.Show();
                     Application.DoEvents();
+                    edit(form);
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
+        [Fact]
+        public void EditorDrawsOnTheSecondImageSavesItCropsAndTurns()
+        {
+            string dir = Folder(("a.png", Color.Blue), ("b.png", Color.White));
+            string second = Path.Combine(dir, "b.png");
+            try
+            {
+                Edit(new[] { dir }, form =>
+                {
                     var status = ((StatusStrip)form.Controls.Find("statusStrip1", true).Single()).Items["Status"];
                     var save = ((ToolStrip)form.Controls.Find("toolStrip1", true).Single()).Items["ToolSave"];
                     var tools = form.Controls.Find("toolPanel1", true).Single();
@@ -93,11 +115,40 @@ namespace BackEnd.Tests
                         using (var b = Read(second))
                             return b.Size == new Size(60, 80);
                     });
-                }
+                });
             }
             finally
             {
-                SynchronizationContext.SetSynchronizationContext(context);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void ReportPhotoCaptionIsSavedToItsRow()
+        {
+            int id = 91100 + new Random().Next(900);
+            string dir = Folder(("1_a.png", Color.White), ("2_b.png", Color.White));
+            TestDb.Run("insert into T_GU_GD (ID) values (:p0)", id);
+            TestDb.Run("insert into T_GU_FOTOS (GU_ID, GKZ, BNR, BDATEI, BTEXT) values (:p0, 'Fotos', '2', '2_b.png', 'alt')", id);
+            try
+            {
+                Edit(new[] { dir, Path.Combine(dir, "edit"), Path.Combine(dir, "thumbs"), id.ToString() }, form =>
+                {
+                    var status = ((StatusStrip)form.Controls.Find("statusStrip1", true).Single()).Items["Status"];
+                    var caption = form.Controls.Find("comboBoxPlusMinusSql1", true).Single();
+                    ((ThumbPanel)form.Controls.Find("thumbPanel1", true).Single()).SetSelection(1);
+                    WaitFor(() => status.Text == "2_b.png");
+                    Assert.Equal("alt", caption.Text);
+                    caption.Text = "Schaden vorne links";
+                    ((ToolStrip)form.Controls.Find("toolStrip1", true).Single()).Items["ToolSave"].PerformClick();
+                    WaitFor(() => (string)TestDb.Scalar("select BTEXT from T_GU_FOTOS where GU_ID = :p0", id) == "Schaden vorne links");
+                    Assert.True(File.Exists(Path.Combine(dir, "edit", "2_b.jpg")));
+                });
+            }
+            finally
+            {
+                TestDb.Run("delete from T_GU_FOTOS where GU_ID = :p0", id);
+                TestDb.Run("delete from T_GU_GD where ID = :p0", id);
                 Directory.Delete(dir, true);
             }
         }
