@@ -1,4 +1,4 @@
-namespace RensaFen.DatWebService {
+namespace CpWebserviceBasis {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]

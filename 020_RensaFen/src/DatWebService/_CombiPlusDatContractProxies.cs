@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using CpWebserviceBasis;
 
 namespace RensaFen.DatWebService
 {
@@ -14,11 +15,11 @@ namespace RensaFen.DatWebService
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.dat.de/vxs")]
 public class MarketplacePreparation : object, System.ComponentModel.INotifyPropertyChanged
 {
-    private fieldString vehicleNumberField;
+    private CpWebserviceBasis.fieldString vehicleNumberField;
 
-    private fieldBoolean exportFlagField;
+    private CpWebserviceBasis.fieldBoolean exportFlagField;
 
-    private fieldString marketplaceVehicleTypeField;
+    private CpWebserviceBasis.fieldString marketplaceVehicleTypeField;
 
     private string[] marketplaceAreaListField;
 
@@ -36,59 +37,59 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
 
     private string[] marketplaceFuelAccordingEnVkVListField;
 
-    private fieldString marketplaceFuelAccordingEnVkVCustField;
+    private CpWebserviceBasis.fieldString marketplaceFuelAccordingEnVkVCustField;
 
     private string[] marketplaceColorInteriorFittingsListField;
 
-    private fieldString generalInspectionField;
+    private CpWebserviceBasis.fieldString generalInspectionField;
 
-    private fieldBoolean generalInspectionNewFlagField;
+    private CpWebserviceBasis.fieldBoolean generalInspectionNewFlagField;
 
-    private fieldBoolean withFullServiceHistoryFlagField;
+    private CpWebserviceBasis.fieldBoolean withFullServiceHistoryFlagField;
 
     private string[] marketplaceAccidentalDamageListField;
 
-    private fieldString descriptionAccidentalDamageField;
+    private CpWebserviceBasis.fieldString descriptionAccidentalDamageField;
 
-    private fieldBoolean dealerCarFlagField;
+    private CpWebserviceBasis.fieldBoolean dealerCarFlagField;
 
-    private fieldBoolean nonSmokerCarFlagField;
+    private CpWebserviceBasis.fieldBoolean nonSmokerCarFlagField;
 
-    private fieldString marketplaceProductionCountryVersionField;
+    private CpWebserviceBasis.fieldString marketplaceProductionCountryVersionField;
 
-    private fieldString periodOfDeliveryField;
+    private CpWebserviceBasis.fieldString periodOfDeliveryField;
 
     private string[] periodOfDeliverySpecificListField;
 
-    private fieldDate plannedDeliveryDateCustomerField;
+    private CpWebserviceBasis.fieldDate plannedDeliveryDateCustomerField;
 
-    private fieldBoolean taxiFlagField;
+    private CpWebserviceBasis.fieldBoolean taxiFlagField;
 
-    private fieldBoolean e10SuitableFlagField;
+    private CpWebserviceBasis.fieldBoolean e10SuitableFlagField;
 
-    private fieldBoolean biodieselSuitableFlagField;
+    private CpWebserviceBasis.fieldBoolean biodieselSuitableFlagField;
 
-    private fieldBoolean vegetableOilSuitableFlagField;
+    private CpWebserviceBasis.fieldBoolean vegetableOilSuitableFlagField;
 
-    private fieldBoolean accessiblyDesignedFlagField;
+    private CpWebserviceBasis.fieldBoolean accessiblyDesignedFlagField;
 
     private string[] marketplaceWarrantyListField;
 
-    private fieldString equipmentFormatField;
+    private CpWebserviceBasis.fieldString equipmentFormatField;
 
-    private fieldString equipmentSortingField;
+    private CpWebserviceBasis.fieldString equipmentSortingField;
 
     private MarketplacePreparationMarketplaceEquipmentGroupList marketplaceEquipmentGroupListField;
 
     private EquipmentGroupItem[] marketplaceEquipmentGroupListNField;
 
-    private fieldString introductionTextField;
+    private CpWebserviceBasis.fieldString introductionTextField;
 
-    private fieldString finalTextField;
+    private CpWebserviceBasis.fieldString finalTextField;
 
-    private fieldString mPConfigIntroTextField;
+    private CpWebserviceBasis.fieldString mPConfigIntroTextField;
 
-    private fieldString mPConfigFinalTextField;
+    private CpWebserviceBasis.fieldString mPConfigFinalTextField;
 
     private TextItem[] mPConfigIntroTextListField;
 
@@ -105,7 +106,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     private EnVKVAdditionals enVKVAdditionalsField;
 
     /// <remarks/>
-    public fieldString VehicleNumber
+    public CpWebserviceBasis.fieldString VehicleNumber
     {
         get
         {
@@ -119,7 +120,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean ExportFlag
+    public CpWebserviceBasis.fieldBoolean ExportFlag
     {
         get
         {
@@ -133,7 +134,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString MarketplaceVehicleType
+    public CpWebserviceBasis.fieldString MarketplaceVehicleType
     {
         get
         {
@@ -267,7 +268,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString MarketplaceFuelAccordingEnVkVCust
+    public CpWebserviceBasis.fieldString MarketplaceFuelAccordingEnVkVCust
     {
         get
         {
@@ -296,7 +297,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString GeneralInspection
+    public CpWebserviceBasis.fieldString GeneralInspection
     {
         get
         {
@@ -310,7 +311,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean GeneralInspectionNewFlag
+    public CpWebserviceBasis.fieldBoolean GeneralInspectionNewFlag
     {
         get
         {
@@ -324,7 +325,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean WithFullServiceHistoryFlag
+    public CpWebserviceBasis.fieldBoolean WithFullServiceHistoryFlag
     {
         get
         {
@@ -353,7 +354,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString DescriptionAccidentalDamage
+    public CpWebserviceBasis.fieldString DescriptionAccidentalDamage
     {
         get
         {
@@ -367,7 +368,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean DealerCarFlag
+    public CpWebserviceBasis.fieldBoolean DealerCarFlag
     {
         get
         {
@@ -381,7 +382,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean NonSmokerCarFlag
+    public CpWebserviceBasis.fieldBoolean NonSmokerCarFlag
     {
         get
         {
@@ -395,7 +396,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString MarketplaceProductionCountryVersion
+    public CpWebserviceBasis.fieldString MarketplaceProductionCountryVersion
     {
         get
         {
@@ -409,7 +410,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString PeriodOfDelivery
+    public CpWebserviceBasis.fieldString PeriodOfDelivery
     {
         get
         {
@@ -438,7 +439,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldDate PlannedDeliveryDateCustomer
+    public CpWebserviceBasis.fieldDate PlannedDeliveryDateCustomer
     {
         get
         {
@@ -452,7 +453,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean TaxiFlag
+    public CpWebserviceBasis.fieldBoolean TaxiFlag
     {
         get
         {
@@ -466,7 +467,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean E10SuitableFlag
+    public CpWebserviceBasis.fieldBoolean E10SuitableFlag
     {
         get
         {
@@ -480,7 +481,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean BiodieselSuitableFlag
+    public CpWebserviceBasis.fieldBoolean BiodieselSuitableFlag
     {
         get
         {
@@ -494,7 +495,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean VegetableOilSuitableFlag
+    public CpWebserviceBasis.fieldBoolean VegetableOilSuitableFlag
     {
         get
         {
@@ -508,7 +509,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldBoolean AccessiblyDesignedFlag
+    public CpWebserviceBasis.fieldBoolean AccessiblyDesignedFlag
     {
         get
         {
@@ -537,7 +538,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString EquipmentFormat
+    public CpWebserviceBasis.fieldString EquipmentFormat
     {
         get
         {
@@ -551,7 +552,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString EquipmentSorting
+    public CpWebserviceBasis.fieldString EquipmentSorting
     {
         get
         {
@@ -594,7 +595,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString IntroductionText
+    public CpWebserviceBasis.fieldString IntroductionText
     {
         get
         {
@@ -608,7 +609,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString FinalText
+    public CpWebserviceBasis.fieldString FinalText
     {
         get
         {
@@ -622,7 +623,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString MPConfigIntroText
+    public CpWebserviceBasis.fieldString MPConfigIntroText
     {
         get
         {
@@ -636,7 +637,7 @@ public class MarketplacePreparation : object, System.ComponentModel.INotifyPrope
     }
 
     /// <remarks/>
-    public fieldString MPConfigFinalText
+    public CpWebserviceBasis.fieldString MPConfigFinalText
     {
         get
         {
@@ -809,15 +810,15 @@ public class MarketplacePreparationMarketplaceEquipmentGroupList : object, Syste
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class EquipmentGroupItem : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private fieldInteger masterDataGroupIdField;
+    private CpWebserviceBasis.fieldInteger masterDataGroupIdField;
     
-    private fieldString groupDescriptionField;
+    private CpWebserviceBasis.fieldString groupDescriptionField;
     
     private EquipmentList equipmentListField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public fieldInteger MasterDataGroupId {
+    public CpWebserviceBasis.fieldInteger MasterDataGroupId {
         get {
             return this.masterDataGroupIdField;
         }
@@ -829,7 +830,7 @@ public class EquipmentGroupItem : object, System.ComponentModel.INotifyPropertyC
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public fieldString GroupDescription {
+    public CpWebserviceBasis.fieldString GroupDescription {
         get {
             return this.groupDescriptionField;
         }
@@ -919,15 +920,15 @@ public class EquipmentList : object, System.ComponentModel.INotifyPropertyChange
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private fieldString equipmentIdField;
+    private CpWebserviceBasis.fieldString equipmentIdField;
     
-    private fieldInteger equipmentDescriptionField;
+    private CpWebserviceBasis.fieldInteger equipmentDescriptionField;
     
-    private fieldInteger equipmentOrderNumberField;
+    private CpWebserviceBasis.fieldInteger equipmentOrderNumberField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public fieldString EquipmentId {
+    public CpWebserviceBasis.fieldString EquipmentId {
         get {
             return this.equipmentIdField;
         }
@@ -939,7 +940,7 @@ public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChange
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public fieldInteger EquipmentDescription {
+    public CpWebserviceBasis.fieldInteger EquipmentDescription {
         get {
             return this.equipmentDescriptionField;
         }
@@ -951,7 +952,7 @@ public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChange
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-    public fieldInteger EquipmentOrderNumber {
+    public CpWebserviceBasis.fieldInteger EquipmentOrderNumber {
         get {
             return this.equipmentOrderNumberField;
         }
@@ -981,15 +982,15 @@ public class EquipmentItem : object, System.ComponentModel.INotifyPropertyChange
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private fieldInteger equipmentIdField;
+    private CpWebserviceBasis.fieldInteger equipmentIdField;
     
-    private fieldString equipmentDescriptionField;
+    private CpWebserviceBasis.fieldString equipmentDescriptionField;
     
-    private fieldInteger equipmentOrderNumberField;
+    private CpWebserviceBasis.fieldInteger equipmentOrderNumberField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public fieldInteger EquipmentId {
+    public CpWebserviceBasis.fieldInteger EquipmentId {
         get {
             return this.equipmentIdField;
         }
@@ -1001,7 +1002,7 @@ public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChang
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public fieldString EquipmentDescription {
+    public CpWebserviceBasis.fieldString EquipmentDescription {
         get {
             return this.equipmentDescriptionField;
         }
@@ -1013,7 +1014,7 @@ public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChang
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-    public fieldInteger EquipmentOrderNumber {
+    public CpWebserviceBasis.fieldInteger EquipmentOrderNumber {
         get {
             return this.equipmentOrderNumberField;
         }
@@ -1043,13 +1044,13 @@ public class EquipmentItemN : object, System.ComponentModel.INotifyPropertyChang
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
 public class TextItem : object, System.ComponentModel.INotifyPropertyChanged {
     
-    private fieldString keyField;
+    private CpWebserviceBasis.fieldString keyField;
     
-    private fieldString textField;
+    private CpWebserviceBasis.fieldString textField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-    public fieldString Key {
+    public CpWebserviceBasis.fieldString Key {
         get {
             return this.keyField;
         }
@@ -1061,7 +1062,7 @@ public class TextItem : object, System.ComponentModel.INotifyPropertyChanged {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    public fieldString Text {
+    public CpWebserviceBasis.fieldString Text {
         get {
             return this.textField;
         }
@@ -1139,7 +1140,7 @@ public class FeatureList : object, System.ComponentModel.INotifyPropertyChanged 
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.dat.de/vxs")]
 public class TargetMarketplaceFeatureItem : object, System.ComponentModel.INotifyPropertyChanged
 {
-    private fieldString tMNameField;
+    private CpWebserviceBasis.fieldString tMNameField;
 
     private string tMTypeField;
 
@@ -1157,7 +1158,7 @@ public class TargetMarketplaceFeatureItem : object, System.ComponentModel.INotif
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-    public fieldString TMName
+    public CpWebserviceBasis.fieldString TMName
     {
         get
         {
