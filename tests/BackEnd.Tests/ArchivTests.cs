@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using DorleRix.Basis;
 using Xunit;
+using static BackEnd.Tests.TestDb;
 
 namespace BackEnd.Tests
 {
@@ -70,22 +71,6 @@ namespace BackEnd.Tests
             }
             Directory.Delete(_export, true);
             if (Directory.Exists(_root)) Directory.Delete(_root, true);
-        }
-
-        private static DatabaseEngine Connect()
-        {
-            var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM"));
-            engine.Connect();
-            return engine;
-        }
-
-        private static void Sql(DatabaseEngine engine, string sql, params object[] values)
-        {
-            engine.Command.CommandText = sql;
-            engine.ClearParameters();
-            for (int i = 0; i < values.Length; i++)
-                engine.AddParamter("p" + i, values[i]);
-            engine.ExecuteNonQuery();
         }
 
         /// <summary>A report with its T_GU_GD2 row (FPVERZ = its id), a T_GU_ERGEBNIS_PLAUSIBILITAET child row and its two folders.</summary>

@@ -7,6 +7,7 @@ using LormeMex.DAT.Working;
 using LormeMex.Datenquellen;
 using RensaFen.DatWebService;
 using Xunit;
+using static BackEnd.Tests.TestDb;
 
 namespace BackEnd.Tests
 {
@@ -55,22 +56,6 @@ namespace BackEnd.Tests
                 Sql(engine, "delete from T_GU_GD where ID = :p0", _guId);
             }
             File.Delete(_file);
-        }
-
-        private static DatabaseEngine Connect()
-        {
-            var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM"));
-            engine.Connect();
-            return engine;
-        }
-
-        private static void Sql(DatabaseEngine engine, string sql, params object[] values)
-        {
-            engine.Command.CommandText = sql;
-            engine.ClearParameters();
-            for (int i = 0; i < values.Length; i++)
-                engine.AddParamter("p" + i, values[i]);
-            engine.Command.ExecuteNonQuery();
         }
 
         private string Value(string sql)

@@ -7,6 +7,7 @@ using DorleRix.DataAccess;
 using LormeMex.SollerenApi;
 using RensaFenApiSolleren.ApiSolleren.Entities.Response;
 using Xunit;
+using static BackEnd.Tests.TestDb;
 
 namespace BackEnd.Tests
 {
@@ -34,22 +35,6 @@ namespace BackEnd.Tests
             using (var engine = Connect())
                 foreach (var table in new[] { "T_GU_RW_GEB where GU_ID", "T_MAIL_LRW where GU_ID", "T_GU_ERGEBNIS where ID", "T_GU_GD2 where ID", "T_GU_GD where ID" })
                     Sql(engine, "delete from " + table + " = :p0", _id);
-        }
-
-        private static DatabaseEngine Connect()
-        {
-            var engine = new DatabaseEngine(new DatabaseConnectionParams(TestDb.Name, "SYSADM", "SYSADM"));
-            engine.Connect();
-            return engine;
-        }
-
-        private static void Sql(DatabaseEngine engine, string sql, params object[] values)
-        {
-            engine.Command.CommandText = sql;
-            engine.ClearParameters();
-            for (int i = 0; i < values.Length; i++)
-                engine.AddParamter("p" + i, values[i]);
-            engine.ExecuteNonQuery();
         }
 
         private object Query(string sql, params object[] values)

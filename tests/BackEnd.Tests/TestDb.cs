@@ -17,16 +17,37 @@ namespace BackEnd.Tests
         /// <summary>Runs a query with the values bound as :p0, :p1, ...; gives the first value.</summary>
         public static object Scalar(string sql, params object[] values) => Execute(sql, values, true);
 
+        /// <summary>A connected engine on the test database.</summary>
+        public static DatabaseEngine Connect()
+        {
+            var engine = new DatabaseEngine(new DatabaseConnectionParams(Name, "SYSADM", "SYSADM"));
+            engine.Connect();
+            return engine;
+        }
+
+        /// <summary>Runs a statement on the engine with the values bound as :p0, :p1, ...</summary>
+        public static int Sql(DatabaseEngine engine, string sql, params object[] values)
+        {
+            Bind(engine, sql, values);
+            return engine.ExecuteNonQuery();
+        }
+
+        private static void Bind(DatabaseEngine engine, string sql, object[] values)
+        {
+            engine.Command.CommandText = sql;
+            engine.ClearParameters();
+            for (int i = 0; i < values.Length; i++)
+                engine.AddParamter("p" + i, values[i]);
+        }
+
         private static object Execute(string sql, object[] values, bool scalar)
         {
-            using (var engine = new DatabaseEngine(new DatabaseConnectionParams(Name, "SYSADM", "SYSADM")))
+            using (var engine = Connect())
             {
-                engine.Connect();
-                engine.Command.CommandText = sql;
-                engine.ClearParameters();
-                for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
-                return scalar ? engine.Command.ExecuteScalar() : engine.ExecuteNonQuery();
+                if (!scalar)
+                    return Sql(engine, sql, values);
+                Bind(engine, sql, values);
+                return engine.Command.ExecuteScalar();
             }
         }
     }
