@@ -1,0 +1,35 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The service stand-ins (stubs/ServiceStandIns) for the job tests: started once a run on port 8090, as
+    /// the host's config (examples/InteropHost/App.config, the tests' config too) and settings.sql name it.
+    /// </summary>
+    public static class StandIns
+    {
+        private static readonly Lazy<bool> Started = new Lazy<bool>(() => ServiceStandIns.Program.Start(8090) != null);
+
+        /// <summary>Starts the stand-ins if not yet running and loads settings.sql into the test database.</summary>
+        public static void Start()
+        {
+            _ = Started.Value;
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "BackEnd.sln")))
+                root = Path.GetDirectoryName(root);
+            var psql = new ProcessStartInfo("psql", "-q -v ON_ERROR_STOP=1 -h " + (Environment.GetEnvironmentVariable("SQLBASE_HOST") ?? "127.0.0.1")
+                + " -p " + (Environment.GetEnvironmentVariable("SQLBASE_PORT") ?? "5432") + " -U SYSADM -d " + TestDb.Name
+                + " -f " + Path.Combine(root, "stubs", "ServiceStandIns", "settings.sql")) { UseShellExecute = false, RedirectStandardError = true };
+            psql.EnvironmentVariables["PGPASSWORD"] = "SYSADM";
+            using (Process process = Process.Start(psql))
+            {
+                string errors = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                    throw new InvalidOperationException("settings.sql: " + errors);
+            }
+        }
+    }
+}
