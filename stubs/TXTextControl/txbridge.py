@@ -18,7 +18,8 @@ def props(**kw):
 
 
 def url(path):
-    return uno.systemPathToFileUrl(os.path.abspath(path))
+    # the code's paths join with backslashes, which Mono maps to '/' (MONO_IOMAP): so here
+    return uno.systemPathToFileUrl(os.path.abspath(path.replace("\\", "/")))
 
 
 profile = sys.argv[1]
