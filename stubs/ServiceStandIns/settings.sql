@@ -18,6 +18,15 @@ insert into t_einst_str (id, bezeichnung, wert) values (563, 'Pfad_Internetbrows
 -- Altedex
 
 -- ClassicData, BVSK, CarTv check, Copart PriceFinder, Cardetektiv, Fahrzeugschein, Fraunhofer, WinValue, Obrilix, download
+-- ClassicData (stubs/ServiceStandIns/ClassicData.cs, accounts in data/ClassicData.xml): on (INT 64), URL, API key,
+-- Basic login, user token PW(9).
+delete from t_einst_int where id = 64;
+insert into t_einst_int (id, bezeichnung, wert) values (64, 'ClassicData_aktiv', 1);
+delete from t_einst_str where id in (1270, 1271, 1272, 1273);
+insert into t_einst_str (id, bezeichnung, wert) values (1270, 'ClassicData_URL_Webservice', 'http://127.0.0.1:8090/classicdata/'),
+  (1271, 'ClassicData_API_Key', 'cd-api-4711'), (1272, 'ClassicData_Benutzername', 'sv-buero'), (1273, 'ClassicData_Passwort', 'cd-geheim');
+delete from t_user_pw where user_id = 1 and schnittstelle = 9;
+insert into t_user_pw (user_id, schnittstelle, pw1) values (1, 9, 'cd-buero-0815');
 
 -- Persaldo24, status tracking, SOLLEREN
 
