@@ -1698,8 +1698,7 @@ create table t_gu_mail (
   gu_id integer not null references t_gu_gd(id),
   manuell integer,
   text1 varchar(254),
-  text2 varchar(254),
-  primary key (gu_id)
+  text2 varchar(254)
 );
 
 create table t_gu_notizen (
