@@ -1,16 +1,17 @@
-// Helper of the vehicle service stand-ins (ClassicData, Copart PriceFinder, WinValue, Obrilix): the
-// documents those services hand back, made here from the lines of text the stand-in computed: a
-// one-page PDF and a one-paragraph-a-line DOCX.
+// Helper of the vehicle service stand-ins (ClassicData, BVSK, Copart PriceFinder, WinValue, Obrilix, ...):
+// the documents those services hand back, made here from the lines of text the stand-in computed (a
+// one-page PDF, a one-paragraph-a-line DOCX, a zip), and JSON in and out.
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Web.Script.Serialization;
 using System.Xml.Linq;
 
 namespace ServiceStandIns
 {
-    public static class Documents
+    public static class VehicleServices
     {
         /// <summary>A PDF 1.4 of one A4 page showing the lines in Helvetica.</summary>
         public static byte[] Pdf(IEnumerable<string> lines)
@@ -73,6 +74,12 @@ namespace ServiceStandIns
                 return buffer.ToArray();
             }
         }
+
+        /// <summary>A JSON object of a request's body.</summary>
+        public static Dictionary<string, object> Json(string text) => new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(text);
+
+        /// <summary>A value (anonymous object, dictionary, array) as JSON.</summary>
+        public static string ToJson(object value) => new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Serialize(value);
 
         private static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
     }

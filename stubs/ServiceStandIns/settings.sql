@@ -27,6 +27,10 @@ insert into t_einst_str (id, bezeichnung, wert) values (1270, 'ClassicData_URL_W
   (1271, 'ClassicData_API_Key', 'cd-api-4711'), (1272, 'ClassicData_Benutzername', 'sv-buero'), (1273, 'ClassicData_Passwort', 'cd-geheim');
 delete from t_user_pw where user_id = 1 and schnittstelle = 9;
 insert into t_user_pw (user_id, schnittstelle, pw1) values (1, 9, 'cd-buero-0815');
+-- BVSK (Bvsk.cs, data/Bvsk.xml): URL, API key; the fetched orders go to BVSK/IMPORT/ below the working directory.
+delete from t_einst_str where id in (1245, 1247, 1248);
+insert into t_einst_str (id, bezeichnung, wert) values (1245, 'BVSK_ComTool_URL_WEB_Service', 'http://127.0.0.1:8090/bvsk/'),
+  (1247, 'BVSK_XML_Import_Verzeichnis', '.\BVSK\IMPORT\'), (1248, 'BVSK_API_Key', 'bvsk-key-3141');
 
 -- Persaldo24, status tracking, SOLLEREN
 
