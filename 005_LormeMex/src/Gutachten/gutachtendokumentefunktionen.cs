@@ -168,7 +168,11 @@ namespace LormeMex.Gutachten
                     string pdfFileName = System.IO.Path.Combine(settings.VerzeichnisPdf, gutachtenData.VerzeichnisPdf, eintrag.Dateiname);
                     if (System.IO.File.Exists(pdfFileName))
                     {
-                        System.Diagnostics.Process.Start(pdfFileName);
+                        // Only Windows opens a document by its type; elsewhere the browser setting (else xdg-open) shows it.
+                        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                            System.Diagnostics.Process.Start(pdfFileName);
+                        else
+                            new WebBrowser.WebBrowserHelper(dbEngine.ConnectionParams.DatabaseName).StartBowser(new System.IO.FileInfo(pdfFileName).FullName);
                     }
                 }
             }
