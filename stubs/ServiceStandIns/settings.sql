@@ -31,6 +31,12 @@ insert into t_user_pw (user_id, schnittstelle, pw1) values (1, 9, 'cd-buero-0815
 delete from t_einst_str where id in (1245, 1247, 1248);
 insert into t_einst_str (id, bezeichnung, wert) values (1245, 'BVSK_ComTool_URL_WEB_Service', 'http://127.0.0.1:8090/bvsk/'),
   (1247, 'BVSK_XML_Import_Verzeichnis', '.\BVSK\IMPORT\'), (1248, 'BVSK_API_Key', 'bvsk-key-3141');
+-- CarTv check (CarTvCheck.cs, data/CarTvCheck.xml; the endpoint is the host's config): file number = report number
+-- (INT 447 = 0), login PW(7).
+delete from t_einst_int where id = 447;
+insert into t_einst_int (id, bezeichnung, wert) values (447, 'GNR_SchadNR_VogangsNr_car_tv', 0);
+delete from t_user_pw where user_id = 1 and schnittstelle = 7;
+insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 7, 'cartv-sv-17', 'ct-pass_9');
 
 -- Persaldo24, status tracking, SOLLEREN
 
