@@ -37,6 +37,13 @@ delete from t_einst_int where id = 447;
 insert into t_einst_int (id, bezeichnung, wert) values (447, 'GNR_SchadNR_VogangsNr_car_tv', 0);
 delete from t_user_pw where user_id = 1 and schnittstelle = 7;
 insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 7, 'cartv-sv-17', 'ct-pass_9');
+-- Copart PriceFinder (CopartPriceFinder.cs, data/CopartPriceFinder.xml): base URL and path parts, login PW(14).
+delete from t_einst_str where id in (1451, 1452, 1453, 1454, 1455);
+insert into t_einst_str (id, bezeichnung, wert) values (1451, 'CopartPriceFinderWebservice', 'http://127.0.0.1:8090/copart/pricefinder/'),
+  (1452, 'CopartPriceFinderWebserviceErweiterungAuthentifizierung', 'auth/token'), (1453, 'CopartPriceFinderWebserviceErweiterungVorgang', 'case'),
+  (1454, 'CopartPriceFinderWebserviceErweiterungVorgangVin', 'vin'), (1455, 'CopartPriceFinderWebserviceErweiterungVorgangDatVXS', 'vxs');
+delete from t_user_pw where user_id = 1 and schnittstelle = 14;
+insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 14, 'cpf-sv-buero', 'cpf_geheim-1');
 
 -- Persaldo24, status tracking, SOLLEREN
 
