@@ -44,6 +44,10 @@ insert into t_einst_str (id, bezeichnung, wert) values (1451, 'CopartPriceFinder
   (1454, 'CopartPriceFinderWebserviceErweiterungVorgangVin', 'vin'), (1455, 'CopartPriceFinderWebserviceErweiterungVorgangDatVXS', 'vxs');
 delete from t_user_pw where user_id = 1 and schnittstelle = 14;
 insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 14, 'cpf-sv-buero', 'cpf_geheim-1');
+-- Fahrzeugschein scanner (Fahrzeugschein.cs, data/Fahrzeugschein.xml): URL, API key.
+delete from t_einst_str where id in (1441, 1442);
+insert into t_einst_str (id, bezeichnung, wert) values (1441, 'FahrzeuchscheinScanner_URL_Webservice', 'http://127.0.0.1:8090/fahrzeugschein/scan'),
+  (1442, 'FahrzeuchscheinScanner_API_Key', 'fzs-key-2718');
 
 -- Persaldo24, status tracking, SOLLEREN
 
