@@ -48,6 +48,10 @@ insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 14, 'cpf-sv-
 delete from t_einst_str where id in (1441, 1442);
 insert into t_einst_str (id, bezeichnung, wert) values (1441, 'FahrzeuchscheinScanner_URL_Webservice', 'http://127.0.0.1:8090/fahrzeugschein/scan'),
   (1442, 'FahrzeuchscheinScanner_API_Key', 'fzs-key-2718');
+-- Fraunhofer accident research (Fraunhofer.cs, data/Fraunhofer.xml): URL, SoapAction, namespace of the answer.
+delete from t_einst_str where id in (450, 452, 453);
+insert into t_einst_str (id, bezeichnung, wert) values (450, 'Fraunhofer_Adresse', 'http://127.0.0.1:8090/fraunhofer/abfrage'),
+  (452, 'Fraunhofer_Funktion', 'urn:unfallforschung:abfrage/Abfrage'), (453, 'Fraunhofer_Name', 'urn:unfallforschung:abfrage');
 
 -- Persaldo24, status tracking, SOLLEREN
 
