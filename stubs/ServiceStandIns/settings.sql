@@ -52,6 +52,13 @@ insert into t_einst_str (id, bezeichnung, wert) values (1441, 'FahrzeuchscheinSc
 delete from t_einst_str where id in (450, 452, 453);
 insert into t_einst_str (id, bezeichnung, wert) values (450, 'Fraunhofer_Adresse', 'http://127.0.0.1:8090/fraunhofer/abfrage'),
   (452, 'Fraunhofer_Funktion', 'urn:unfallforschung:abfrage/Abfrage'), (453, 'Fraunhofer_Name', 'urn:unfallforschung:abfrage');
+-- WinValue market values (WinValue.cs, data/WinValue.xml): URL, user 1's API key (the user row is added if
+-- missing), PDF program (STR 114) a program that prints the file name.
+delete from t_einst_str where id in (114, 1240);
+insert into t_einst_str (id, bezeichnung, wert) values (114, 'Verzeichnis_Programm_Acrobat', '/bin/echo'),
+  (1240, 'URL_WinValue_Marktwerte', 'http://127.0.0.1:8090/winvalue/vehiclesearch');
+insert into t_user (id) select 1 where not exists (select 1 from t_user where id = 1);
+update t_user set winvalue_marktwerte_apikey = 'wv-api-1617' where id = 1;
 
 -- Persaldo24, status tracking, SOLLEREN
 
