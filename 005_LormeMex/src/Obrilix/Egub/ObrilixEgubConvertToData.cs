@@ -48,6 +48,7 @@ namespace LormeMex.Obrilix.Egub
                 Nutzungsverguetung = input.nutzungsverguetung, 
                 Werksatz = input.werksatz, 
                 Entgelt = input.entgelt, 
+                Zeitzuschlag = input.zeitzuschlag, 
                 MehrwertSteuersatz = input.mehrwertSteuersatz, 
                 Ueberweisung = input.ueberweisung, 
                 Abbuchung = input.abbuchung, 
