@@ -59,6 +59,29 @@ insert into t_einst_str (id, bezeichnung, wert) values (114, 'Verzeichnis_Progra
   (1240, 'URL_WinValue_Marktwerte', 'http://127.0.0.1:8090/winvalue/vehiclesearch');
 insert into t_user (id) select 1 where not exists (select 1 from t_user where id = 1);
 update t_user set winvalue_marktwerte_apikey = 'wv-api-1617' where id = 1;
+-- GTÜ EGUB over OBRILIX (Obrilix.cs, data/Obrilix.xml): on (INT 45), the URLs; the office logins are the
+-- T_EGUB_ZUGANGSDATEN rows of the company and branch imported for.
+delete from t_einst_int where id = 45;
+insert into t_einst_int (id, bezeichnung, wert) values (45, 'OBRILIX_EGUB_aktiv', 1);
+delete from t_einst_str where id in (1262, 1264, 1265, 1266, 1267);
+insert into t_einst_str (id, bezeichnung, wert) values (1262, 'OBRILIX_EGUB_URL_Webservice_Rechnungsdaten', 'http://127.0.0.1:8090/obrilix/rechnungsdaten'),
+  (1264, 'OBRILIX_EGUB_URL_Webservice_Token', 'http://127.0.0.1:8090/obrilix/token'),
+  (1265, 'OBRILIX_EGUB_URL_Webservice_Halterdaten', 'http://127.0.0.1:8090/obrilix/halterdaten'),
+  (1266, 'OBRILIX_EGUB_URL_Webservice_Kundendaten', 'http://127.0.0.1:8090/obrilix/kundendaten'),
+  (1267, 'OBRILIX_EGUB_URL_Webservice_Rechnung', 'http://127.0.0.1:8090/obrilix/rechnung');
+-- Company and branch 2501 with their office login (office and sub-office number made by the code's Crypt),
+-- invoice article and dunning code 2501 for the invoices imported.
+delete from t_egub_zugangsdaten where firma_id = 2501 and filiale_id = 2501;
+delete from t_filiale where id = 2501;
+delete from t_firma where id = 2501;
+delete from t_rg_artikel where id = 2501;
+delete from t_rg_mahn_name where id = 2501;
+insert into t_firma (id, name, inaktiv) values (2501, 'Pruefstelle Muster', 0);
+insert into t_filiale (id, name, firm_id, inaktiv) values (2501, 'Pruefstelle Muster Nord', 2501, 0);
+insert into t_rg_artikel (id, bez, text, grup_id, wert) values (2501, 'HU', 'Hauptuntersuchung GTUe', 1, 0);
+insert into t_rg_mahn_name (id, name, zahlziel) values (2501, '14 Tage netto', 14);
+insert into t_egub_zugangsdaten (firma_id, filiale_id, bueronr, pi_bueronr, pi_nr, pi_pw, artikel_id, mahncode_id, vorgangsart_id, konto_id)
+  values (2501, 2501, '4711', '0tVNONy8LJvnUQfnokDd6A==', 'EyN73Auq2jHJknNde7LhSw==', 'egub_pw-5', 2501, 2501, 1, 1);
 
 -- Persaldo24, status tracking, SOLLEREN
 
