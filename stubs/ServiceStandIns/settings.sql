@@ -82,6 +82,9 @@ insert into t_rg_artikel (id, bez, text, grup_id, wert) values (2501, 'HU', 'Hau
 insert into t_rg_mahn_name (id, name, zahlziel) values (2501, '14 Tage netto', 14);
 insert into t_egub_zugangsdaten (firma_id, filiale_id, bueronr, pi_bueronr, pi_nr, pi_pw, artikel_id, mahncode_id, vorgangsart_id, konto_id)
   values (2501, 2501, '4711', '0tVNONy8LJvnUQfnokDd6A==', 'EyN73Auq2jHJknNde7LhSw==', 'egub_pw-5', 2501, 2501, 1, 1);
+-- Download and reachability (Downloads.cs: GET /files/<a file of data/>): the check's timeout INT 817 in seconds.
+delete from t_einst_int where id = 817;
+insert into t_einst_int (id, bezeichnung, wert) values (817, 'SOLLEREN_Timer_Sekunden', 5);
 
 -- Persaldo24, status tracking, SOLLEREN
 
