@@ -10,6 +10,12 @@ insert into t_einst_str (id, bezeichnung, wert) values (563, 'Pfad_Internetbrows
 -- DAT
 
 -- AudaPad TaskService
+-- Web UI base for the browser links (325); no endpoint name (326): the client takes the host's default
+-- endpoint (/audatex/TaskService). Login of user 1 (PW(11)) as data/audapad-logins.xml knows it.
+delete from t_einst_str where id in (325, 326);
+insert into t_einst_str (id, bezeichnung, wert) values (325, 'AudaPad_WS_URL', 'http://127.0.0.1:8090/audatex/');
+delete from t_user_pw where user_id = 1 and schnittstelle = 11;
+insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 11, 'qc-gutachter', 'qc-geheim#1');
 
 -- Gtmotive
 

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The jobs of the AudaPad TaskService, Gtmotive, SchwackeNet and Altedex through the interop classes of 010
+    /// as the example host calls them, against the service stand-ins (settings.sql, user 1) on a report of the
+    /// test's own. The report folders lie under the PDF folder of the settings (106), set for the run.
+    /// </summary>
+    [Collection("PDF folder setting")]
+    public class CalculationServiceJobTests : IDisposable
+    {
+        private static readonly Random Ids = new Random();
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "i24-" + Ids.Next(1000000)) + "/";
+        private readonly object _pdfFolder;
+
+        public CalculationServiceJobTests()
+        {
+            StandIns.Start();
+            _pdfFolder = TestDb.Scalar("select WERT from T_EINST_STR where ID = 106");
+            TestDb.Run("delete from T_EINST_STR where ID = 106");
+            TestDb.Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _root);
+        }
+
+        public void Dispose()
+        {
+            TestDb.Run("delete from T_EINST_STR where ID = 106");
+            if (_pdfFolder is string old)
+                TestDb.Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", old);
+            if (Directory.Exists(_root)) Directory.Delete(_root, true);
+        }
+
+        /// <summary>A report with its folder (FPVERZ G + id) and a vehicle of the VIN and plate.</summary>
+        private static int NewGutachten(string vin, string plate)
+        {
+            int id = 700000000 + Ids.Next(90000000);
+            TestDb.Run("insert into T_GU_GD (ID, GNR, GDATUM, SCDATUM) values (:p0, :p1, :p2, :p2)", id, "I24-" + id, DateTime.Today);
+            TestDb.Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
+            TestDb.Run("insert into T_GU_FZ (ID, GKZ, FNR, FKZ, KM_GELESEN_WERT) values (:p0, 0, :p1, :p2, 48000)", id, vin, plate);
+            return id;
+        }
+
+        /// <summary>Deletes the report's rows in every table that holds a GU_ID and its own rows.</summary>
+        private static void Delete(int id)
+        {
+            using (var engine = TestDb.Connect())
+                foreach (var table in engine.ExecuteQuery<ServiceImportTests.SysTable>("select distinct TABLE_NAME as Name from information_schema.columns where COLUMN_NAME = 'gu_id' and TABLE_SCHEMA = 'public'"))
+                    TestDb.Sql(engine, "delete from " + table.Name + " where GU_ID = :p0", id);
+            foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
+                TestDb.Run("delete from " + table + " where ID = :p0", id);
+        }
+
+        /// <summary>The interop class made as the host makes it, for the test database and user 1.</summary>
+        private static object Interop(string className) => InteropHost.Program.Create(className, new[] { TestDb.Name, "1" });
+
+        private static object Call(object interop, string method, params string[] arguments) =>
+            InteropHost.Program.Call(interop, method, arguments, out _, out _);
+
+        private static string ErrorText(object interop) => (string)interop.GetType().GetProperty("ErrorText").GetValue(interop);
+
+        private string Folder(int id, string sub) => _root + "G" + id + "/" + sub + "/";
+
+        [Fact]
+        public void AudaPadCreatesTaskAndGetsItWithTheServicesVehicle()
+        {
+            int id = NewGutachten("WQC24000000000001", "HH-QC 241");
+            try
+            {
+                object audaPad = Interop("Audatex.AudaPad");
+                Assert.True((bool)Call(audaPad, "CreateTask", id.ToString()), ErrorText(audaPad));
+                string taskId = (string)TestDb.Scalar("select TASKID from T_GU_PAD3 where GU_ID = :p0", id);
+                Assert.False(string.IsNullOrEmpty(taskId));
+
+                Assert.True((bool)Call(audaPad, "GetTask", id.ToString()), ErrorText(audaPad));
+                string task = File.ReadAllText(Folder(id, "QAPTER") + "qapter.xml");
+                Assert.Contains("<ItemId>" + taskId + "</ItemId>", task);
+                Assert.Contains("<ManufacturerName>Volkswagen</ManufacturerName>", task);
+                Assert.Contains("<ForeignCaseId>I24-" + id + "</ForeignCaseId>", task);
+            }
+            finally
+            {
+                Delete(id);
+            }
+        }
+    }
+}
