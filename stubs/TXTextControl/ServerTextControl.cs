@@ -103,7 +103,7 @@ namespace TXTextControl
             }
             else
             {
-                Do("load", path, Filter(streamType));
+                Do("load", path.Replace('\\', Path.DirectorySeparatorChar), Filter(streamType));
             }
         }
 
