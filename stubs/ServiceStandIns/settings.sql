@@ -18,6 +18,16 @@ delete from t_user_pw where user_id = 1 and schnittstelle = 11;
 insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 11, 'qc-gutachter', 'qc-geheim#1');
 
 -- Gtmotive
+-- Service URL (1430), namespace of GTIService (1431), service id and password (1432/1433); user and
+-- customer of user 1 (PW(13)), as data/gtmotive-logins.xml knows them.
+delete from t_einst_str where id in (1430, 1431, 1432, 1433);
+insert into t_einst_str (id, bezeichnung, wert) values
+  (1430, 'DQuelle_GTMOTIVE_WS_URL', 'http://127.0.0.1:8090/gtmotive/GTIService'),
+  (1431, 'DQuelle_GTMOTIVE_WS_Namespace', 'urn:gtmotive:GtInterfaceWS'),
+  (1432, 'DQuelle_GTMOTIVE_GsId', 'gt-dienst'),
+  (1433, 'DQuelle_GTMOTIVE_GsPwd', 'gt-geheim#1');
+delete from t_user_pw where user_id = 1 and schnittstelle = 13;
+insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 13, 'gt-gutachter', 'gt-kunde-24');
 
 -- SchwackeNet
 

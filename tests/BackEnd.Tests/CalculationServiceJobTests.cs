@@ -85,5 +85,28 @@ namespace BackEnd.Tests
                 Delete(id);
             }
         }
+
+        [Fact]
+        public void GtmotiveCreatesEstimateAndGetsItCalculatedWithReport()
+        {
+            int id = NewGutachten("WQC24000000000001", "HH-QC 241");
+            try
+            {
+                object gtmotive = Interop("Gtmotive.Gtmotive");
+                Assert.True((bool)Call(gtmotive, "CreateTask", id.ToString()), ErrorText(gtmotive));
+                string calculationId = (string)TestDb.Scalar("select CALCULATION_ID from T_GU_FZ_GTMOTIVE where GU_ID = :p0", id);
+
+                Assert.True((bool)Call(gtmotive, "GetTask", id.ToString(), "false", "false", "Rtf"), ErrorText(gtmotive));
+                string estimate = File.ReadAllText(Folder(id, "gtmotive") + "gtmotiveEstimate.xml");
+                Assert.Contains("<value>" + calculationId + "</value>", estimate);
+                Assert.Contains("<id>1</id>", estimate);
+                Assert.Contains("<taxBase>2485.80</taxBase>", estimate);
+                Assert.StartsWith("%PDF", File.ReadAllText(_root + "G" + id + "/gtmotiveEstimate.pdf"));
+            }
+            finally
+            {
+                Delete(id);
+            }
+        }
     }
 }
