@@ -33,24 +33,26 @@ namespace BackEnd.Tests
             if (Directory.Exists(_root)) Directory.Delete(_root, true);
         }
 
-        /// <summary>A report with its folder (FPVERZ G + id) and a vehicle of the VIN and plate.</summary>
-        private static int NewGutachten(string vin, string plate)
+        /// <summary>Runs the job steps on a new report (folder FPVERZ G + id, a vehicle of the VIN and plate), then
+        /// deletes the report's rows in every table that holds a GU_ID and its own rows.</summary>
+        private static void OnGutachten(string vin, string plate, Action<int> steps)
         {
             int id = 700000000 + Ids.Next(90000000);
             TestDb.Run("insert into T_GU_GD (ID, GNR, GDATUM, SCDATUM) values (:p0, :p1, :p2, :p2)", id, "I24-" + id, DateTime.Today);
             TestDb.Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
             TestDb.Run("insert into T_GU_FZ (ID, GKZ, FNR, FKZ, KM_GELESEN_WERT) values (:p0, 0, :p1, :p2, 48000)", id, vin, plate);
-            return id;
-        }
-
-        /// <summary>Deletes the report's rows in every table that holds a GU_ID and its own rows.</summary>
-        private static void Delete(int id)
-        {
-            using (var engine = TestDb.Connect())
-                foreach (var table in engine.ExecuteQuery<ServiceImportTests.SysTable>("select distinct TABLE_NAME as Name from information_schema.columns where COLUMN_NAME = 'gu_id' and TABLE_SCHEMA = 'public'"))
-                    TestDb.Sql(engine, "delete from " + table.Name + " where GU_ID = :p0", id);
-            foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
-                TestDb.Run("delete from " + table + " where ID = :p0", id);
+            try
+            {
+                steps(id);
+            }
+            finally
+            {
+                using (var engine = TestDb.Connect())
+                    foreach (var table in engine.ExecuteQuery<ServiceImportTests.SysTable>("select distinct TABLE_NAME as Name from information_schema.columns where COLUMN_NAME = 'gu_id' and TABLE_SCHEMA = 'public'"))
+                        TestDb.Sql(engine, "delete from " + table.Name + " where GU_ID = :p0", id);
+                foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
+                    TestDb.Run("delete from " + table + " where ID = :p0", id);
+            }
         }
 
         /// <summary>The interop class made as the host makes it, for the test database and user 1.</summary>
@@ -66,8 +68,7 @@ namespace BackEnd.Tests
         [Fact]
         public void AudaPadCreatesTaskAndGetsItWithTheServicesVehicle()
         {
-            int id = NewGutachten("WQC24000000000001", "HH-QC 241");
-            try
+            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
             {
                 object audaPad = Interop("Audatex.AudaPad");
                 Assert.True((bool)Call(audaPad, "CreateTask", id.ToString()), ErrorText(audaPad));
@@ -79,18 +80,13 @@ namespace BackEnd.Tests
                 Assert.Contains("<ItemId>" + taskId + "</ItemId>", task);
                 Assert.Contains("<ManufacturerName>Volkswagen</ManufacturerName>", task);
                 Assert.Contains("<ForeignCaseId>I24-" + id + "</ForeignCaseId>", task);
-            }
-            finally
-            {
-                Delete(id);
-            }
+            });
         }
 
         [Fact]
         public void GtmotiveCreatesEstimateAndGetsItCalculatedWithReport()
         {
-            int id = NewGutachten("WQC24000000000001", "HH-QC 241");
-            try
+            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
             {
                 object gtmotive = Interop("Gtmotive.Gtmotive");
                 Assert.True((bool)Call(gtmotive, "CreateTask", id.ToString()), ErrorText(gtmotive));
@@ -102,11 +98,7 @@ namespace BackEnd.Tests
                 Assert.Contains("<id>1</id>", estimate);
                 Assert.Contains("<taxBase>2485.80</taxBase>", estimate);
                 Assert.StartsWith("%PDF", File.ReadAllText(_root + "G" + id + "/gtmotiveEstimate.pdf"));
-            }
-            finally
-            {
-                Delete(id);
-            }
+            });
         }
     }
 }
