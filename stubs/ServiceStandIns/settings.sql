@@ -30,6 +30,17 @@ delete from t_user_pw where user_id = 1 and schnittstelle = 13;
 insert into t_user_pw (user_id, schnittstelle, pw1, pw2) values (1, 13, 'gt-gutachter', 'gt-kunde-24');
 
 -- SchwackeNet
+-- Service URL (359) and namespace (360), the service switched on (365), DMS id (368); login of user 1
+-- (PW(2): user, password, corporate group, dealer) as data/schwacke-logins.xml knows it.
+delete from t_einst_str where id in (359, 360, 368);
+insert into t_einst_str (id, bezeichnung, wert) values
+  (359, 'DQuelle_Schwacke_WS_URL', 'http://127.0.0.1:8090/schwacke/SNWebService'),
+  (360, 'DQuelle_Schwacke_Namespace', 'urn:schwackenet:SNWebService'),
+  (368, 'DQuelle_Schwacke_DMSID', 'dms-i24');
+delete from t_einst_int where id = 365;
+insert into t_einst_int (id, bezeichnung, wert) values (365, 'DQuelle_Schwacke_online', 1);
+delete from t_user_pw where user_id = 1 and schnittstelle = 2;
+insert into t_user_pw (user_id, schnittstelle, pw1, pw2, pw3, pw4) values (1, 2, 'sn-gutachter', 'sn-geheim#1', '24017', 'HD-2417');
 
 -- Altedex
 

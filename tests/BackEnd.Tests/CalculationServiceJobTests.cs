@@ -100,5 +100,21 @@ namespace BackEnd.Tests
                 Assert.StartsWith("%PDF", File.ReadAllText(_root + "G" + id + "/gtmotiveEstimate.pdf"));
             });
         }
+
+        [Fact]
+        public void SchwackeNetCreatesRepairCalculationAndGetsItPricedAtTheStandardRate()
+        {
+            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
+            {
+                object schwacke = Interop("Schwacke.SchwackeNet");
+                Assert.True((bool)Call(schwacke, "CreateRepairCalculation", id.ToString()), ErrorText(schwacke));
+
+                Assert.True((bool)Call(schwacke, "GetRepairCalculation", id.ToString(), "false", "true", "false", "false"), ErrorText(schwacke));
+                // Parts 1210.30, 4.5 + 1.5 hours at 118/112 and 3 paint hours at 126 with 190 material (data/schwacke-*.xml).
+                Assert.Equal(2477.30M, Convert.ToDecimal(TestDb.Scalar("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
+                Assert.Equal(4702401, Convert.ToInt32(TestDb.Scalar("select WE_NUMMER from T_GU_FZ_SCHWACKE where GU_ID = :p0", id)));
+                Assert.Contains("TotalAmountLabourCosts", File.ReadAllText(Folder(id, "SCHWACKE") + "SchwackeKalkulation.txt"));
+            });
+        }
     }
 }
