@@ -116,5 +116,43 @@ namespace BackEnd.Tests
                 Assert.Contains("TotalAmountLabourCosts", File.ReadAllText(Folder(id, "SCHWACKE") + "SchwackeKalkulation.txt"));
             });
         }
+
+        [Fact]
+        public void AltedexCreatesCaseAndGetsItWithCalculationAndProtocol()
+        {
+            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
+            {
+                object altedex = Interop("Altedex.Altedex");
+                Assert.True((bool)Call(altedex, "CreateVorgang", id.ToString()), ErrorText(altedex));
+                string caseId = (string)TestDb.Scalar("select CASE_ID from T_GU_ALTEDEX where GU_ID = :p0", id);
+                Assert.False(string.IsNullOrEmpty(caseId));
+
+                Assert.True((bool)Call(altedex, "GetVorgang", id.ToString()), ErrorText(altedex));
+                string document = File.ReadAllText(Folder(id, "ALTEDEX") + "altedexCase.xml");
+                Assert.Contains("<id>" + caseId + "</id>", document);
+                Assert.Contains("<order_id>I24-" + id + "</order_id>", document);
+                Assert.Contains("<result_costs_repair_net>2450.80</result_costs_repair_net>", document);
+                Assert.Contains("<document_type>CALCULATION_PROTOCOL</document_type>", document);
+            });
+        }
+
+        [Fact]
+        public void SchwackeNetWrongLoginGivesTheServicesStatusAndStops()
+        {
+            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
+            {
+                TestDb.Run("update T_USER_PW set PW2 = 'falsch-pw' where USER_ID = 1 and SCHNITTSTELLE = 2");
+                try
+                {
+                    object schwacke = Interop("Schwacke.SchwackeNet");
+                    Assert.False((bool)Call(schwacke, "CreateRepairCalculation", id.ToString()));
+                    Assert.StartsWith("Statuscode: 2" + Environment.NewLine + "Message: Zugangsdaten ungültig", ErrorText(schwacke));
+                }
+                finally
+                {
+                    StandIns.Start();
+                }
+            });
+        }
     }
 }
