@@ -63,20 +63,25 @@ namespace BackEnd.Tests
 
         private static string ErrorText(object interop) => (string)interop.GetType().GetProperty("ErrorText").GetValue(interop);
 
-        private string Folder(int id, string sub) => _root + "G" + id + "/" + sub + "/";
+        /// <summary>Runs the create job on the report, reads the link id it stored (idQuery), runs the get job and gives
+        /// the file it wrote below the report folder.</summary>
+        private string CreateThenGet(int id, string className, string create, string idQuery, out string linkId, string get, string file, params string[] getArguments)
+        {
+            object interop = Interop(className);
+            Assert.True((bool)Call(interop, create, id.ToString()), ErrorText(interop));
+            linkId = Convert.ToString(TestDb.Scalar(idQuery, id));
+            Assert.False(string.IsNullOrEmpty(linkId));
+            Assert.True((bool)Call(interop, get, new[] { id.ToString() }.Concat(getArguments).ToArray()), ErrorText(interop));
+            return File.ReadAllText(_root + "G" + id + "/" + file);
+        }
 
         [Fact]
         public void AudaPadCreatesTaskAndGetsItWithTheServicesVehicle()
         {
             OnGutachten("WQC24000000000001", "HH-QC 241", id =>
             {
-                object audaPad = Interop("Audatex.AudaPad");
-                Assert.True((bool)Call(audaPad, "CreateTask", id.ToString()), ErrorText(audaPad));
-                string taskId = (string)TestDb.Scalar("select TASKID from T_GU_PAD3 where GU_ID = :p0", id);
-                Assert.False(string.IsNullOrEmpty(taskId));
-
-                Assert.True((bool)Call(audaPad, "GetTask", id.ToString()), ErrorText(audaPad));
-                string task = File.ReadAllText(Folder(id, "QAPTER") + "qapter.xml");
+                string task = CreateThenGet(id, "Audatex.AudaPad", "CreateTask", "select TASKID from T_GU_PAD3 where GU_ID = :p0", out string taskId,
+                    "GetTask", "QAPTER/qapter.xml");
                 Assert.Contains("<ItemId>" + taskId + "</ItemId>", task);
                 Assert.Contains("<ManufacturerName>Volkswagen</ManufacturerName>", task);
                 Assert.Contains("<ForeignCaseId>I24-" + id + "</ForeignCaseId>", task);
@@ -88,12 +93,8 @@ namespace BackEnd.Tests
         {
             OnGutachten("WQC24000000000001", "HH-QC 241", id =>
             {
-                object gtmotive = Interop("Gtmotive.Gtmotive");
-                Assert.True((bool)Call(gtmotive, "CreateTask", id.ToString()), ErrorText(gtmotive));
-                string calculationId = (string)TestDb.Scalar("select CALCULATION_ID from T_GU_FZ_GTMOTIVE where GU_ID = :p0", id);
-
-                Assert.True((bool)Call(gtmotive, "GetTask", id.ToString(), "false", "false", "Rtf"), ErrorText(gtmotive));
-                string estimate = File.ReadAllText(Folder(id, "gtmotive") + "gtmotiveEstimate.xml");
+                string estimate = CreateThenGet(id, "Gtmotive.Gtmotive", "CreateTask", "select CALCULATION_ID from T_GU_FZ_GTMOTIVE where GU_ID = :p0",
+                    out string calculationId, "GetTask", "gtmotive/gtmotiveEstimate.xml", "false", "false", "Rtf");
                 Assert.Contains("<value>" + calculationId + "</value>", estimate);
                 Assert.Contains("<id>1</id>", estimate);
                 Assert.Contains("<taxBase>2485.80</taxBase>", estimate);
@@ -106,33 +107,12 @@ namespace BackEnd.Tests
         {
             OnGutachten("WQC24000000000001", "HH-QC 241", id =>
             {
-                object schwacke = Interop("Schwacke.SchwackeNet");
-                Assert.True((bool)Call(schwacke, "CreateRepairCalculation", id.ToString()), ErrorText(schwacke));
-
-                Assert.True((bool)Call(schwacke, "GetRepairCalculation", id.ToString(), "false", "true", "false", "false"), ErrorText(schwacke));
+                string text = CreateThenGet(id, "Schwacke.SchwackeNet", "CreateRepairCalculation", "select LOGIN_ID from T_GU_FZ_SCHWACKE where GU_ID = :p0",
+                    out _, "GetRepairCalculation", "SCHWACKE/SchwackeKalkulation.txt", "false", "true", "false", "false");
+                Assert.Contains("TotalAmountLabourCosts", text);
                 // Parts 1210.30, 4.5 + 1.5 hours at 118/112 and 3 paint hours at 126 with 190 material (data/schwacke-*.xml).
                 Assert.Equal(2477.30M, Convert.ToDecimal(TestDb.Scalar("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
                 Assert.Equal(4702401, Convert.ToInt32(TestDb.Scalar("select WE_NUMMER from T_GU_FZ_SCHWACKE where GU_ID = :p0", id)));
-                Assert.Contains("TotalAmountLabourCosts", File.ReadAllText(Folder(id, "SCHWACKE") + "SchwackeKalkulation.txt"));
-            });
-        }
-
-        [Fact]
-        public void AltedexCreatesCaseAndGetsItWithCalculationAndProtocol()
-        {
-            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
-            {
-                object altedex = Interop("Altedex.Altedex");
-                Assert.True((bool)Call(altedex, "CreateVorgang", id.ToString()), ErrorText(altedex));
-                string caseId = (string)TestDb.Scalar("select CASE_ID from T_GU_ALTEDEX where GU_ID = :p0", id);
-                Assert.False(string.IsNullOrEmpty(caseId));
-
-                Assert.True((bool)Call(altedex, "GetVorgang", id.ToString()), ErrorText(altedex));
-                string document = File.ReadAllText(Folder(id, "ALTEDEX") + "altedexCase.xml");
-                Assert.Contains("<id>" + caseId + "</id>", document);
-                Assert.Contains("<order_id>I24-" + id + "</order_id>", document);
-                Assert.Contains("<result_costs_repair_net>2450.80</result_costs_repair_net>", document);
-                Assert.Contains("<document_type>CALCULATION_PROTOCOL</document_type>", document);
             });
         }
 
@@ -152,6 +132,20 @@ namespace BackEnd.Tests
                 {
                     StandIns.Start();
                 }
+            });
+        }
+
+        [Fact]
+        public void AltedexCreatesCaseAndGetsItWithCalculationAndProtocol()
+        {
+            OnGutachten("WQC24000000000001", "HH-QC 241", id =>
+            {
+                string document = CreateThenGet(id, "Altedex.Altedex", "CreateVorgang", "select CASE_ID from T_GU_ALTEDEX where GU_ID = :p0", out string caseId,
+                    "GetVorgang", "ALTEDEX/altedexCase.xml");
+                Assert.Contains("<id>" + caseId + "</id>", document);
+                Assert.Contains("<order_id>I24-" + id + "</order_id>", document);
+                Assert.Contains("<result_costs_repair_net>2450.80</result_costs_repair_net>", document);
+                Assert.Contains("<document_type>CALCULATION_PROTOCOL</document_type>", document);
             });
         }
     }
