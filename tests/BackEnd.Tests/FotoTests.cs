@@ -51,7 +51,7 @@ namespace BackEnd.Tests
                 using (var b = new Bitmap(400, 300))
                 {
                     using (var g = Graphics.FromImage(b)) g.Clear(color);
-                    b.Save(Path.Combine(dir, name), ImageFormat.Png);
+                    b.Save(Path.Combine(dir, name), name.EndsWith(".jpg") ? ImageFormat.Jpeg : ImageFormat.Png);
                 }
             return dir;
         }
@@ -79,8 +79,9 @@ namespace BackEnd.Tests
         [Fact]
         public void EditorDrawsOnTheSecondImageSavesItCropsAndTurns()
         {
-            string dir = Folder(("a.png", Color.Blue), ("b.png", Color.White));
-            string second = Path.Combine(dir, "b.png");
+            // b.jpg names no resolution (a new bitmap has 0 dpi under Mono), as many cameras write it.
+            string dir = Folder(("a.png", Color.Blue), ("b.jpg", Color.White));
+            string second = Path.Combine(dir, "b.jpg");
             try
             {
                 Edit(new[] { dir }, form =>
@@ -90,8 +91,10 @@ namespace BackEnd.Tests
                     var tools = form.Controls.Find("toolPanel1", true).Single();
                     var paint = form.Controls.Find("paintPanel1", true).Single().Controls.OfType<PaintControl>().Single();
 
-                    ((ThumbPanel)form.Controls.Find("thumbPanel1", true).Single()).SetSelection(1);
-                    WaitFor(() => status.Text == "b.png");
+                    // A folder lists its files in directory order: b.jpg is found by its label.
+                    var thumbs = (ThumbPanel)form.Controls.Find("thumbPanel1", true).Single();
+                    thumbs.SetSelection(Enumerable.Range(0, thumbs.Source.ThumbCount).Single(i => thumbs.Source.GetThumbLabel(i) == "b.jpg"));
+                    WaitFor(() => status.Text == "b.jpg");
 
                     Call(tools.Controls[Zoom100Command], "OnClick", EventArgs.Empty);
                     var c = new Point(paint.ClientSize.Width / 2, paint.ClientSize.Height / 2);

@@ -370,8 +370,12 @@ namespace Jalvivik.Foto.Controls
                 // Both the displayed and the original copies are redrawn into 32-bit ARGB bitmaps
                 // of the same size and resolution, so they are independent of the caller's Image and
                 // share one pixel layout (not premultiplied: libgdiplus crashes turning those).
+                // Mono reads 0 dpi from an image that names none (a JPEG with density units 0),
+                // which SetResolution refuses: such an image is taken as 96 dpi.
+                float dpiX = Image.HorizontalResolution > 0 ? Image.HorizontalResolution : 96F;
+                float dpiY = Image.VerticalResolution > 0 ? Image.VerticalResolution : 96F;
                 Bitmap im = new Bitmap(Image.Width, Image.Height, PixelFormat.Format32bppArgb);
-                im.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
+                im.SetResolution(dpiX, dpiY);
                 using (Graphics g = Graphics.FromImage(im))
                 {
                     Rectangle Dest = new Rectangle(0, 0, Image.Width, Image.Height);
@@ -382,7 +386,7 @@ namespace Jalvivik.Foto.Controls
                 CurrentImage = im;
 
                 OrigImage = new Bitmap(Image.Width, Image.Height, PixelFormat.Format32bppArgb);
-                OrigImage.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
+                OrigImage.SetResolution(dpiX, dpiY);
                 using (Graphics g = Graphics.FromImage(OrigImage))
                 {
                     Rectangle Dest = new Rectangle(0, 0, Image.Width, Image.Height);
