@@ -3,7 +3,9 @@
 -- views SYSCOLUMNS and SYSFKCONSTRAINTS. Unquoted names (folded to lower case); truth values as
 -- smallint (1/0) or char(1) ('J'/'N', '1'/'0') as the code writes them. Primary keys as the code's
 -- Update/Load WHERE clauses use them (the log T_GU_HIS has none); every GU_ID column but T_GU_GD's
--- own references T_GU_GD(ID). T_CPTEXTE and T_SSHTEXTE are the text tables ExportTexte names.
+-- own references T_GU_GD(ID), and so does the ID of the tables keyed by the report's id (T_GU_GD2,
+-- T_GU_ERGEBNIS, T_GU_FZ). A manual-calculation group's zones and a zone's parts go with it.
+-- T_CPTEXTE and T_SSHTEXTE are the text tables ExportTexte names.
 -- Loaded by create-database.sh.
 
 create table t_gu_gd (
@@ -1179,7 +1181,7 @@ create table t_gu_dokumente (
 );
 
 create table t_gu_ergebnis (
-  id integer not null,
+  id integer not null references t_gu_gd(id),
   abtretung varchar(254),
   abzug1b numeric,
   abzug1m numeric,
@@ -1412,7 +1414,7 @@ create table t_gu_fotos (
 );
 
 create table t_gu_fz (
-  id integer not null,
+  id integer not null references t_gu_gd(id),
   achs integer,
   altschaden varchar(254),
   angachs integer,
@@ -1571,7 +1573,7 @@ create table t_gu_fz_schwacke (
 );
 
 create table t_gu_gd2 (
-  id integer not null,
+  id integer not null references t_gu_gd(id),
   aerteiler varchar(254),
   aform varchar(254),
   agname varchar(254),
@@ -2338,10 +2340,13 @@ create table t_mk_teil (
 
 create table t_mk_zone (
   id integer not null,
-  art_id integer not null,
+  art_id integer not null references t_mk_art(id) on delete cascade,
   name varchar(254),
-  primary key (id, art_id)
+  primary key (id, art_id),
+  unique (id)
 );
+
+alter table t_mk_teil add foreign key (zone_id) references t_mk_zone(id) on delete cascade;
 
 create table t_mobile (
   gu_id integer references t_gu_gd(id),

@@ -126,7 +126,9 @@ namespace BackEnd.Tests
             Assert.False(Folders(_old));
             Assert.Equal(0, Count("T_GU_GD", "ID", _old));
             Assert.Equal(0, Count("T_GU_ERGEBNIS_PLAUSIBILITAET", "GU_ID", _old));
+            Assert.Equal(0, Count("T_GU_GD2", "ID", _old));
             Assert.True(Folders(_new));
+            Assert.Equal(1, Count("T_GU_GD2", "ID", _new));
             Assert.Equal(1, Count("T_GU_GD", "ID", _new));
             Assert.Equal(1, Count("T_GU_ERGEBNIS_PLAUSIBILITAET", "GU_ID", _new));
         }
@@ -149,6 +151,7 @@ namespace BackEnd.Tests
             Assert.False(Folders(_old));
             Assert.Equal(0, Count("T_GU_GD", "ID", _old));
             Assert.Equal(0, Count("T_GU_ERGEBNIS_PLAUSIBILITAET", "GU_ID", _old));
+            Assert.Equal(0, Count("T_GU_GD2", "ID", _old));
             Assert.True(Folders(_otherStatus));
             Assert.Equal(1, Count("T_GU_GD", "ID", _otherStatus));
             Assert.Equal(1, Count("T_GU_GD", "ID", _new));

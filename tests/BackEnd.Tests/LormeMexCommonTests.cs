@@ -49,9 +49,6 @@ namespace BackEnd.Tests
 
             foreach (var old in Directory.GetFiles(".", "*EinstellungenManuelleKalkulation_*.xml"))
                 File.Delete(old);
-            // Import replaces the groups only; zones and parts left from earlier runs would join in.
-            Run("delete from T_MK_TEIL");
-            Run("delete from T_MK_ZONE");
             var working = new ManKalkEinstWorking(TestDb.Name);
             Assert.True(working.Import(source), working.ErrorText);
             Assert.True(working.Export(), working.ErrorText);
@@ -60,9 +57,10 @@ namespace BackEnd.Tests
             Assert.Contains("Beispiel", xml);
             Assert.Contains("Tür " + name, xml);
 
-            Run("delete from T_MK_TEIL");
-            Run("delete from T_MK_ZONE");
+            // Imported over the existing groups: their zones and parts go with them.
             Assert.True(working.Import(exported), working.ErrorText);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_MK_ZONE")));
+            Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL")));
             Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0", "Tür " + name)));
             Assert.Equal(12.5M, Convert.ToDecimal(Scalar("select t.PREIS from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0 and t.NAME = 'Scharnier'", "Tür " + name)));
             File.Delete(source);

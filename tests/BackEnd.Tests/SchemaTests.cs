@@ -92,7 +92,9 @@ namespace BackEnd.Tests
                 Assert.Contains("T_GU_FOTOS", names);
                 Assert.Contains("T_GU_RW_VERMARKTUNG_CHRONIK_LT", names);
                 Assert.DoesNotContain("T_GU_GD", names);
-                Assert.All(tables, t => Assert.Equal("GU_ID", t.ColumnsName));
+                Assert.Contains("T_GU_GD2", names);
+                string[] keyedById = { "T_GU_ERGEBNIS", "T_GU_FZ", "T_GU_GD2" };
+                Assert.All(tables, t => Assert.Equal(keyedById.Contains(t.TableName) ? "ID" : "GU_ID", t.ColumnsName));
                 Assert.Equal(names.Count, names.Distinct().Count());
             }
         }
