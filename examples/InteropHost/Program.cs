@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -9,12 +10,13 @@ namespace InteropHost
 {
     /// <summary>
     /// Plays the host of CombiPlusInterop: creates an interop class by name with its constructor
-    /// arguments, calls one public method with the arguments given (converted to the parameter
-    /// types) and prints the return value, the out and ref values and ErrorText.
+    /// arguments, calls one or more public methods in order on that one object with the arguments
+    /// given (converted to the parameter types) and prints each call's return value, the out and
+    /// ref values and ErrorText.
     /// </summary>
     public static class Program
     {
-        private const string Usage = "InteropHost Class [ConstructorArgument ...] -- Method [Argument ...]\n" +
+        private const string Usage = "InteropHost Class [ConstructorArgument ...] -- Method [Argument ...] [-- Method [Argument ...] ...]\n" +
                                      "InteropHost Class Method [Argument ...]   (class without constructor arguments)";
 
         [STAThread]
@@ -24,13 +26,27 @@ namespace InteropHost
         }
 
         /// <summary>
-        /// Exit code: 0 the call was made, 1 wrong arguments, 2 the class or method threw.
+        /// Exit code: 0 the calls were made, 1 wrong arguments, 2 the class or a method threw; the
+        /// first failure stops the calls after it.
         /// </summary>
         public static int Run(string[] args, TextWriter output)
         {
             int separator = Array.IndexOf(args, "--");
             int method = separator < 0 ? 1 : separator + 1;
-            if (args.Length <= method)
+            var calls = new List<List<string>> { new List<string>() };
+            foreach (string argument in args.Skip(method))
+            {
+                if (argument == "--")
+                {
+                    calls.Add(new List<string>());
+                }
+                else
+                {
+                    calls.Last().Add(argument);
+                }
+            }
+
+            if (calls.Any(c => c.Count == 0))
             {
                 output.WriteLine(Usage);
                 return 1;
@@ -39,14 +55,18 @@ namespace InteropHost
             try
             {
                 object target = Create(args[0], args.Skip(1).Take(Math.Max(0, separator - 1)).ToArray());
-                object result = Call(target, args[method], args.Skip(method + 1).ToArray(), out ParameterInfo[] parameters, out object[] values);
-                output.WriteLine("Result: " + Show(result));
-                foreach (ParameterInfo parameter in parameters.Where(p => p.ParameterType.IsByRef))
+                foreach (List<string> call in calls)
                 {
-                    output.WriteLine(parameter.Name + ": " + Show(values[parameter.Position]));
+                    object result = Call(target, call[0], call.Skip(1).ToArray(), out ParameterInfo[] parameters, out object[] values);
+                    output.WriteLine("Result: " + Show(result));
+                    foreach (ParameterInfo parameter in parameters.Where(p => p.ParameterType.IsByRef))
+                    {
+                        output.WriteLine(parameter.Name + ": " + Show(values[parameter.Position]));
+                    }
+
+                    output.WriteLine("ErrorText: " + Show(target.GetType().GetProperty("ErrorText")?.GetValue(target)));
                 }
 
-                output.WriteLine("ErrorText: " + Show(target.GetType().GetProperty("ErrorText")?.GetValue(target)));
                 return 0;
             }
             catch (Exception exception) when (exception is ArgumentException || exception is MissingMemberException || exception is FormatException)

@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using DorleRix.Basis;
@@ -206,17 +207,27 @@ namespace BackEnd.Tests
         public void EmailIsSentBySmtp()
         {
             var server = SmtpServer(out int port);
-            var email = new CombiPlusInterop.Email();
-            email.AddRecipientFrom("sv@example.org");
-            email.AddRecipientTo("kunde@example.org;werkstatt@example.org");
-            int result = email.SendMailSmtp("127.0.0.1", port, false, "", "", "Gutachten 4711", "Anbei das Gutachten.", false, EmailClientTypes.MailSmtpClient);
+            string attachment = Path.GetTempFileName();
+            File.WriteAllText(attachment, "Gutachten 4711");
 
-            Assert.True(result == 0, email.GetErrorText(result));
+            // One object for every call, as the host calls it.
+            object email = InteropHost.Program.Create("Email", new string[0]);
+            object Call(string method, params string[] arguments) => InteropHost.Program.Call(email, method, arguments, out ParameterInfo[] _, out object[] _);
+            Call("AddRecipientFrom", "sv@example.org");
+            Call("AddRecipientTo", "kunde@example.org;werkstatt@example.org");
+            Call("AddRecipientCc", "buero@example.org");
+            Call("AddAttachment", attachment);
+            int result = (int)Call("SendMailSmtp", "127.0.0.1", port.ToString(), "false", "", "", "Gutachten 4711", "Anbei das Gutachten.", "false", "MailSmtpClient");
+
+            Assert.True(result == 0, (string)Call("GetErrorText", result.ToString()));
             Assert.True(server.Wait(10000));
+            File.Delete(attachment);
             string transcript = server.Result;
             Assert.Contains("MAIL FROM:<sv@example.org>", transcript);
             Assert.Contains("RCPT TO:<kunde@example.org>", transcript);
             Assert.Contains("RCPT TO:<werkstatt@example.org>", transcript);
+            Assert.Contains("RCPT TO:<buero@example.org>", transcript);
+            Assert.Contains(Convert.ToBase64String(Encoding.ASCII.GetBytes("Gutachten 4711")), transcript);
             Assert.Contains("Subject: Gutachten 4711", transcript);
             Assert.Contains("Anbei das Gutachten.", transcript);
         }
