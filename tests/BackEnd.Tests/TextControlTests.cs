@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Threading;
 using CombiPlusTXTextControl;
 using Xunit;
 
@@ -118,6 +121,27 @@ namespace BackEnd.Tests
             string rtf = null;
             Assert.False(new CpTxTextControl().ConvertDocxToRtf(new List<string>(), ref rtf));
             Assert.False(new CpTxTextControl().ConvertRtfToRtf(Path.Combine(Path.GetTempPath(), "missing.rtf"), "Arial", 10, false, out rtf));
+        }
+
+        [Fact]
+        public void DruckenPrintsThePdfOnTheDefaultPrinter()
+        {
+            string text = "Druckprobe " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string rtf = null;
+            new CpTxTextControl().ConvertTextToRtf(new List<string> { Write(text) }, "Courier New", 9, ref rtf);
+            var pdf = Write(new CpTxTextControl().ConvertRtfToPdf(rtf));
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            object drucken = InteropHost.Program.Create("Drucken", new string[0]);
+            Assert.Equal(true, InteropHost.Program.Call(drucken, "UeberStandard", new[] { pdf }, out _, out _));
+
+            // The virtual printer (cups-pdf) writes the printed pages to ~/PDF.
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Func<bool> printed = () => Directory.Exists(folder) && Directory.GetFiles(folder, "*.pdf")
+                .Where(f => File.GetLastWriteTime(f) >= start).Any(f => Tool("pdftotext", "\"" + f + "\" -").Contains(text));
+            for (int i = 0; i < 60 && !printed(); i++)
+                Thread.Sleep(500);
+            Assert.True(printed());
         }
 
         private static string Write(string text)
