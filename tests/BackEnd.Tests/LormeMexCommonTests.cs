@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using DorleRix.Basis;
@@ -49,9 +50,6 @@ namespace BackEnd.Tests
 
             foreach (var old in Directory.GetFiles(".", "*EinstellungenManuelleKalkulation_*.xml"))
                 File.Delete(old);
-            // Import replaces the groups only; zones and parts left from earlier runs would join in.
-            Run("delete from T_MK_TEIL");
-            Run("delete from T_MK_ZONE");
             var working = new ManKalkEinstWorking(TestDb.Name);
             Assert.True(working.Import(source), working.ErrorText);
             Assert.True(working.Export(), working.ErrorText);
@@ -60,9 +58,10 @@ namespace BackEnd.Tests
             Assert.Contains("Beispiel", xml);
             Assert.Contains("Tür " + name, xml);
 
-            Run("delete from T_MK_TEIL");
-            Run("delete from T_MK_ZONE");
+            // Imported over the existing groups: their zones and parts go with them.
             Assert.True(working.Import(exported), working.ErrorText);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_MK_ZONE")));
+            Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL")));
             Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0", "Tür " + name)));
             Assert.Equal(12.5M, Convert.ToDecimal(Scalar("select t.PREIS from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0 and t.NAME = 'Scharnier'", "Tür " + name)));
             File.Delete(source);
@@ -206,17 +205,27 @@ namespace BackEnd.Tests
         public void EmailIsSentBySmtp()
         {
             var server = SmtpServer(out int port);
-            var email = new CombiPlusInterop.Email();
-            email.AddRecipientFrom("sv@example.org");
-            email.AddRecipientTo("kunde@example.org;werkstatt@example.org");
-            int result = email.SendMailSmtp("127.0.0.1", port, false, "", "", "Gutachten 4711", "Anbei das Gutachten.", false, EmailClientTypes.MailSmtpClient);
+            string attachment = Path.GetTempFileName();
+            File.WriteAllText(attachment, "Gutachten 4711");
 
-            Assert.True(result == 0, email.GetErrorText(result));
+            // One object for every call, as the host calls it.
+            object email = InteropHost.Program.Create("Email", new string[0]);
+            object Call(string method, params string[] arguments) => InteropHost.Program.Call(email, method, arguments, out ParameterInfo[] _, out object[] _);
+            Call("AddRecipientFrom", "sv@example.org");
+            Call("AddRecipientTo", "kunde@example.org;werkstatt@example.org");
+            Call("AddRecipientCc", "buero@example.org");
+            Call("AddAttachment", attachment);
+            int result = (int)Call("SendMailSmtp", "127.0.0.1", port.ToString(), "false", "", "", "Gutachten 4711", "Anbei das Gutachten.", "false", "MailSmtpClient");
+
+            Assert.True(result == 0, (string)Call("GetErrorText", result.ToString()));
             Assert.True(server.Wait(10000));
+            File.Delete(attachment);
             string transcript = server.Result;
             Assert.Contains("MAIL FROM:<sv@example.org>", transcript);
             Assert.Contains("RCPT TO:<kunde@example.org>", transcript);
             Assert.Contains("RCPT TO:<werkstatt@example.org>", transcript);
+            Assert.Contains("RCPT TO:<buero@example.org>", transcript);
+            Assert.Contains(Convert.ToBase64String(Encoding.ASCII.GetBytes("Gutachten 4711")), transcript);
             Assert.Contains("Subject: Gutachten 4711", transcript);
             Assert.Contains("Anbei das Gutachten.", transcript);
         }
