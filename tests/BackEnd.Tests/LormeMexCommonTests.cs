@@ -21,11 +21,11 @@ namespace BackEnd.Tests
     {
         private static readonly Random Ids = new Random();
 
-        private static int NewGutachten()
+        private static int NewGutachten(string verzeichnis = null)
         {
             int id = 700000000 + Ids.Next(90000000);
             Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I14-" + id);
-            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, string.Empty);
+            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, verzeichnis ?? string.Empty);
             return id;
         }
 
@@ -154,6 +154,40 @@ namespace BackEnd.Tests
             }
             finally
             {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void FotoMaskeCompressesJpgOfBothSpellings()
+        {
+            // The report's folder (FPVERZ) is rooted, so it wins over the photo folder of the settings.
+            string dir = Path.Combine(Path.GetTempPath(), "i30foto" + Ids.Next(1000000)) + "/";
+            Directory.CreateDirectory(dir);
+            foreach (var name in new[] { "foto1.jpg", "FOTO3.JPG" })
+                using (var bitmap = new Bitmap(800, 600))
+                    bitmap.Save(dir + name, ImageFormat.Jpeg);
+            int guId = NewGutachten(dir);
+            // photo compression on (252), width 200 (244), quality 50 (246)
+            Run("delete from T_EINST_INT where ID in (244, 246, 252)");
+            Run("insert into T_EINST_INT (ID, WERT) values (252, 1), (244, 200), (246, 50)");
+            try
+            {
+                object foto = InteropHost.Program.Create("Foto.FotoBearbeitung", new[] { TestDb.Name, "1" });
+                Assert.Equal(0, InteropHost.Program.Call(foto, "MaskeFotoLoad", new[] { guId.ToString() }, out _, out _));
+                foreach (var name in new[] { "foto1.jpg", "FOTO3.JPG" })
+                {
+                    using (var compressed = Image.FromFile(dir + name))
+                        Assert.Equal(200, compressed.Width);
+                    using (var original = Image.FromFile(dir + "o/" + name))
+                        Assert.Equal(800, original.Width);
+                    Assert.True(File.Exists(dir + "b/" + name), name + " has no thumbnail");
+                }
+            }
+            finally
+            {
+                Run("delete from T_EINST_INT where ID in (244, 246, 252)");
+                DeleteGutachten(guId);
                 Directory.Delete(dir, true);
             }
         }

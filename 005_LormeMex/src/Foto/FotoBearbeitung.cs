@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using CombiPlusBasis.Common;
 using CombiPlusCore;
 using DorleRix.Basis;
@@ -106,7 +107,7 @@ namespace LormeMex.Foto
 			var originalBilderVerzeichnis = System.IO.Path.Combine(bilderVerzeichnis, PfadOriginalbilder);
 			FileManipulation.CheckExistAndCreatePath(originalBilderVerzeichnis);
 
-			var bilder = System.IO.Directory.GetFiles(bilderVerzeichnis, SearchPatternJpg);
+			var bilder = GetJpgDateien(bilderVerzeichnis);
 			if (bilder is null || bilder.Length == 0)
 			{
 				return 0;
@@ -195,7 +196,7 @@ namespace LormeMex.Foto
 			var miniaturBilderVerzeichnis = System.IO.Path.Combine(bilderVerzeichnis, PfadMiniaturen);
 			FileManipulation.CheckExistAndCreatePath(miniaturBilderVerzeichnis);
 
-			var bilder = System.IO.Directory.GetFiles(bilderVerzeichnis, SearchPatternJpg);
+			var bilder = GetJpgDateien(bilderVerzeichnis);
 			if (bilder is null || bilder.Length == 0)
 			{
 				return 0;
@@ -243,6 +244,15 @@ namespace LormeMex.Foto
 			}
 
 			return 0;
+		}
+
+		/// <summary>
+		/// The photos of the folder: the pattern's extension in any case (.jpg and .JPG), as Windows
+		/// matches it; this host's file search matches case.
+		/// </summary>
+		private static string[] GetJpgDateien(string verzeichnis)
+		{
+			return System.IO.Directory.GetFiles(verzeichnis).Where(datei => datei.EndsWith(SearchPatternJpg.TrimStart('*'), StringComparison.OrdinalIgnoreCase)).ToArray();
 		}
 
 		/// <summary>
