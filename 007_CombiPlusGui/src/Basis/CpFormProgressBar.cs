@@ -37,9 +37,10 @@ namespace CombiPlusGui.Basis
             buttonAbort.Click += ButtonAbort_Click;
 
             ClientSize = new Size(484, 161);
+            // The button goes in before the label, so it lies over it when the form is made smaller.
             Controls.Add(progressBar1);
-            Controls.Add(labelDetails);
             Controls.Add(buttonAbort);
+            Controls.Add(labelDetails);
             StartPosition = FormStartPosition.CenterScreen;
         }
 
