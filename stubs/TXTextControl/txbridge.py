@@ -55,6 +55,10 @@ def used_styles(doc):
 def new():
     key = str(len(docs) and max(int(k) for k in docs) + 1 or 1)
     docs[key] = desktop.loadComponentFromURL("private:factory/swriter", "_blank", 0, props(Hidden=True))
+    # A new document starts in Courier New 9, the font that 017 takes to be the default (it sets
+    # a font only where it differs); Writer's own default would be Liberation Serif 12.
+    style = docs[key].StyleFamilies.getByName("ParagraphStyles").getByName("Standard")
+    style.CharFontName, style.CharHeight = "Courier New", 9.0
     return key
 
 

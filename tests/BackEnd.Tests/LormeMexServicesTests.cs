@@ -42,7 +42,7 @@ namespace BackEnd.Tests
             foreach (int id in _reports)
             {
                 Run("delete from T_GU_RGPOS where RG_ID in (select ID from T_GU_RG where GU_ID = :p0)", id);
-                foreach (var table in new[] { "T_GU_RG", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE", "T_GU_COPART_MARKTWERTE", "T_GU_RW", "T_GU_RW_GEB", "T_GU_WBW" })
+                foreach (var table in new[] { "T_GU_RG", "T_GU_KALK", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE", "T_GU_COPART_MARKTWERTE", "T_GU_RW", "T_GU_RW_GEB", "T_GU_WBW" })
                     Run("delete from " + table + " where GU_ID = :p0", id);
                 Run("delete from T_GU_ERGEBNIS where ID = :p0", id);
                 Run("delete from T_GU_GD2 where ID = :p0", id);
@@ -51,7 +51,7 @@ namespace BackEnd.Tests
             Run("delete from T_USER_PW where USER_ID = :p0", _user);
             Run("delete from T_NUTZAUSFALL where GRUPPE = :p0", "I" + _user);
             Run("delete from T_MIETWAGEN where GRUPPE = :p0", _user.ToString());
-            Run("delete from T_EINST_INT where ID in (1380, 1381)");
+            Run("delete from T_EINST_INT where ID in (1380, 1381, 1400, 1401)");
             Run("delete from T_EINST_STR where ID = 106");
             if (!string.IsNullOrEmpty(_pdfFolder))
                 Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", _pdfFolder);
@@ -119,6 +119,24 @@ namespace BackEnd.Tests
             Assert.Equal("Muster GmbH", Scalar("select NAME1 from T_GU_ADR where GU_ID = :p0 and ADR_ID = 10 and RECHADR = 1", b));
             Assert.True(File.Exists(Path.Combine(_root, b.ToString(), "I15-" + b + "r.pdf")));
             Assert.Equal("I15-" + b + "r.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'Rechnung'", b));
+        }
+
+        [Fact]
+        public void KalkulationPdfOfAPlainTextCalculationIsInTheFixedPitchFont()
+        {
+            int id = Report();
+            string gkz = DorleRix.Enums.KalkulationKennzeichen.RESTWERT.ToString("G");
+            Run("insert into T_GU_KALK (GU_ID, GKZ, ZEILE, DRUCK) values (:p0, :p1, 1, 'Pos  Bezeichnung       Preis')", id, gkz);
+            Run("insert into T_GU_KALK (GU_ID, GKZ, ZEILE, DRUCK) values (:p0, :p1, 2, '1    Stossfaenger     120,00')", id, gkz);
+            // print area of the calculation PDF 187 x 213 mm (1400, 1401)
+            Run("delete from T_EINST_INT where ID in (1400, 1401)");
+            Run("insert into T_EINST_INT (ID, WERT) values (1400, 187), (1401, 213)");
+
+            object createPdf = InteropHost.Program.Create("Kalkulation.CreatePdf", new[] { TestDb.Name, "1" });
+            string pdf = ((string)InteropHost.Program.Call(createPdf, "FuerGutachtenLst", new[] { id.ToString() }, out _, out _)).Replace('\\', '/');
+            Assert.Contains("Stossfaenger", TextControlTests.Tool("pdftotext", pdf + " -"));
+            // Courier New 9 is not set (the code takes it for the document's default): the text comes out in its metric twin
+            Assert.Contains("LiberationMono", TextControlTests.Tool("pdffonts", pdf));
         }
 
         [Fact]

@@ -132,7 +132,7 @@ namespace BackEnd.Tests
             return path;
         }
 
-        private static string Tool(string file, string args)
+        internal static string Tool(string file, string args)
         {
             using (var process = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
