@@ -20,5 +20,18 @@ insert into t_einst_str (id, bezeichnung, wert) values (563, 'Pfad_Internetbrows
 -- ClassicData, BVSK, CarTv check, Copart PriceFinder, Cardetektiv, Fahrzeugschein, Fraunhofer, WinValue, Obrilix, download
 
 -- Persaldo24, status tracking, SOLLEREN
+-- Persaldo24 (STR 1250) with the default login of the factoring service 2 (T_FILIALE_FACTORING,
+-- STANDARD 1: every branch); status tracking (STR 77) on for all reports (INT 38, 39) with the
+-- claims network login T_SNETZ 2601 (a branch takes it through T_FILIALE.SNETZ_ID = 2601).
+delete from t_einst_str where id in (77, 1250);
+insert into t_einst_str (id, bezeichnung, wert) values (77, 'URL_Webservice1', 'http://127.0.0.1:8090/statusverfolgung/AssignmentTracking.svc');
+insert into t_einst_str (id, bezeichnung, wert) values (1250, 'GoyaMobility_URL_WEB_Service', 'http://127.0.0.1:8090/persaldo24/');
+delete from t_einst_int where id in (38, 39);
+insert into t_einst_int (id, bezeichnung, wert) values (38, 'CP_VU_Statusverfolgung', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (39, 'SSH_Statusverfolgung', 1);
+delete from t_filiale_factoring where factoring_id = 2 and filiale_id = 2601;
+insert into t_filiale_factoring (factoring_id, filiale_id, standard, kundennr, passwort, emailadresse) values (2, 2601, 1, 'P24-26001', 'Faktura!26', 'storno@example.org');
+delete from t_snetz where id = 2601;
+insert into t_snetz (id, name, partnernr, pw) values (2601, 'Schadennetz', 'SN-2601', 'Status!26');
 
 -- Salvage exchanges
