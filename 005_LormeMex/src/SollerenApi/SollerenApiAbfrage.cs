@@ -1178,9 +1178,9 @@ namespace LormeMex.SollerenApi
             bool isRequestForSshOnline = gutachten.IstSshOnline;
             string url = $"{GetMainUrl(isRequestForSshOnline)}{_settings.UrlErweiterungVorgang}/{gutachten.Cm_id}/Attachments";
             string fullFilename = Path.Combine(_settings.VerzeichnisPdf, gutachten.VerzeichnisPdf, attachmentToUpload.Filename);
-            if (attachmentToUpload.Filename.Contains("\\"))
+            if (attachmentToUpload.Filename.IndexOfAny(new[] { '\\', '/' }) >= 0)
             {
-                attachmentToUpload.Filename = attachmentToUpload.Filename.Substring(attachmentToUpload.Filename.LastIndexOf("\\") + 1);
+                attachmentToUpload.Filename = attachmentToUpload.Filename.Substring(attachmentToUpload.Filename.LastIndexOfAny(new[] { '\\', '/' }) + 1);
             }
             var existingAttachment = attachmentsFromSolleren.Find(x => x.Filename.Equals(attachmentToUpload.Filename, StringComparison.InvariantCultureIgnoreCase));
             if (existingAttachment != null)
