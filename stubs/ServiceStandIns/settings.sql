@@ -33,5 +33,29 @@ delete from t_filiale_factoring where factoring_id = 2 and filiale_id = 2601;
 insert into t_filiale_factoring (factoring_id, filiale_id, standard, kundennr, passwort, emailadresse) values (2, 2601, 1, 'P24-26001', 'Faktura!26', 'storno@example.org');
 delete from t_snetz where id = 2601;
 insert into t_snetz (id, name, partnernr, pw) values (2601, 'Schadennetz', 'SN-2601', 'Status!26');
+-- SOLLEREN (STR 1501-1503) and SSHonline (STR 1504) on (INT 1601, 1602) with their system users
+-- (STR 810/811, 813/814), the check for cases to download (INT 811), 45 minutes an inspection (INT
+-- 1603) and the parts a download takes over (INT 1450 base data, 1451 addresses, 1452 results, 1454
+-- vehicle, 1455 equipment, 1462 documents).
+delete from t_einst_str where id in (810, 811, 813, 814, 1501, 1502, 1503, 1504);
+insert into t_einst_str (id, bezeichnung, wert) values (810, 'CombiHybrid_Systembenutzer_Name', 'cpp@sv-buero.example');
+insert into t_einst_str (id, bezeichnung, wert) values (811, 'CombiHybrid_Systembenutzer_Passw', 'Hybrid!26');
+insert into t_einst_str (id, bezeichnung, wert) values (813, 'SshOnline_Systembenutzer_Name', 'ssh@sv-buero.example');
+insert into t_einst_str (id, bezeichnung, wert) values (814, 'SshOnline_Systembenutzer_Passw', 'Online!26');
+insert into t_einst_str (id, bezeichnung, wert) values (1501, 'SollerenApiWebservice', 'http://127.0.0.1:8090/solleren/');
+insert into t_einst_str (id, bezeichnung, wert) values (1502, 'SollerenApiWebserviceErweiterungAuthentifizierung', 'auth/token');
+insert into t_einst_str (id, bezeichnung, wert) values (1503, 'SollerenApiWebserviceErweiterungVorgang', 'cases');
+insert into t_einst_str (id, bezeichnung, wert) values (1504, 'SSHOnlineAPIWebservice', 'http://127.0.0.1:8090/sshonline/');
+delete from t_einst_int where id in (811, 1450, 1451, 1452, 1454, 1455, 1462, 1601, 1602, 1603);
+insert into t_einst_int (id, bezeichnung, wert) values (811, 'SOLLEREN_Triggerzeit', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1450, 'CombiHybrid_Download_Grunddaten', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1451, 'CombiHybrid_Download_Adressen', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1452, 'CombiHybrid_Download_Ergebnis', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1454, 'CombiHybrid_Download_Fahrzeugdaten', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1455, 'CombiHybrid_Download_Ausstattung', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1462, 'CombiHybrid_Download_Dokumente', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1601, 'SollerenApiAktiv', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1602, 'SSHOnlineApiAktiv', 1);
+insert into t_einst_int (id, bezeichnung, wert) values (1603, 'SollerenApiStandardbesichtigungsdauer', 45);
 
 -- Salvage exchanges
