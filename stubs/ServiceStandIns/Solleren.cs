@@ -9,7 +9,8 @@
 // POSTed to cases/{id}/Attachments/{id} and read back at files/{guid}. What the jobs send is kept for the
 // run; the portal's own data (enums, users and their logins, agencies, case types, tenant case states)
 // come from data/solleren.json, the cases to download from data/solleren-cases.json (an attachment's
-// bytes from the data file its member File names), each under the tenant's path.
+// bytes from the data file its member File names), each under the tenant's path. An unknown case or
+// part gets 404 with no body (the code then reports the status), a wrong login 401 with a message.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -79,7 +80,7 @@ namespace ServiceStandIns
                 else if (parts[0] == "cases")
                     Case(exchange, tenant, parts);
                 else
-                    Send(exchange, 404, Message("No resource " + rest));
+                    exchange.Reply(404, "application/json", "");
             }
         }
 
@@ -136,7 +137,7 @@ namespace ServiceStandIns
 
             if (!int.TryParse(parts[1], out int caseId) || !tenant.Cases.TryGetValue(caseId, out XElement found))
             {
-                Send(exchange, 404, Message("No case " + parts[1]));
+                exchange.Reply(404, "application/json", "");
             }
             else if (parts.Length == 2 && exchange.Method == "GET")
             {
@@ -159,7 +160,7 @@ namespace ServiceStandIns
             }
             else
             {
-                Send(exchange, 404, Message("No resource " + string.Join("/", parts)));
+                exchange.Reply(404, "application/json", "");
             }
         }
 
@@ -190,7 +191,7 @@ namespace ServiceStandIns
             XElement one = list.Elements().FirstOrDefault(item => (string)item.Element("Id") == parts.ElementAtOrDefault(3));
             if (one == null || parts.Length != 4)
             {
-                Send(exchange, 404, Message("No item " + string.Join("/", parts)));
+                exchange.Reply(404, "application/json", "");
             }
             else if (exchange.Method == "PATCH")
             {
