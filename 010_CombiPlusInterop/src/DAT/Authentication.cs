@@ -21,7 +21,9 @@ namespace CombiPlusInterop.DAT
             try
             {
                 DatAuthorizationTokenHelper datAuthorizationTokenHelper = new DatAuthorizationTokenHelper(AuthenticationAuthorization, SettingsAuthorization);
-                return datAuthorizationTokenHelper.GetToken(DatProductVariant.SilvDatMain);
+                string token = datAuthorizationTokenHelper.GetToken(DatProductVariant.SilvDatMain);
+                ErrorText = datAuthorizationTokenHelper.ErrorText;
+                return token;
             }
             catch (Exception ex)
             {

@@ -24,7 +24,8 @@ namespace LormeMex.DAT.Basis
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            clientRuntime.ClientMessageInspectors.Add(new DatMessageInspector(_datAuthentication));
+            // MessageInspectors: the same collection; Mono leaves ClientMessageInspectors unimplemented.
+            clientRuntime.MessageInspectors.Add(new DatMessageInspector(_datAuthentication));
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
