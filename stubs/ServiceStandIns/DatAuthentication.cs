@@ -1,0 +1,280 @@
+// Stand-in for the DAT web services (SOAP 1.1 under /dat/<Service>, as the host's config names them):
+// this file holds what they share - the base class DatService (token check, the dossier/contract
+// store, the vehicle data of data/dat-vehicles.xml, the documents made from a dossier) - and the
+// Authentication service (generateToken for a customer of data/dat-customers.xml).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+
+namespace ServiceStandIns
+{
+    /// <summary>A DAT service: one SOAP operation a request, answered in the wrapper "op"Response.</summary>
+    public abstract class DatService : Service
+    {
+        public static readonly XNamespace Vxs = "http://www.dat.de/vxs";
+        private static readonly Dictionary<string, string> Tokens = new Dictionary<string, string>();
+        private static readonly Dictionary<int, (string Customer, XElement Dossier)> Dossiers = new Dictionary<int, (string, XElement)>();
+        private static int _lastId = 70000;
+
+        /// <summary>The service's name, as in /dat/Name and its namespace.</summary>
+        protected abstract string Name { get; }
+
+        public override string Path => "dat/" + Name;
+
+        /// <summary>Answers one operation for the customer of the request's token: the children of the answer's wrapper.</summary>
+        protected abstract object[] Operate(string operation, XElement request, string customer);
+
+        public override void Answer(Exchange exchange, string rest)
+        {
+            XElement request = exchange.SoapBody;
+            string customer = null;
+            lock (Tokens)
+                if (!(this is DatAuthentication) && !Tokens.TryGetValue(exchange.Headers["DAT-AuthorizationToken"] ?? "", out customer))
+                {
+                    exchange.ReplySoapFault("authorizationFailed: no valid DAT-AuthorizationToken");
+                    return;
+                }
+            object[] answer;
+            try
+            {
+                answer = Operate(request.Name.LocalName, request, customer);
+            }
+            catch (DatFault fault)
+            {
+                exchange.ReplySoapFault(fault.Message);
+                return;
+            }
+            XNamespace ns = "http://sphinx.dat.de/services/" + Name;
+            exchange.ReplySoap(Exchange.Soap11, 200, new XElement(ns + (request.Name.LocalName + "Response"), new XAttribute(XNamespace.Xmlns + "ns", ns), answer));
+        }
+
+        /// <summary>The error answer (SOAP fault) whose text the client reads as the DAT error code.</summary>
+        protected class DatFault : Exception
+        {
+            public DatFault(string code) : base(code) { }
+        }
+
+        protected static DatFault Unknown(string operation) => new DatFault("Operation " + operation + " is not offered here");
+
+        /// <summary>The text of the first element below e with this local name (any namespace), else null.</summary>
+        protected static string Text(XElement e, string name) => e?.Descendants().FirstOrDefault(d => d.Name.LocalName == name)?.Value;
+
+        protected static decimal Number(XElement e, string name) =>
+            decimal.TryParse(Text(e, name), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal value) ? value : 0;
+
+        protected static string Format(decimal value) => value.ToString("0.00", CultureInfo.InvariantCulture);
+
+        /// <summary>A DAT field element (namespace vxs) with its value and children.</summary>
+        protected static XElement Field(string name, params object[] content) => new XElement(Vxs + name, content);
+
+        #region Token
+
+        /// <summary>A new token for a customer of data/dat-customers.xml, else the fault the code reads as a wrong login.</summary>
+        protected static string NewToken(string number, string login, string password)
+        {
+            bool known = Data("dat-customers.xml").Root.Elements("Customer").Any(c =>
+                (string)c.Attribute("number") == number && (string)c.Attribute("login") == login && (string)c.Attribute("password") == password);
+            if (!known)
+                throw new DatFault("authorizationFailed: signature is not valid for customer " + number);
+            string token = Guid.NewGuid().ToString("N");
+            lock (Tokens)
+                Tokens[token] = number;
+            return token;
+        }
+
+        #endregion
+
+        #region Dossier store
+
+        /// <summary>Keeps a dossier of the customer (as vxs:Dossier) under a new id (written into it as DossierId); gives the id.</summary>
+        protected static int Store(string customer, XElement dossier)
+        {
+            lock (Dossiers)
+            {
+                int id = ++_lastId;
+                SetId(dossier, id);
+                Dossiers[id] = (customer, dossier);
+                return id;
+            }
+        }
+
+        /// <summary>Replaces the customer's dossier id with the one sent.</summary>
+        protected static void Replace(string customer, int id, XElement dossier)
+        {
+            Load(customer, id);
+            lock (Dossiers)
+            {
+                SetId(dossier, id);
+                Dossiers[id] = (customer, dossier);
+            }
+        }
+
+        /// <summary>A copy of the customer's dossier id, else the fault of an unknown contract.</summary>
+        protected static XElement Load(string customer, int id)
+        {
+            lock (Dossiers)
+                if (Dossiers.TryGetValue(id, out var stored) && stored.Customer == customer)
+                    return new XElement(stored.Dossier);
+            throw new DatFault("contractNotFound: no dossier " + id);
+        }
+
+        /// <summary>Copies of the customer's dossiers.</summary>
+        protected static List<XElement> All(string customer)
+        {
+            lock (Dossiers)
+                return Dossiers.Values.Where(d => d.Customer == customer).Select(d => new XElement(d.Dossier)).ToList();
+        }
+
+        private static void SetId(XElement dossier, int id)
+        {
+            dossier.Name = Vxs + "Dossier";
+            dossier.Element(Vxs + "DossierId")?.Remove();
+            dossier.AddFirst(Field("DossierId", id));
+            if (dossier.Element(Vxs + "CreateDate") == null)
+                dossier.Add(Field("CreateDate", DateTime.Now.ToString("s")));
+        }
+
+        #endregion
+
+        #region Vehicles
+
+        /// <summary>The entry of data/dat-vehicles.xml with this VIN or DAT E-code (the market index may follow the code), else null.</summary>
+        protected static XElement VehicleData(string vin = null, string eCode = null)
+        {
+            return Data("dat-vehicles.xml").Root.Elements("Vehicle").FirstOrDefault(v =>
+                (vin != null && string.Equals((string)v.Attribute("vin"), vin, StringComparison.OrdinalIgnoreCase))
+                || (!string.IsNullOrEmpty(eCode) && eCode.StartsWith((string)v.Attribute("eCode"), StringComparison.Ordinal)));
+        }
+
+        protected static XElement VehicleDataByECode(XElement request)
+        {
+            string eCode = Text(request, "datECode") ?? Text(request, "DATECode") ?? Text(request, "DatECode");
+            return VehicleData(eCode: eCode) ?? throw new DatFault("error.vehicle.notfound: no vehicle for DAT E-code " + eCode);
+        }
+
+        /// <summary>The DAT Vehicle element of a data entry, as the service describes it.</summary>
+        protected static XElement Vehicle(XElement data, string identificationSource)
+        {
+            string Value(string name) => (string)data.Attribute(name);
+            return Field("Vehicle",
+                Field("VehicleIdentNumber", Value("vin")),
+                Field("DatECode", Value("eCode")),
+                Field("Container", Value("container")),
+                Field("ConstructionTime", Value("constructionTime")),
+                Field("VehicleTypeNameN", Value("vehicleType")),
+                Field("ManufacturerName", Value("manufacturer")),
+                Field("BaseModelName", Value("baseModel")),
+                Field("SubModelName", Value("subModel")),
+                Field("RegistrationData", Field("KbaCode", Value("kba"))),
+                Field("Engine", Field("EnginePowerKw", Value("kw")), Field("EnginePowerHp", Value("hp"))),
+                Field("OriginalPriceGross", Value("originalPriceGross")),
+                Field("ReleaseIndicator", "REPAIR"),
+                Field("IdentificationSource", identificationSource));
+        }
+
+        /// <summary>
+        /// The Valuation of a data entry on this day: the new price less its share per year since the first
+        /// registration and the loss per km; the dealer buys at the sales price less his margin.
+        /// </summary>
+        protected static XElement Valuation(XElement data, decimal mileage, DateTime? firstRegistration)
+        {
+            decimal Value(string name) => decimal.Parse((string)data.Attribute(name), CultureInfo.InvariantCulture);
+            double years = firstRegistration == null ? 0 : Math.Max(0, (DateTime.Today - firstRegistration.Value).TotalDays / 365.25);
+            decimal sales = Math.Max(0, Value("originalPriceGross") * (decimal)Math.Pow((double)Value("valueFactorPerYear"), years) - mileage * Value("valueLossPerKm"));
+            decimal rounded = Math.Round(sales / 50) * 50, purchase = Math.Round(rounded * (1 - Value("dealerMargin")), 2);
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            return Field("Valuation", Field("OriginalPriceGross", Format(Value("originalPriceGross"))),
+                Field("SalesPriceGross", Format(sales)), Field("SalesPriceGrossRounded", Format(rounded)),
+                Field("PurchasePriceGross", Format(purchase)), Field("PurchasePriceGrossRounded", Format(Math.Round(purchase / 50) * 50)),
+                Field("DeterminatedDate", today), Field("LastValuationDate", today));
+        }
+
+        /// <summary>The answer VXS with the given dossiers (namespace vxs).</summary>
+        protected static XElement VxsAnswer(params XElement[] dossiers) => new XElement("VXS", dossiers);
+
+        #endregion
+
+        #region Documents
+
+        private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
+
+        /// <summary>A one-page PDF (Helvetica, A4) with the given lines.</summary>
+        protected static byte[] Pdf(IEnumerable<string> lines)
+        {
+            var text = new StringBuilder("BT /F1 10 Tf 50 800 Td 14 TL");
+            foreach (string line in lines)
+                text.Append(" (").Append(line.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")).Append(") '");
+            text.Append(" ET");
+            string stream = text.ToString();
+            var objects = new[]
+            {
+                "<< /Type /Catalog /Pages 2 0 R >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
+                "<< /Length " + Latin1.GetByteCount(stream) + " >>\nstream\n" + stream + "\nendstream"
+            };
+            var pdf = new StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (int i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(Latin1.GetByteCount(pdf.ToString()));
+                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
+            }
+            int xref = Latin1.GetByteCount(pdf.ToString());
+            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
+            foreach (int offset in offsets)
+                pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
+            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            return Latin1.GetBytes(pdf.ToString());
+        }
+
+        /// <summary>A ZIP archive of the given files.</summary>
+        protected static byte[] Zip(params (string Name, byte[] Content)[] files)
+        {
+            using (var buffer = new MemoryStream())
+            {
+                using (var archive = new ZipArchive(buffer, ZipArchiveMode.Create))
+                    foreach (var file in files)
+                        using (Stream entry = archive.CreateEntry(file.Name).Open())
+                            entry.Write(file.Content, 0, file.Content.Length);
+                return buffer.ToArray();
+            }
+        }
+
+        /// <summary>A Word document (DOCX) with one paragraph a line.</summary>
+        protected static byte[] Docx(IEnumerable<string> lines)
+        {
+            XNamespace w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+            var document = new XDocument(new XElement(w + "document", new XAttribute(XNamespace.Xmlns + "w", w),
+                new XElement(w + "body", lines.Select(l => new XElement(w + "p", new XElement(w + "r", new XElement(w + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), l)))))));
+            return Zip(
+                ("[Content_Types].xml", Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">" +
+                    "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" +
+                    "<Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>")),
+                ("_rels/.rels", Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">" +
+                    "<Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>")),
+                ("word/document.xml", Encoding.UTF8.GetBytes(document.Declaration + document.ToString(SaveOptions.DisableFormatting))));
+        }
+
+        #endregion
+    }
+
+    /// <summary>DAT Authentication: generateToken for a known customer number, login and password.</summary>
+    public class DatAuthentication : DatService
+    {
+        protected override string Name => "Authentication";
+
+        protected override object[] Operate(string operation, XElement request, string customer)
+        {
+            if (operation != "generateToken")
+                throw Unknown(operation);
+            return new object[] { new XElement("token", NewToken(Text(request, "customerNumber"), Text(request, "customerLogin"), Text(request, "customerPassword"))) };
+        }
+    }
+}
