@@ -19,7 +19,14 @@ namespace ServiceStandIns
         public static readonly XNamespace Vxs = "http://www.dat.de/vxs";
         private static readonly Dictionary<string, string> Tokens = new Dictionary<string, string>();
         private static readonly Dictionary<int, (string Customer, XElement Dossier)> Dossiers = new Dictionary<int, (string, XElement)>();
-        private static int _lastId = 70000;
+        // Ids go on from the minutes since 2024 (100 a minute), so a later run does not hand out the ids of an earlier one again.
+        private static int _lastId = (int)(DateTime.UtcNow - new DateTime(2024, 1, 1)).TotalMinutes * 100;
+
+        /// <summary>
+        /// A data file of data/ beside the program. (Service.Data reads beside the assembly, which the test run
+        /// shadow-copies without data/.)
+        /// </summary>
+        private static new XDocument Data(string file) => XDocument.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", file));
 
         /// <summary>The service's name, as in /dat/Name and its namespace.</summary>
         protected abstract string Name { get; }
@@ -132,6 +139,7 @@ namespace ServiceStandIns
 
         private static void SetId(XElement dossier, int id)
         {
+            dossier.Attributes("xmlns").Remove();
             dossier.Name = Vxs + "Dossier";
             dossier.Element(Vxs + "DossierId")?.Remove();
             dossier.AddFirst(Field("DossierId", id));
