@@ -40,12 +40,14 @@ namespace ServiceStandIns
         {
             XElement request = exchange.SoapBody;
             string customer = null;
+            bool known;
             lock (Tokens)
-                if (!(this is DatAuthentication) && !Tokens.TryGetValue(exchange.Headers["DAT-AuthorizationToken"] ?? "", out customer))
-                {
-                    exchange.ReplySoapFault("authorizationFailed: no valid DAT-AuthorizationToken");
-                    return;
-                }
+                known = this is DatAuthentication || Tokens.TryGetValue(exchange.Headers["DAT-AuthorizationToken"] ?? "", out customer);
+            if (!known)
+            {
+                exchange.ReplySoapFault("authorizationFailed: no valid DAT-AuthorizationToken");
+                return;
+            }
             object[] answer;
             try
             {
@@ -110,7 +112,7 @@ namespace ServiceStandIns
             }
         }
 
-        /// <summary>Replaces the customer's dossier id with the one sent.</summary>
+        /// <summary>Replaces the customer's dossier of this id with the one sent.</summary>
         protected static void Replace(string customer, int id, XElement dossier)
         {
             Load(customer, id);
@@ -121,7 +123,7 @@ namespace ServiceStandIns
             }
         }
 
-        /// <summary>A copy of the customer's dossier id, else the fault of an unknown contract.</summary>
+        /// <summary>A copy of the customer's dossier of this id, else the fault of an unknown contract.</summary>
         protected static XElement Load(string customer, int id)
         {
             lock (Dossiers)

@@ -52,7 +52,8 @@ namespace ServiceStandIns
             string registration = Text(vehicle, "InitialRegistration");
             dossier.Elements(Vxs + "Valuation").Remove();
             dossier.Elements(Vxs + "VAT").Remove();
-            dossier.Add(Valuation(data, Number(vehicle, "MileageEstimated") + Number(vehicle, "MileageOdometer"),
+            decimal mileage = Number(vehicle, "MileageEstimated");
+            dossier.Add(Valuation(data, mileage > 0 ? mileage : Number(vehicle, "MileageOdometer"),
                     string.IsNullOrEmpty(registration) ? (DateTime?)null : DateTime.Parse(registration, CultureInfo.InvariantCulture)),
                 Field("VAT", Field("VatType", (string)data.Attribute("vatType"))));
             return dossier;
