@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using DorleRix.Basis;
@@ -21,11 +22,11 @@ namespace BackEnd.Tests
     {
         private static readonly Random Ids = new Random();
 
-        private static int NewGutachten()
+        private static int NewGutachten(string verzeichnis = null)
         {
             int id = 700000000 + Ids.Next(90000000);
             Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I14-" + id);
-            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, string.Empty);
+            Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, verzeichnis ?? string.Empty);
             return id;
         }
 
@@ -49,9 +50,6 @@ namespace BackEnd.Tests
 
             foreach (var old in Directory.GetFiles(".", "*EinstellungenManuelleKalkulation_*.xml"))
                 File.Delete(old);
-            // Import replaces the groups only; zones and parts left from earlier runs would join in.
-            Run("delete from T_MK_TEIL");
-            Run("delete from T_MK_ZONE");
             var working = new ManKalkEinstWorking(TestDb.Name);
             Assert.True(working.Import(source), working.ErrorText);
             Assert.True(working.Export(), working.ErrorText);
@@ -60,9 +58,10 @@ namespace BackEnd.Tests
             Assert.Contains("Beispiel", xml);
             Assert.Contains("Tür " + name, xml);
 
-            Run("delete from T_MK_TEIL");
-            Run("delete from T_MK_ZONE");
+            // Imported over the existing groups: their zones and parts go with them.
             Assert.True(working.Import(exported), working.ErrorText);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_MK_ZONE")));
+            Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL")));
             Assert.Equal(3L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0", "Tür " + name)));
             Assert.Equal(12.5M, Convert.ToDecimal(Scalar("select t.PREIS from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME = :p0 and t.NAME = 'Scharnier'", "Tür " + name)));
             File.Delete(source);
@@ -159,6 +158,40 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void FotoMaskeCompressesJpgOfBothSpellings()
+        {
+            // The report's folder (FPVERZ) is rooted, so it wins over the photo folder of the settings.
+            string dir = Path.Combine(Path.GetTempPath(), "i30foto" + Ids.Next(1000000)) + "/";
+            Directory.CreateDirectory(dir);
+            foreach (var name in new[] { "foto1.jpg", "FOTO3.JPG" })
+                using (var bitmap = new Bitmap(800, 600))
+                    bitmap.Save(dir + name, ImageFormat.Jpeg);
+            int guId = NewGutachten(dir);
+            // photo compression on (252), width 200 (244), quality 50 (246)
+            Run("delete from T_EINST_INT where ID in (244, 246, 252)");
+            Run("insert into T_EINST_INT (ID, WERT) values (252, 1), (244, 200), (246, 50)");
+            try
+            {
+                object foto = InteropHost.Program.Create("Foto.FotoBearbeitung", new[] { TestDb.Name, "1" });
+                Assert.Equal(0, InteropHost.Program.Call(foto, "MaskeFotoLoad", new[] { guId.ToString() }, out _, out _));
+                foreach (var name in new[] { "foto1.jpg", "FOTO3.JPG" })
+                {
+                    using (var compressed = Image.FromFile(dir + name))
+                        Assert.Equal(200, compressed.Width);
+                    using (var original = Image.FromFile(dir + "o/" + name))
+                        Assert.Equal(800, original.Width);
+                    Assert.True(File.Exists(dir + "b/" + name), name + " has no thumbnail");
+                }
+            }
+            finally
+            {
+                Run("delete from T_EINST_INT where ID in (244, 246, 252)");
+                DeleteGutachten(guId);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void FotoUnknownGutachtenGivesMinus3()
         {
             var worker = new FotoBearbeitungWorker(TestDb.Name);
@@ -206,17 +239,27 @@ namespace BackEnd.Tests
         public void EmailIsSentBySmtp()
         {
             var server = SmtpServer(out int port);
-            var email = new CombiPlusInterop.Email();
-            email.AddRecipientFrom("sv@example.org");
-            email.AddRecipientTo("kunde@example.org;werkstatt@example.org");
-            int result = email.SendMailSmtp("127.0.0.1", port, false, "", "", "Gutachten 4711", "Anbei das Gutachten.", false, EmailClientTypes.MailSmtpClient);
+            string attachment = Path.GetTempFileName();
+            File.WriteAllText(attachment, "Gutachten 4711");
 
-            Assert.True(result == 0, email.GetErrorText(result));
+            // One object for every call, as the host calls it.
+            object email = InteropHost.Program.Create("Email", new string[0]);
+            object Call(string method, params string[] arguments) => InteropHost.Program.Call(email, method, arguments, out ParameterInfo[] _, out object[] _);
+            Call("AddRecipientFrom", "sv@example.org");
+            Call("AddRecipientTo", "kunde@example.org;werkstatt@example.org");
+            Call("AddRecipientCc", "buero@example.org");
+            Call("AddAttachment", attachment);
+            int result = (int)Call("SendMailSmtp", "127.0.0.1", port.ToString(), "false", "", "", "Gutachten 4711", "Anbei das Gutachten.", "false", "MailSmtpClient");
+
+            Assert.True(result == 0, (string)Call("GetErrorText", result.ToString()));
             Assert.True(server.Wait(10000));
+            File.Delete(attachment);
             string transcript = server.Result;
             Assert.Contains("MAIL FROM:<sv@example.org>", transcript);
             Assert.Contains("RCPT TO:<kunde@example.org>", transcript);
             Assert.Contains("RCPT TO:<werkstatt@example.org>", transcript);
+            Assert.Contains("RCPT TO:<buero@example.org>", transcript);
+            Assert.Contains(Convert.ToBase64String(Encoding.ASCII.GetBytes("Gutachten 4711")), transcript);
             Assert.Contains("Subject: Gutachten 4711", transcript);
             Assert.Contains("Anbei das Gutachten.", transcript);
         }
