@@ -125,7 +125,7 @@ namespace TXTextControl
                 Append(streamType == StreamType.PlainText ? ReadText(path) : PdfText(path), StringStreamType.PlainText, appendSettings);
                 return;
             }
-            Do("append", path, Filter(streamType), Mode(appendSettings));
+            Do("append", path.Replace('\\', Path.DirectorySeparatorChar), Filter(streamType), Mode(appendSettings));
         }
 
         public void Append(string text, StringStreamType stringStreamType, AppendSettings appendSettings)
