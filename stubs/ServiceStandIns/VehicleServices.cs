@@ -1,6 +1,6 @@
 // Helper of the vehicle service stand-ins (ClassicData, BVSK, Copart PriceFinder, WinValue, Obrilix, ...):
 // the documents those services hand back, made here from the lines of text the stand-in computed (a
-// one-page PDF, a one-paragraph-a-line DOCX, a zip), and JSON in and out.
+// one-paragraph-a-line DOCX, a zip; PDFs are Gtmotive.Pdf's), and JSON in and out.
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -13,36 +13,6 @@ namespace ServiceStandIns
 {
     public static class VehicleServices
     {
-        /// <summary>A PDF 1.4 of one A4 page showing the lines in Helvetica.</summary>
-        public static byte[] Pdf(IEnumerable<string> lines)
-        {
-            var text = new StringBuilder("BT /F1 11 Tf 50 790 Td 14 TL");
-            foreach (string line in lines)
-                text.Append(" (").Append(line.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")).Append(") '");
-            text.Append(" ET");
-            var objects = new[]
-            {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-                "<< /Length " + Latin1.GetByteCount(text.ToString()) + " >>\nstream\n" + text + "\nendstream"
-            };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(Latin1.GetByteCount(pdf.ToString()));
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
-            }
-            int xref = Latin1.GetByteCount(pdf.ToString());
-            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (int offset in offsets)
-                pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            return Latin1.GetBytes(pdf.ToString());
-        }
-
         /// <summary>A Word document (DOCX) with one paragraph a line.</summary>
         public static byte[] Docx(IEnumerable<string> lines)
         {
@@ -81,6 +51,5 @@ namespace ServiceStandIns
         /// <summary>A value (anonymous object, dictionary, array) as JSON.</summary>
         public static string ToJson(object value) => new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Serialize(value);
 
-        private static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
     }
 }
