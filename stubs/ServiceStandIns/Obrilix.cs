@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Web;
 using System.Xml.Linq;
 
 namespace ServiceStandIns
@@ -26,7 +25,8 @@ namespace ServiceStandIns
             XElement data = Data("Obrilix.xml").Root;
             if (rest == "token")
             {
-                var form = HttpUtility.ParseQueryString(exchange.Body);
+                var form = exchange.Body.Split('&').Select(pair => pair.Split(new[] { '=' }, 2))
+                    .ToDictionary(pair => pair[0], pair => Uri.UnescapeDataString(pair.Length > 1 ? pair[1] : ""));
                 XElement office = data.Elements("Buero").FirstOrDefault(b => (string)b.Attribute("username") == form["Username"]
                     && (string)b.Attribute("password") == form["Password"] && (string)b.Attribute("bueronr") == form["bueronr"]);
                 if (office == null)
