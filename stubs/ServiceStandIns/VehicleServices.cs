@@ -1,6 +1,6 @@
 // Helper of the vehicle service stand-ins (ClassicData, BVSK, Copart PriceFinder, WinValue, Obrilix, ...):
 // the documents those services hand back, made here from the lines of text the stand-in computed (a
-// one-paragraph-a-line DOCX, a zip; PDFs are Gtmotive.Pdf's), and JSON in and out.
+// one-paragraph-a-line DOCX, a zip; PDFs are Gtmotive.Pdf's), and JSON in and out as dictionaries (over Json.cs).
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
