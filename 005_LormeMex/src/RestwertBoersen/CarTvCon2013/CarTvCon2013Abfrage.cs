@@ -152,7 +152,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                 // Strips the default namespace so the response deserializes into
                 // SalvageExchangeResponse. Without this, XmlTransformation would not match the
                 // elements.
-                xml = xml.Replace("xmlns=\"www.combi-connect.net\"", string.Empty);
+                xml = xml.Replace("xmlns=\"www.salvage-portal.example\"", string.Empty);
 
                 response = XmlTransformation.TransformationToObject<SalvageExchangeResponse>(xml);
                 if (response == null)

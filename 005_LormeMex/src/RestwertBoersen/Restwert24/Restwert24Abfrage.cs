@@ -134,7 +134,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
                 // namespace is removed, and the hyphenated exchange name is rewritten to
                 // "Restwert24", the spelling the SalvageExchange enum value uses. Without these
                 // two replacements the conversion below can fail or return null.
-                salvageExchangeValue = salvageExchangeValue.Replace("xmlns=\"www.combi-connect.net\"", string.Empty);
+                salvageExchangeValue = salvageExchangeValue.Replace("xmlns=\"www.salvage-portal.example\"", string.Empty);
                 salvageExchangeValue = salvageExchangeValue.Replace("<SalvageExchange>Restwert-24</SalvageExchange>", "<SalvageExchange>Restwert24</SalvageExchange>");
 
                 salvageExchangeResponse = CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToObject<SalvageExchangeResponse>(salvageExchangeValue);
