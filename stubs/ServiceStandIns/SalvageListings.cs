@@ -1,0 +1,103 @@
+// Shared part of the salvage exchange stand-ins (car.tv Con2013, the central salvage exchange, CrashCar24,
+// ecx, RW4.0, Restwert-24): the listings posted in this run, kept under the number that the exchange
+// gives out, and what the exchange adds of its own from its data file data/<Exchange>.xml: the known
+// logins (<Login Name Key>) and, per make of the listed vehicle (<Fahrzeug Hersteller Pdf [PdfRegional]>),
+// the bids (<Gebot Bieter Preis Tage ...>) and the bid sheet PDF.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace ServiceStandIns
+{
+    /// <summary>One posted listing.</summary>
+    public class Listing
+    {
+        public string Number { get; set; }
+        public string Login { get; set; }
+        public string Make { get; set; }
+        public DateTime Posted { get; set; }
+        public bool Cancelled { get; set; }
+    }
+
+    /// <summary>The listings of one exchange and its data file.</summary>
+    public class SalvageListings
+    {
+        private readonly string _exchange;
+        private readonly string _prefix;
+        private readonly Dictionary<string, Listing> _listings = new Dictionary<string, Listing>();
+        private int _last;
+
+        public SalvageListings(string exchange, string prefix)
+        {
+            _exchange = exchange;
+            _prefix = prefix;
+        }
+
+        /// <summary>
+        /// data/ beside the assembly's own file: Service.DataFolder names the shadow copy that the test runner
+        /// loads, which has no data/.
+        /// </summary>
+        public static string DataFolder => Path.Combine(Path.GetDirectoryName(new Uri(typeof(Service).Assembly.CodeBase).LocalPath), "data");
+
+        private XElement Data => XDocument.Load(Path.Combine(DataFolder, _exchange + ".xml")).Root;
+
+        /// <summary>Whether the data file knows this login with this key (null for a login without a key).</summary>
+        public bool Known(string login, string key) =>
+            Data.Elements("Login").Any(l => (string)l.Attribute("Name") == login && (string)l.Attribute("Key") == key);
+
+        /// <summary>Keeps a new listing of the login for a vehicle of this make; gives it the next number.</summary>
+        public Listing Add(string login, string make)
+        {
+            lock (_listings)
+            {
+                var listing = new Listing { Number = _prefix + (++_last + 1000), Login = login, Make = make ?? "", Posted = DateTime.Now };
+                _listings.Add(listing.Number, listing);
+                return listing;
+            }
+        }
+
+        /// <summary>The running listing of this number that the login posted, else null.</summary>
+        public Listing Find(string number, string login)
+        {
+            lock (_listings)
+                return _listings.TryGetValue(number ?? "", out Listing listing) && listing.Login == login && !listing.Cancelled ? listing : null;
+        }
+
+        /// <summary>Ends a listing; false if there is no such running listing of the login.</summary>
+        public bool Cancel(string number, string login)
+        {
+            lock (_listings)
+            {
+                Listing listing = Find(number, login);
+                if (listing != null)
+                    listing.Cancelled = true;
+                return listing != null;
+            }
+        }
+
+        private XElement Vehicle(Listing listing) =>
+            Data.Elements("Fahrzeug").FirstOrDefault(f => string.Equals((string)f.Attribute("Hersteller"), listing.Make, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>The bids of the data file for the listing's make (none for a make it does not name).</summary>
+        public IEnumerable<XElement> Bids(Listing listing) => Vehicle(listing)?.Elements("Gebot") ?? Enumerable.Empty<XElement>();
+
+        /// <summary>The bid sheet (attribute Pdf or PdfRegional) of the listing's make as base64, else null.</summary>
+        public string Pdf(Listing listing, string attribute = "Pdf")
+        {
+            string file = (string)Vehicle(listing)?.Attribute(attribute);
+            return file == null ? null : Convert.ToBase64String(File.ReadAllBytes(Path.Combine(DataFolder, file)));
+        }
+
+        /// <summary>Until when a bid binds: the listing's day plus the bid's attribute Tage (days).</summary>
+        public static DateTime BindingDate(Listing listing, XElement bid) => listing.Posted.Date.AddDays((int?)bid.Attribute("Tage") ?? 14);
+    }
+
+    /// <summary>Reading the requests: the first descendant of a local name, whatever its namespace.</summary>
+    public static class XmlRead
+    {
+        public static string Text(this XElement element, string localName) =>
+            element?.Descendants().FirstOrDefault(e => e.Name.LocalName == localName)?.Value;
+    }
+}

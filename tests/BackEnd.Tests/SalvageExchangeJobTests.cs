@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml;
+using CombiPlusExternalServices.SalvageExchangeSvc;
+using Xunit;
+using static BackEnd.Tests.TestDb;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The salvage exchange jobs of 010 (RestwertBoersen.*) as the example host calls them, against the stand-ins
+    /// (stubs/ServiceStandIns, settings.sql: branch 27 with its exchange logins): a report of branch 27 with a
+    /// Volkswagen (the make the stand-ins' data files hold bids for) is posted, its bids are fetched.
+    /// The PDF folder (setting 106) points at a folder of the run.
+    /// </summary>
+    public class SalvageExchangeJobTests : IDisposable
+    {
+        private static readonly Random Ids = new Random();
+        private readonly int _id = 1270000000 + Ids.Next(10000000);
+        private readonly string _pdfFolder = Path.Combine(Path.GetTempPath(), "salvage-" + Guid.NewGuid().ToString("N")) + "/";
+        private readonly object _pdfSetting;
+
+        public SalvageExchangeJobTests()
+        {
+            StandIns.Start();
+            _pdfSetting = Scalar("select WERT from T_EINST_STR where ID = 106");
+            Run("delete from T_EINST_STR where ID = 106");
+            Run("insert into T_EINST_STR (ID, BEZEICHNUNG, WERT) values (106, 'Verzeichnis_Pdfs', :p0)", _pdfFolder);
+            Directory.CreateDirectory(_pdfFolder + "G" + _id);
+            using (var engine = Connect())
+            {
+                Sql(engine, "insert into T_GU_GD (ID, GNR, FILIALE_ID) values (:p0, :p1, 27)", _id, "G" + _id);
+                Sql(engine, "insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", _id, "G" + _id + "\\");
+                Sql(engine, "insert into T_GU_FZ (ID, GKZ, FFABRIKAT, FTYP, FNR) values (:p0, 0, 'Volkswagen', 'Golf', 'WVWZZZ1KZAW000001')", _id);
+                Sql(engine, "insert into T_GU_ERGEBNIS (ID, MWSTPROZ) values (:p0, 19)", _id);
+                Sql(engine, "insert into T_GU_RW_OPTIONEN (GU_ID, EINSTELLFRIST, PLZ, LKZ, LAUFLEISTUNG) values (:p0, :p1, '10115', 'D', 0)", _id, DateTime.Now.AddDays(7));
+            }
+        }
+
+        public void Dispose()
+        {
+            using (var engine = Connect())
+            {
+                foreach (string table in new[] { "T_GU_HIS", "T_GU_RW_GEB", "T_GU_RW", "T_GU_RESTWERT_CHRONIK_LT", "T_GU_RESTWERT_CHRONIK", "T_GU_DOKUMENTE", "T_GU_RW_OPTIONEN" })
+                    Sql(engine, "delete from " + table + " where GU_ID = :p0", _id);
+                foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
+                    Sql(engine, "delete from " + table + " where ID = :p0", _id);
+                Sql(engine, "delete from T_EINST_STR where ID = 106");
+                if (_pdfSetting != null && _pdfSetting != DBNull.Value)
+                    Sql(engine, "insert into T_EINST_STR (ID, BEZEICHNUNG, WERT) values (106, 'Verzeichnis_Pdfs', :p0)", _pdfSetting);
+            }
+            Directory.Delete(_pdfFolder, true);
+        }
+
+        /// <summary>Creates the interop class as the host does and calls the job; asserts its result and gives it.</summary>
+        private object Job(string className, string method, object expected, params object[] arguments)
+        {
+            object job = InteropHost.Program.Create("RestwertBoersen." + className, new[] { TestDb.Name, "1" });
+            object result = InteropHost.Program.Call(job, method, Array.ConvertAll(arguments, a => a.ToString()), out ParameterInfo[] _, out object[] _);
+            if (expected != null)
+                Assert.True(expected.Equals(result), method + ": " + result + " " + job.GetType().GetProperty("ErrorText").GetValue(job));
+            return result;
+        }
+
+        private string Listing(string gkz) => (string)Scalar("select BOERSEID from T_GU_RW where GU_ID = :p0 and GKZ = :p1", _id, gkz);
+
+        private string Status(string gkz) => (string)Scalar("select STATUS from T_GU_RW where GU_ID = :p0 and GKZ = :p1", _id, gkz);
+
+        private int Count(string sql) => Convert.ToInt32(Scalar(sql, _id));
+
+        [Fact]
+        public void CarTvPostsFetchesMarkedBidsWithTheirSheetAndCancels()
+        {
+            Job("CarTv", "StartDirekteinstellung", 0, _id, false);
+            string listing = Listing("car.tv");
+            Assert.Equal(1, Count("select count(*) from T_GU_RESTWERT_CHRONIK where GU_ID = :p0"));
+
+            Job("CarTv", "StartGeboteAbholen", 0, _id, listing, false);
+            Assert.Equal(3, Count("select GEBOTE from T_GU_RW where GU_ID = :p0"));
+            Assert.True(File.Exists(_pdfFolder + "G" + _id + "/CarTV.pdf"));
+            Assert.Equal("CarTV.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'car.tv'", _id));
+
+            Job("Gebote", "GeboteMarkieren", true, _id, true, false);
+            Assert.Equal(4380m, Convert.ToDecimal(Scalar("select GEBOTWERT from T_GU_RW_GEB where GU_ID = :p0 and SELEKT = '1'", _id)));
+
+            Job("CarTv", "StartStorno", 0, _id, listing, false);
+            Assert.Equal("storniert", Status("car.tv"));
+            Assert.Equal(-1, Job("CarTv", "StartGeboteAbholen", null, _id, listing, false));
+        }
+
+        [Fact]
+        public void CarTvPostsThroughTheCentralExchangeAndFetchesBidsThere()
+        {
+            Run("update T_EINST_INT set WERT = 1 where ID = 443");
+            try
+            {
+                // The host sends the job's XML through the central exchange and hands its answer back.
+                string xml = (string)Job("CarTv", "CreateXmlZentraleSammelEinstellung", null, _id);
+                var client = new SalvageExchangeServiceClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:8090/salvage/SalvageExchangeService.svc"));
+                SalvageExchangeResponse answer = client.ImportVehicle(new SalvageExchangeImportRequest
+                {
+                    SalvageExchangeCredentialsList = new[] { new SalvageExchangeCredentials { SalvageExchange = SalvageExchange.CarTvConnect2013, Username = "27001", Key = "cartv-27-key" } },
+                    RequestXmls = new[] { new SalvageExchangeXml { SalvageExchange = SalvageExchange.CarTvConnect2013, Xml = xml } },
+                    Username = "P2700",
+                    Password = "zentral-27-pw"
+                })[0];
+                var text = new StringWriter();
+                using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                    new DataContractSerializer(typeof(SalvageExchangeResponse)).WriteObject(writer, answer);
+                Job("CarTv", "AntwortZentraleSammelEinstellung", 0, _id, text, 7, false);
+                Assert.Equal(7, Count("select USERREQUESTREFERENCE from T_GU_RW where GU_ID = :p0"));
+
+                Job("CarTv", "StartGeboteAbholen", 0, _id, Listing("car.tv"), false);
+                Assert.Equal(3, Count("select count(*) from T_GU_RW_GEB where GU_ID = :p0"));
+            }
+            finally
+            {
+                Run("update T_EINST_INT set WERT = 0 where ID = 443");
+            }
+        }
+    }
+}
