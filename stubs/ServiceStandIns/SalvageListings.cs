@@ -19,6 +19,9 @@ namespace ServiceStandIns
         public string Make { get; set; }
         public DateTime Posted { get; set; }
         public bool Cancelled { get; set; }
+
+        /// <summary>Posted but not yet shown to the bidders (CrashCar24's NotPublishNow): no bids until released.</summary>
+        public bool Hidden { get; set; }
     }
 
     /// <summary>The listings of one exchange and its data file.</summary>

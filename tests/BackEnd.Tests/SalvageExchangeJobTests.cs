@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Windows.Forms;
 using System.Xml;
 using CombiPlusExternalServices.SalvageExchangeSvc;
 using Xunit;
@@ -65,6 +66,25 @@ namespace BackEnd.Tests
             return result;
         }
 
+        /// <summary>A job that always ends with a message box: the box is closed as soon as it opens.</summary>
+        private void JobWithMessageBox(string className, string method, object expected, params object[] arguments)
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (!open.InvokeRequired)
+                        {
+                            open.Close();
+                            return;
+                        }
+                };
+                timer.Start();
+                Job(className, method, expected, arguments);
+            }
+        }
+
         private string Listing(string gkz) => (string)Scalar("select BOERSEID from T_GU_RW where GU_ID = :p0 and GKZ = :p1", _id, gkz);
 
         private string Status(string gkz) => (string)Scalar("select STATUS from T_GU_RW where GU_ID = :p0 and GKZ = :p1", _id, gkz);
@@ -120,6 +140,20 @@ namespace BackEnd.Tests
             {
                 Run("update T_EINST_INT set WERT = 0 where ID = 443");
             }
+        }
+
+        [Fact]
+        public void CrashCar24PostsAHiddenAdReleasesItsBidsExportsThemAndEnds()
+        {
+            JobWithMessageBox("CrashCar24", "Debug_StartImport", 0, _id);
+            string listing = Listing("crashcar24");
+
+            Job("CrashCar24", "StartExport", 0, _id, listing, false);
+            Assert.Equal(2, Count("select GEBOTE from T_GU_RW where GU_ID = :p0"));
+            Assert.Equal(2, Count("select count(*) from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ like 'crashcar24%'"));
+
+            JobWithMessageBox("CrashCar24", "StartStorno", 0, _id, listing);
+            Assert.Equal("storniert", Status("crashcar24"));
         }
     }
 }
