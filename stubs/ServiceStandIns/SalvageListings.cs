@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Xml.Linq;
 
 namespace ServiceStandIns
@@ -50,6 +51,16 @@ namespace ServiceStandIns
         public bool Known(string login, string key) =>
             Data.Elements("Login").Any(l => (string)l.Attribute("Name") == login && (string)l.Attribute("Key") == key);
 
+        /// <summary>The user of the request's Basic authorization if the data file knows it with that password, else null.</summary>
+        public string BasicLogin(Exchange exchange)
+        {
+            string header = exchange.Headers["Authorization"] ?? "";
+            if (!header.StartsWith("Basic "))
+                return null;
+            string[] login = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(new[] { ':' }, 2);
+            return login.Length == 2 && Known(login[0], login[1]) ? login[0] : null;
+        }
+
         /// <summary>Keeps a new listing of the login for a vehicle of this make; gives it the next number.</summary>
         public Listing Add(string login, string make)
         {
@@ -92,6 +103,23 @@ namespace ServiceStandIns
             string file = (string)Vehicle(listing)?.Attribute(attribute);
             return file == null ? null : Convert.ToBase64String(File.ReadAllBytes(Path.Combine(DataFolder, file)));
         }
+
+        /// <summary>
+        /// The listing's bids with its bid sheet in the common exchange format (ecx, RW4.0, Restwert-24):
+        /// Angebote with ListeGebote of Gebot, each with its bidder's Adresse.
+        /// </summary>
+        public XElement Angebote(Listing listing, XNamespace ns) => new XElement(ns + "Angebote",
+            new XElement(ns + "Auftragsnummer", listing.Number),
+            new XElement(ns + "Auswertungsdatum", DateTime.Now),
+            new XElement(ns + "Base64", Pdf(listing)),
+            new XElement(ns + "ListeGebote", Bids(listing).Select(b => new XElement(ns + "Gebot",
+                new XElement(ns + "Bietername", (string)b.Attribute("Bieter")),
+                new XElement(ns + "Adresse", new[] { "Vorname", "Strasse", "Land", "Plz", "Ort", "Telefon", "EMail" }
+                    .Select(name => new XElement(ns + name, (string)b.Attribute(name))).Prepend(new XElement(ns + "Nachname", (string)b.Attribute("Bieter")))),
+                new XElement(ns + "Bemerkung", (string)b.Attribute("Bemerkung")),
+                new XElement(ns + "GebotsBindungsdatum", BindingDate(listing, b)),
+                new XElement(ns + "GebotsDatum", listing.Posted),
+                new XElement(ns + "Preis", (decimal)b.Attribute("Preis"))))));
 
         /// <summary>Until when a bid binds: the listing's day plus the bid's attribute Tage (days).</summary>
         public static DateTime BindingDate(Listing listing, XElement bid) => listing.Posted.Date.AddDays((int?)bid.Attribute("Tage") ?? 14);

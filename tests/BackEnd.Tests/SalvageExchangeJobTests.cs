@@ -14,7 +14,8 @@ namespace BackEnd.Tests
     /// <summary>
     /// The salvage exchange jobs of 010 (RestwertBoersen.*) as the example host calls them, against the stand-ins
     /// (stubs/ServiceStandIns, settings.sql: branch 27 with its exchange logins): a report of branch 27 with a
-    /// Volkswagen (the make the stand-ins' data files hold bids for) is posted, its bids are fetched.
+    /// Volkswagen (the make the stand-ins' data files hold bids for) and an insurer whose number goes to the
+    /// exchanges is posted, its bids are fetched.
     /// The PDF folder (setting 106) points at a folder of the run.
     /// </summary>
     public class SalvageExchangeJobTests : IDisposable
@@ -33,9 +34,11 @@ namespace BackEnd.Tests
             Directory.CreateDirectory(_pdfFolder + "G" + _id);
             using (var engine = Connect())
             {
-                Sql(engine, "insert into T_GU_GD (ID, GNR, FILIALE_ID) values (:p0, :p1, 27)", _id, "G" + _id);
+                Sql(engine, "insert into T_VUNR (ID, NAME, RW_VUNR) values (:p0, '5312', 1)", _id);
+                Sql(engine, "insert into T_GU_GD (ID, GNR, FILIALE_ID, VUNR_ID) values (:p0, :p1, 27, :p0)", _id, "G" + _id);
+                Sql(engine, "insert into T_GU_ADR (GU_ID, ADR_ID, GUTAADR) values (:p0, 3, 1)", _id);
                 Sql(engine, "insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", _id, "G" + _id + "\\");
-                Sql(engine, "insert into T_GU_FZ (ID, GKZ, FFABRIKAT, FTYP, FNR) values (:p0, 0, 'Volkswagen', 'Golf', 'WVWZZZ1KZAW000001')", _id);
+                Sql(engine, "insert into T_GU_FZ (ID, GKZ, FFABRIKAT, FTYP, FNR, AZUSTAND) values (:p0, 0, 'Volkswagen', 'Golf', 'WVWZZZ1KZAW000001', 'gut')", _id);
                 Sql(engine, "insert into T_GU_ERGEBNIS (ID, MWSTPROZ) values (:p0, 19)", _id);
                 Sql(engine, "insert into T_GU_RW_OPTIONEN (GU_ID, EINSTELLFRIST, PLZ, LKZ, LAUFLEISTUNG) values (:p0, :p1, '10115', 'D', 0)", _id, DateTime.Now.AddDays(7));
             }
@@ -45,9 +48,9 @@ namespace BackEnd.Tests
         {
             using (var engine = Connect())
             {
-                foreach (string table in new[] { "T_GU_HIS", "T_GU_RW_GEB", "T_GU_RW", "T_GU_RESTWERT_CHRONIK_LT", "T_GU_RESTWERT_CHRONIK", "T_GU_DOKUMENTE", "T_GU_RW_OPTIONEN" })
+                foreach (string table in new[] { "T_GU_HIS", "T_GU_ADR", "T_GU_RW_GEB", "T_GU_RW", "T_GU_RESTWERT_CHRONIK_LT", "T_GU_RESTWERT_CHRONIK", "T_GU_DOKUMENTE", "T_GU_RW_OPTIONEN" })
                     Sql(engine, "delete from " + table + " where GU_ID = :p0", _id);
-                foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD" })
+                foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD", "T_VUNR" })
                     Sql(engine, "delete from " + table + " where ID = :p0", _id);
                 Sql(engine, "delete from T_EINST_STR where ID = 106");
                 if (_pdfSetting != null && _pdfSetting != DBNull.Value)
@@ -154,6 +157,36 @@ namespace BackEnd.Tests
 
             JobWithMessageBox("CrashCar24", "StartStorno", 0, _id, listing);
             Assert.Equal("storniert", Status("crashcar24"));
+        }
+
+        [Fact]
+        public void EcxPostsFetchesBidsWithTheirSheetAndCancels()
+        {
+            Job("Ecx", "StartEinstellung", 0, _id, false);
+            string listing = Listing("ecx");
+
+            Job("Ecx", "StartGeboteAbholen", 0, _id, listing, false);
+            Assert.Equal(4475m, Convert.ToDecimal(Scalar("select max(GEBOTWERT) from T_GU_RW_GEB where GU_ID = :p0 and GKZ = 'ecx'", _id)));
+            Assert.Equal("ecx.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'ecx'", _id));
+
+            Job("Ecx", "StartStorno", 0, _id, listing, false);
+            Assert.Equal("storniert", Status("ecx"));
+        }
+
+        [Fact]
+        public void Rw40PostsWithTheOtherExchangesBidsFetchesItsOwnAndCancels()
+        {
+            Run("insert into T_GU_RW_GEB (GU_ID, GKZ, LOCALID, BOERSEID, GEBOTID, GEBOTWERT) values (:p0, 'car.tv', 'CT9', 'CT9', '1', 3800)", _id);
+            Job("Rw40", "StartEinstellung", 0, _id, false);
+            string listing = Listing("RW4.0");
+            Assert.Equal(0, Count("select OPTIONAL_RW40 from T_GU_RW_OPTIONEN where GU_ID = :p0"));
+
+            Job("Rw40", "StartGeboteAbholen", 0, _id, listing, false);
+            Assert.Equal(4610m, Convert.ToDecimal(Scalar("select GEBOTWERT from T_GU_RW_GEB where GU_ID = :p0 and GKZ = 'RW4.0'", _id)));
+            Assert.Equal("rw40.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'RW4.0'", _id));
+
+            Job("Rw40", "StartStorno", 0, _id, listing, false);
+            Assert.Equal("storniert", Status("RW4.0"));
         }
     }
 }
