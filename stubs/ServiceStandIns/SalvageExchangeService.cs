@@ -53,6 +53,17 @@ namespace ServiceStandIns
                 return answer == null ? Response("ServiceError", "car.tv: Auftrag unbekannt.") : Response("Success", answer.ToString(SaveOptions.DisableFormatting));
             }
 
+            if (boerse == "Restwert-24")
+            {
+                if (!Restwert24.Listings.Known(user, (string)login.Element(Ns + "Password")))
+                    return Response("ServiceError", "{\"Message\":\"Restwert-24: Anmeldung fehlgeschlagen\"}");
+                XElement request = XElement.Parse(xml);
+                var answer = operation == "ImportVehicle" ? Restwert24.Put(user, request)
+                    : operation == "Cancellation" ? Restwert24.Storno(user, request.Text("Auftragsnummer"))
+                    : Restwert24.Angebote(user, request.Text("Auftragsnummer"));
+                return Response(answer.Status == 200 ? "Success" : "ServiceError", answer.Text);
+            }
+
             return Response("NotSupported", "Börse " + boerse + " wird nicht unterstützt.");
         }
     }

@@ -125,10 +125,29 @@ namespace ServiceStandIns
         public static DateTime BindingDate(Listing listing, XElement bid) => listing.Posted.Date.AddDays((int?)bid.Attribute("Tage") ?? 14);
     }
 
-    /// <summary>Reading the requests: the first descendant of a local name, whatever its namespace.</summary>
+    /// <summary>Reading the requests.</summary>
     public static class XmlRead
     {
+        /// <summary>The first descendant of a local name, whatever its namespace.</summary>
         public static string Text(this XElement element, string localName) =>
             element?.Descendants().FirstOrDefault(e => e.Name.LocalName == localName)?.Value;
+
+        /// <summary>A value of a form body (application/x-www-form-urlencoded).</summary>
+        public static string Form(this Exchange exchange, string name) => exchange.Body.Split('&').Select(p => p.Split(new[] { '=' }, 2))
+            .Where(p => p.Length == 2 && p[0] == name).Select(p => Uri.UnescapeDataString(p[1].Replace('+', ' '))).FirstOrDefault();
+
+        /// <summary>The content of a part of a multipart/form-data body (lines may end in CRLF or LF), else null.</summary>
+        public static string Part(this Exchange exchange, string name)
+        {
+            string boundary = "--" + exchange.ContentType.Split(new[] { "boundary=" }, StringSplitOptions.None).Last().Trim('"');
+            foreach (string part in exchange.Body.Split(new[] { boundary }, StringSplitOptions.None))
+            {
+                int crlf = part.IndexOf("\r\n\r\n", StringComparison.Ordinal), lf = part.IndexOf("\n\n", StringComparison.Ordinal);
+                int start = crlf >= 0 && (lf < 0 || crlf < lf) ? crlf + 4 : lf + 2;
+                if (part.Contains("name=\"" + name + "\"") && start >= 2)
+                    return part.Substring(start).TrimEnd('\r', '\n').TrimStart('\uFEFF');
+            }
+            return null;
+        }
     }
 }

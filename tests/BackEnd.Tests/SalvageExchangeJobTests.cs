@@ -188,5 +188,19 @@ namespace BackEnd.Tests
             Job("Rw40", "StartStorno", 0, _id, listing, false);
             Assert.Equal("storniert", Status("RW4.0"));
         }
+
+        [Fact]
+        public void Restwert24UploadsFetchesBidsWithTheirSheetAndCancels()
+        {
+            Job("Restwert24", "StartAuftragEinstellen", 0, _id, false);
+            string listing = Listing("Restwert-24");
+
+            Job("Restwert24", "StartExport", 0, _id, listing, false);
+            Assert.Equal(2, Count("select GEBOTE from T_GU_RW where GU_ID = :p0"));
+            Assert.Equal("restwert24.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'Restwert-24'", _id));
+
+            Job("Restwert24", "StartStorno", 0, _id, listing, false);
+            Assert.Equal("storniert", Status("Restwert-24"));
+        }
     }
 }
