@@ -2150,7 +2150,7 @@ create table t_gu_rw_vermarktung_transfer (
   rw_id integer not null,
   statuscode integer,
   transferdatum timestamp,
-  primary key (gu_id, rw_id)
+  primary key (gu_id, rw_id, transferdatum)
 );
 
 create table t_gu_stdsatz (
