@@ -23,19 +23,25 @@ insert into t_einst_str (id, bezeichnung, wert) values (563, 'Pfad_Internetbrows
 
 -- Salvage exchanges
 -- Branch 27 with its exchange logins in T_RW_EINSTELL: 2701 car.tv (customer number, key), 2702 CrashCar24
--- (e-mail, password), 2703 ecx (API key), 2704 RW4.0 and 2705 Restwert-24 (user, password). The central
+-- (e-mail, password), 2703 ecx (API key), 2704 RW4.0 and 2705 Restwert-24 (user, password); the marketing
+-- logins 2706 Copart (RW_ID 10: customer and client id, secret, appraiser id) and 2707 Claiton (RW_ID 6:
+-- customer number, API key); branch 27's telephone makes it the marketers' contact. The central
 -- salvage exchange (STR 473 + SalvageExchangeService.svc; INT 443 = 0: car.tv and Restwert-24 direct, 1:
 -- through it) with the partner login of T_SNETZ 2702 (the partner's row without a branch number), the
--- exchanges' URLs (ecx STR 1461, RW4.0 STR 1471/1472, Restwert-24 STR 1401 with INT 534 on), log files
+-- exchanges' URLs (ecx STR 1461, RW4.0 STR 1471/1472, Restwert-24 STR 1401 with INT 534 on, Copart STR
+-- 1411/1412, Claiton STR 478), log files
 -- kept 30 days (INT 430).
 delete from t_filiale where id = 27;
-insert into t_filiale (id, name, cartv_id, crashcar_id, ecx_id, rw40_id, restwert24_id, snetz_id) values (27, 'Filiale Restwertbörsen', 2701, 2702, 2703, 2704, 2705, 2701);
-delete from t_rw_einstell where id in (2701, 2702, 2703, 2704, 2705);
+insert into t_filiale (id, name, name1, telefon, cartv_id, crashcar_id, ecx_id, rw40_id, restwert24_id, snetz_id)
+  values (27, 'Filiale Restwertbörsen', 'Sachverständigenbüro Filiale 27', '030 2727', 2701, 2702, 2703, 2704, 2705, 2701);
+delete from t_rw_einstell where id in (2701, 2702, 2703, 2704, 2705, 2706, 2707);
 insert into t_rw_einstell (id, rw_id, name, user_n, pw) values (2701, 2, 'car.tv', '27001', 'cartv-27-key');
 insert into t_rw_einstell (id, rw_id, name, user_n, pw) values (2702, 7, 'CrashCar24', 'filiale27@crashcar24.example', 'crash-27-pw');
 insert into t_rw_einstell (id, rw_id, name, user_n, pw) values (2703, 11, 'ecx', null, 'ecx-27-api-key');
 insert into t_rw_einstell (id, rw_id, name, user_n, pw) values (2704, 12, 'RW4.0', 'rw40-filiale27', 'rw40-27-pw');
 insert into t_rw_einstell (id, rw_id, name, user_n, pw) values (2705, 9, 'Restwert-24', 'r24-filiale27', 'r24-27-pw');
+insert into t_rw_einstell (id, rw_id, name, user_n, pw, pw2) values (2706, 10, 'Copart', 'copart-kunde-27', 'copart-27-secret', 'gutachter-27');
+insert into t_rw_einstell (id, rw_id, name, user_n, pw) values (2707, 6, 'Claiton', 'claiton-kunde-27', 'claiton-27-api-key');
 delete from t_snetz where id in (2701, 2702);
 insert into t_snetz (id, name, partnernr, filialnr, pw) values (2701, 'Restwertbörsen Filiale 27', 'P2700', '27', null);
 insert into t_snetz (id, name, partnernr, filialnr, pw) values (2702, 'Restwertbörsen Partner', 'P2700', null, 'zentral-27-pw');
@@ -43,9 +49,12 @@ delete from t_einst_int where id in (430, 443, 534);
 insert into t_einst_int (id, bezeichnung, wert) values (430, 'RWB_XML_Logdatein_nach_n_Tage_loeschen', 30);
 insert into t_einst_int (id, bezeichnung, wert) values (443, 'RWB_zentral', 0);
 insert into t_einst_int (id, bezeichnung, wert) values (534, 'RWB_Restwert24_Aktiv', 1);
-delete from t_einst_str where id in (473, 1401, 1461, 1471, 1472);
+delete from t_einst_str where id in (473, 478, 1401, 1411, 1412, 1461, 1471, 1472);
 insert into t_einst_str (id, bezeichnung, wert) values (473, 'RWB_URL_Zentral', 'http://127.0.0.1:8090/salvage/');
+insert into t_einst_str (id, bezeichnung, wert) values (478, 'RWB_URL_Claiton', 'http://127.0.0.1:8090/claiton/auftrag/{api_key}');
 insert into t_einst_str (id, bezeichnung, wert) values (1401, 'RWB_URL_Restwert24', 'http://127.0.0.1:8090/restwert24/');
+insert into t_einst_str (id, bezeichnung, wert) values (1411, 'RWB_URL_Copart_Authentifizierung', 'http://127.0.0.1:8090/copart/oauth/token');
+insert into t_einst_str (id, bezeichnung, wert) values (1412, 'RWB_URL_Copart_Datenuebertragung', 'http://127.0.0.1:8090/copart/api/');
 insert into t_einst_str (id, bezeichnung, wert) values (1461, 'RWB_URL_ECX', 'http://127.0.0.1:8090/ecx/');
 insert into t_einst_str (id, bezeichnung, wert) values (1471, 'RWB_URL_RW40', 'http://127.0.0.1:8090/rw40/Restwertboerse');
 insert into t_einst_str (id, bezeichnung, wert) values (1472, 'RWB_Namespace_RW40', 'http://rw40.example/restwertboerse');

@@ -14,8 +14,8 @@ namespace BackEnd.Tests
     /// <summary>
     /// The salvage exchange jobs of 010 (RestwertBoersen.*) as the example host calls them, against the stand-ins
     /// (stubs/ServiceStandIns, settings.sql: branch 27 with its exchange logins): a report of branch 27 with a
-    /// Volkswagen (the make the stand-ins' data files hold bids for) and an insurer whose number goes to the
-    /// exchanges is posted, its bids are fetched.
+    /// Volkswagen (the make the stand-ins' data files hold bids for), an insurer whose number goes to the
+    /// exchanges and the addresses the marketers require is posted, its bids are fetched.
     /// The PDF folder (setting 106) points at a folder of the run.
     /// </summary>
     public class SalvageExchangeJobTests : IDisposable
@@ -35,9 +35,13 @@ namespace BackEnd.Tests
             using (var engine = Connect())
             {
                 Sql(engine, "insert into T_VUNR (ID, NAME, RW_VUNR) values (:p0, '5312', 1)", _id);
-                Sql(engine, "insert into T_GU_GD (ID, GNR, FILIALE_ID, VUNR_ID) values (:p0, :p1, 27, :p0)", _id, "G" + _id);
+                Sql(engine, "insert into T_SCART (ID, KURZ, NAME) values (:p0, 'k', 'Kasko')", _id);
+                Sql(engine, "insert into T_GU_GD (ID, GNR, FILIALE_ID, VUNR_ID, SCART_ID) values (:p0, :p1, 27, :p0, :p0)", _id, "G" + _id);
+                Sql(engine, "insert into T_GU_GD2 (ID, FPVERZ, SCHADNR) values (:p0, :p1, :p2)", _id, "G" + _id + "\\", "S" + _id);
                 Sql(engine, "insert into T_GU_ADR (GU_ID, ADR_ID, GUTAADR) values (:p0, 3, 1)", _id);
-                Sql(engine, "insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", _id, "G" + _id + "\\");
+                Sql(engine, "insert into T_GU_ADR (GU_ID, ADR_ID, NAME1, TELEFON, ART) values (:p0, 1, 'Erika Muster', '030 111', 'Person')", _id);
+                Sql(engine, "insert into T_GU_ADR (GU_ID, ADR_ID, NAME1, TELEFON, ART) values (:p0, 9, 'Erika Muster', '030 111', 'Person')", _id);
+                Sql(engine, "insert into T_GU_ADR (GU_ID, ADR_ID, NAME1, STRASSE, PLZ, ORT, TELEFON) values (:p0, 6, 'Autohaus', 'Hofweg 1', '10115', 'Berlin', '030 222')", _id);
                 Sql(engine, "insert into T_GU_FZ (ID, GKZ, FFABRIKAT, FTYP, FNR, AZUSTAND) values (:p0, 0, 'Volkswagen', 'Golf', 'WVWZZZ1KZAW000001', 'gut')", _id);
                 Sql(engine, "insert into T_GU_ERGEBNIS (ID, MWSTPROZ) values (:p0, 19)", _id);
                 Sql(engine, "insert into T_GU_RW_OPTIONEN (GU_ID, EINSTELLFRIST, PLZ, LKZ, LAUFLEISTUNG) values (:p0, :p1, '10115', 'D', 0)", _id, DateTime.Now.AddDays(7));
@@ -48,9 +52,10 @@ namespace BackEnd.Tests
         {
             using (var engine = Connect())
             {
-                foreach (string table in new[] { "T_GU_HIS", "T_GU_ADR", "T_GU_RW_GEB", "T_GU_RW", "T_GU_RESTWERT_CHRONIK_LT", "T_GU_RESTWERT_CHRONIK", "T_GU_DOKUMENTE", "T_GU_RW_OPTIONEN" })
+                foreach (string table in new[] { "T_GU_HIS", "T_GU_ADR", "T_GU_RW_GEB", "T_GU_RW", "T_GU_RESTWERT_CHRONIK_LT", "T_GU_RESTWERT_CHRONIK", "T_GU_DOKUMENTE",
+                    "T_GU_RW_OPTIONEN", "T_GU_RW_VERMARKTUNG_TRANSFER", "T_GU_RW_VERMARKTUNG_CHRONIK_LT", "T_GU_RW_VERMARKTUNG_CHRONIK" })
                     Sql(engine, "delete from " + table + " where GU_ID = :p0", _id);
-                foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD", "T_VUNR" })
+                foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD", "T_VUNR", "T_SCART" })
                     Sql(engine, "delete from " + table + " where ID = :p0", _id);
                 Sql(engine, "delete from T_EINST_STR where ID = 106");
                 if (_pdfSetting != null && _pdfSetting != DBNull.Value)
@@ -201,6 +206,26 @@ namespace BackEnd.Tests
 
             Job("Restwert24", "StartStorno", 0, _id, listing, false);
             Assert.Equal("storniert", Status("Restwert-24"));
+        }
+
+        [Fact]
+        public void CopartMarketingRegistersTheVehicleAndUpdatesItOnTheNextSend()
+        {
+            Job("Vermarktung", "SendRequestCopart", 0, _id);
+            string assignment = Listing("Copart");
+            Job("Vermarktung", "SendRequestCopart", 0, _id);
+
+            Assert.Equal(assignment, Listing("Copart"));
+            Assert.Equal(2, Count("select count(*) from T_GU_RW_VERMARKTUNG_TRANSFER where GU_ID = :p0 and RW_ID = 10 and STATUSCODE = 200"));
+            Assert.Equal(1, Count("select count(*) from T_GU_RW_VERMARKTUNG_CHRONIK where GU_ID = :p0 and RW_ID = 10"));
+        }
+
+        [Fact]
+        public void ClaitonAcceptsTheVehicleToMarket()
+        {
+            Job("Vermarktung", "SendRequestClaiton", 0, _id);
+            Assert.Equal(202, Count("select STATUSCODE from T_GU_RW_VERMARKTUNG_TRANSFER where GU_ID = :p0 and RW_ID = 6"));
+            Assert.Equal(1, Count("select count(*) from T_GU_RW_VERMARKTUNG_CHRONIK where GU_ID = :p0 and RW_ID = 6"));
         }
     }
 }
