@@ -55,7 +55,7 @@ namespace ServiceStandIns
         }
 
         /// <summary>The element with its descendants in the namespace, under another name.</summary>
-        public static XElement Qualify(XElement element, XName name) =>
+        private static XElement Qualify(XElement element, XName name) =>
             new XElement(name, element.Nodes().Select(n => n is XElement child ? Qualify(child, name.Namespace + child.Name.LocalName) : n));
 
         /// <summary>Keeps a listing of the customer; its Auftragsbestaetigung (members in alphabetical order).</summary>

@@ -45,7 +45,7 @@ namespace ServiceStandIns
             string user = (string)login?.Element(Ns + "Username");
             if (boerse == "CarTvConnect2013")
             {
-                if (!CarTvCon2013.Listings.Known(user, (string)login.Element(Ns + "Key")))
+                if (!CarTvCon2013.Listings.Known(user, (string)login?.Element(Ns + "Key")))
                     return Response("ServiceError", "car.tv: Zugangsdaten ungültig (Kunde " + user + ").");
                 XElement answer = operation == "ImportVehicle" ? CarTvCon2013.Put(user, XElement.Parse(xml).Text("Hersteller"))
                     : operation == "Cancellation" ? CarTvCon2013.Storno(user, xml)
@@ -55,7 +55,7 @@ namespace ServiceStandIns
 
             if (boerse == "Restwert-24")
             {
-                if (!Restwert24.Listings.Known(user, (string)login.Element(Ns + "Password")))
+                if (!Restwert24.Listings.Known(user, (string)login?.Element(Ns + "Password")))
                     return Response("ServiceError", "{\"Message\":\"Restwert-24: Anmeldung fehlgeschlagen\"}");
                 XElement request = XElement.Parse(xml);
                 var answer = operation == "ImportVehicle" ? Restwert24.Put(user, request)

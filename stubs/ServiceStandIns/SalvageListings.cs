@@ -1,8 +1,9 @@
 // Shared part of the salvage exchange stand-ins (car.tv Con2013, the central salvage exchange, CrashCar24,
-// ecx, RW4.0, Restwert-24): the listings posted in this run, kept under the number that the exchange
-// gives out, and what the exchange adds of its own from its data file data/<Exchange>.xml: the known
-// logins (<Login Name Key>) and, per make of the listed vehicle (<Fahrzeug Hersteller Pdf [PdfRegional]>),
-// the bids (<Gebot Bieter Preis Tage ...>) and the bid sheet PDF.
+// ecx, RW4.0, Restwert-24, Copart marketing, Claiton): the listings posted in this run, kept under the
+// number that the exchange gives out, and what the exchange adds of its own from its data file
+// data/<Exchange>.xml: the known logins (<Login Name Key>) and, per make of the listed vehicle
+// (<Fahrzeug Hersteller Pdf [PdfRegional]>), the bids (<Gebot Bieter Preis Tage ...>) and the bid sheet PDF;
+// and the reading of the requests (elements by local name, form values, multipart parts).
 using System;
 using System.Collections.Generic;
 using System.IO;
