@@ -40,13 +40,7 @@ namespace ServiceStandIns
             _prefix = prefix;
         }
 
-        /// <summary>
-        /// data/ beside the assembly's own file: Service.DataFolder names the shadow copy that the test runner
-        /// loads, which has no data/.
-        /// </summary>
-        public static string DataFolder => Path.Combine(Path.GetDirectoryName(new Uri(typeof(Service).Assembly.CodeBase).LocalPath), "data");
-
-        private XElement Data => XDocument.Load(Path.Combine(DataFolder, _exchange + ".xml")).Root;
+        private XElement Data => Service.Data(_exchange + ".xml").Root;
 
         /// <summary>Whether the data file knows this login with this key (null for a login without a key).</summary>
         public bool Known(string login, string key) =>
@@ -102,7 +96,7 @@ namespace ServiceStandIns
         public string Pdf(Listing listing, string attribute = "Pdf")
         {
             string file = (string)Vehicle(listing)?.Attribute(attribute);
-            return file == null ? null : Convert.ToBase64String(File.ReadAllBytes(Path.Combine(DataFolder, file)));
+            return file == null ? null : Convert.ToBase64String(File.ReadAllBytes(Path.Combine(Service.DataFolder, file)));
         }
 
         /// <summary>
