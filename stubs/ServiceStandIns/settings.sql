@@ -54,13 +54,16 @@ insert into t_user_pw (user_id, schnittstelle, pw1, pw2, pw3, pw4) values (1, 2,
 
 -- Altedex
 -- Test base URL and interface partner key (1481/1482; 1574 = 0 picks them), the source switched on
--- (1570). The login is the DAT login of user 1 (PW(1), see DAT), as data/altedex-logins.xml knows it.
+-- (1570). The login of user 1 (T_USER_PW interface 15: login, password, DAT customer number), as
+-- data/altedex-logins.xml knows it.
 delete from t_einst_str where id in (1481, 1482);
 insert into t_einst_str (id, bezeichnung, wert) values
   (1481, 'DQuelle_Altedex_Webservice_Test', 'http://127.0.0.1:8090/altedex/'),
   (1482, 'DQuelle_Altedex_Interface_Test', 'altedex-partner-i24');
 delete from t_einst_int where id in (1570, 1574);
 insert into t_einst_int (id, bezeichnung, wert) values (1570, 'DQuelle_Altedex_Aktiv', 1), (1574, 'DQuelle_Altedex_ProduktiveEinstellungen', 0);
+delete from t_user_pw where user_id = 1 and schnittstelle = 15;
+insert into t_user_pw (user_id, schnittstelle, pw1, pw2, pw3) values (1, 15, 'gutachter.altedex', 'Kennwort-24!', '4711001');
 
 -- ClassicData, BVSK, CarTv check, Copart PriceFinder, Cardetektiv, Fahrzeugschein, Fraunhofer, WinValue, Obrilix, download
 

@@ -2101,9 +2101,9 @@ namespace LormeMex.Altedex
                 return false;
             }
 
-            _settings.LoginUsername = userPasswordData.Pw2;
-            _settings.LoginPassword = userPasswordData.Pw3;
-            _settings.DatCustomerNumber = userPasswordData.Pw1;
+            _settings.LoginUsername = userPasswordData.Pw1;
+            _settings.LoginPassword = userPasswordData.Pw2;
+            _settings.DatCustomerNumber = userPasswordData.Pw3;
 
             return true;
         }

@@ -8,7 +8,7 @@ namespace DorleRix.Enums
                                              /// </summary>
                                              ClassicData = 9, AudaPadWebService = 11, Gtmotive = 13, CopartPriceFinder = 14, Altedex = 15, MaxCheck = 16,
                                              DAT = DATonline,
-                                             SilverdatWebService = DATonline,
+                                             SilverdatWebService = Altedex,
                                              SchwackeNet = Schwacke,
                                              Cartv = CarTvCheck,
                                              QapterClaims = AudaPadWebService,
