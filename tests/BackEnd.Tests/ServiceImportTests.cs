@@ -180,7 +180,7 @@ namespace BackEnd.Tests
         public void AltedexSaveDataTakesVehicleFromCase()
         {
             int userId = 9000 + Ids.Next(900000);
-            int id = NewGutachten(userId, 1, "ALTEDEX", out string folder);
+            int id = NewGutachten(userId, 15, "ALTEDEX", out string folder);
             try
             {
                 var document = new RensaFen.Altedex.docType
@@ -210,7 +210,7 @@ namespace BackEnd.Tests
         public void AltedexSaveDataWithoutCaseFileFails()
         {
             int userId = 9000 + Ids.Next(900000);
-            int id = NewGutachten(userId, 1, "ALTEDEX", out _);
+            int id = NewGutachten(userId, 15, "ALTEDEX", out _);
             try
             {
                 var altedex = Fahrzeugdaten(new CombiPlusInterop.Altedex.Altedex(TestDb.Name, userId));
@@ -305,7 +305,7 @@ namespace BackEnd.Tests
         public void AltedexCaseIdCopiedToTheNewReportIsLeftOutOfTheSearch()
         {
             int userId = 9000 + Ids.Next(900000);
-            int from = NewGutachten(userId, 1, "ALTEDEX", out _), to = NewGutachten(userId + 1, 1, "ALTEDEX", out _);
+            int from = NewGutachten(userId, 15, "ALTEDEX", out _), to = NewGutachten(userId + 1, 1, "ALTEDEX", out _);
             string caseId = "CASE-I17-" + from;
             try
             {
