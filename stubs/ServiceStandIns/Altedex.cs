@@ -122,7 +122,7 @@ namespace ServiceStandIns
                     new attachmentType
                     {
                         display_name = "Kalkulationsprotokoll", file_extension = "pdf", document_type = "CALCULATION_PROTOCOL",
-                        base64 = Convert.ToBase64String(Gtmotive.Pdf(lines))
+                        base64 = Convert.ToBase64String(Pdf(lines))
                     }
                 };
             return document;

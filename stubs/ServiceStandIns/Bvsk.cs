@@ -82,7 +82,7 @@ namespace ServiceStandIns
                     new XElement("AUFTRAGGEBER", new XElement("NAME1", fields["sendername"]))),
                 new XElement("GUFAHRZEUG", new XElement("FKZ", fields["carregistration"]), new XElement("FNR", fields["carvin"])),
                 new XElement("ANHANGLISTE", new XElement("ANHANG_DOC", new XElement("NAME", "Auftrag_" + fields["caseno"]), new XElement("ERWEITERUNG", "pdf"),
-                    new XElement("TYP", "Auftrag"), new XElement("INHALT", Convert.ToBase64String(Gtmotive.Pdf(lines)))))));
+                    new XElement("TYP", "Auftrag"), new XElement("INHALT", Convert.ToBase64String(Pdf(lines)))))));
             fields["xmldata"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(xml.Declaration + Environment.NewLine + xml));
             return fields;
         }

@@ -95,14 +95,14 @@ namespace ServiceStandIns
                     exchange.Reply(200, "application/xml", Result(parts[0], corridor, values, forecast).ToString());
                     return;
                 case "value.pdf":
-                    exchange.Reply(200, "application/pdf", Gtmotive.Pdf(new[] { title, "Marktpreise aus " + values.Attribute("carCount").Value + " Fahrzeugen:",
+                    exchange.Reply(200, "application/pdf", Pdf(new[] { title, "Marktpreise aus " + values.Attribute("carCount").Value + " Fahrzeugen:",
                         "min. " + values.Attribute("priceMin").Value + " EUR, Mittel " + values.Attribute("priceAvg").Value + " EUR, max. " + values.Attribute("priceMax").Value + " EUR" }));
                     return;
                 case "forecast.pdf" when forecast:
-                    exchange.Reply(200, "application/pdf", Gtmotive.Pdf(new[] { title, "Restwertprognose: " + values.Attribute("salvageFrom").Value + " bis " + values.Attribute("salvageTo").Value + " EUR" }));
+                    exchange.Reply(200, "application/pdf", Pdf(new[] { title, "Restwertprognose: " + values.Attribute("salvageFrom").Value + " bis " + values.Attribute("salvageTo").Value + " EUR" }));
                     return;
                 case "offer.pdf" when forecast:
-                    exchange.Reply(200, "application/pdf", Gtmotive.Pdf(new[] { title, "Restwertangebote:" }
+                    exchange.Reply(200, "application/pdf", Pdf(new[] { title, "Restwertangebote:" }
                         .Concat(values.Elements("Dealer").Select(d => d.Attribute("company").Value + ", " + d.Attribute("city").Value + ": " + d.Attribute("offer").Value + " EUR"))));
                     return;
             }

@@ -88,7 +88,7 @@ namespace ServiceStandIns
             var answer = new XDocument(new XDeclaration("1.0", "utf-8", null), new XElement("DATA",
                 report.Root.Element("SM_ID"), new XElement("FREMD_ID", exchange.Headers["etk"]), report.Root.Element("GUADRESSE"), fahrzeug,
                 new XElement("ANHANGLISTE", new XElement("ANHANG_DOC", new XElement("NAME", "ClassicData_" + vin), new XElement("ERWEITERUNG", "docx"),
-                    new XElement("TYP", "Extern"), new XElement("INHALT", Convert.ToBase64String(VehicleServices.Docx(lines)))))));
+                    new XElement("TYP", "Extern"), new XElement("INHALT", Convert.ToBase64String(Docx(lines)))))));
             exchange.Reply(201, "application/xml", answer.Declaration + Environment.NewLine + answer);
         }
 

@@ -47,7 +47,7 @@ namespace ServiceStandIns
                 }
                 if (exchange.Method == "GET" && parts[0] == "pdf" && Cases.TryGetValue(parts[1], out var printed))
                 {
-                    exchange.Reply(200, "application/pdf", Gtmotive.Pdf(Lines(parts[1], printed.Vehicle, printed.Request, parts[2] == "residual.pdf")));
+                    exchange.Reply(200, "application/pdf", Pdf(Lines(parts[1], printed.Vehicle, printed.Request, parts[2] == "residual.pdf")));
                     return;
                 }
                 if (!Tokens.Contains((exchange.Headers["Authorization"] ?? "").Replace("Bearer ", "")))

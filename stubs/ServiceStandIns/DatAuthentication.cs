@@ -5,8 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
@@ -203,70 +201,6 @@ namespace ServiceStandIns
 
         #endregion
 
-        #region Documents
-
-        private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
-
-        /// <summary>A one-page PDF (Helvetica, A4) with the given lines.</summary>
-        protected static byte[] Pdf(IEnumerable<string> lines)
-        {
-            var text = new StringBuilder("BT /F1 10 Tf 50 800 Td 14 TL");
-            foreach (string line in lines)
-                text.Append(" (").Append(line.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")).Append(") '");
-            text.Append(" ET");
-            string stream = text.ToString();
-            var objects = new[]
-            {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-                "<< /Length " + Latin1.GetByteCount(stream) + " >>\nstream\n" + stream + "\nendstream"
-            };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(Latin1.GetByteCount(pdf.ToString()));
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
-            }
-            int xref = Latin1.GetByteCount(pdf.ToString());
-            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (int offset in offsets)
-                pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            return Latin1.GetBytes(pdf.ToString());
-        }
-
-        /// <summary>A ZIP archive of the given files.</summary>
-        protected static byte[] Zip(params (string Name, byte[] Content)[] files)
-        {
-            using (var buffer = new MemoryStream())
-            {
-                using (var archive = new ZipArchive(buffer, ZipArchiveMode.Create))
-                    foreach (var file in files)
-                        using (Stream entry = archive.CreateEntry(file.Name).Open())
-                            entry.Write(file.Content, 0, file.Content.Length);
-                return buffer.ToArray();
-            }
-        }
-
-        /// <summary>A Word document (DOCX) with one paragraph a line.</summary>
-        protected static byte[] Docx(IEnumerable<string> lines)
-        {
-            XNamespace w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
-            var document = new XDocument(new XElement(w + "document", new XAttribute(XNamespace.Xmlns + "w", w),
-                new XElement(w + "body", lines.Select(l => new XElement(w + "p", new XElement(w + "r", new XElement(w + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), l)))))));
-            return Zip(
-                ("[Content_Types].xml", Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">" +
-                    "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" +
-                    "<Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>")),
-                ("_rels/.rels", Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">" +
-                    "<Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>")),
-                ("word/document.xml", Encoding.UTF8.GetBytes(document.Declaration + document.ToString(SaveOptions.DisableFormatting))));
-        }
-
-        #endregion
     }
 
     /// <summary>DAT Authentication: generateToken for a known customer number, login and password.</summary>

@@ -34,7 +34,7 @@ namespace ServiceStandIns
                     byte[] pdf = Pdf(Report(valuated, product));
                     // A certificate comes as a ZIP whose entries begin with a 14-digit time stamp.
                     byte[] document = Text(request, "Format") == "zip"
-                        ? Zip((DateTime.Now.ToString("yyyyMMddHHmmss") + product + ".pdf", pdf), (DateTime.Now.ToString("yyyyMMddHHmmss") + product + "Anlage.pdf", Pdf(Report(valuated, product + " Anlage"))))
+                        ? Zip(new Dictionary<string, byte[]> { [DateTime.Now.ToString("yyyyMMddHHmmss") + product + ".pdf"] = pdf, [DateTime.Now.ToString("yyyyMMddHHmmss") + product + "Anlage.pdf"] = Pdf(Report(valuated, product + " Anlage")) })
                         : pdf;
                     return new object[] { new XElement("ExportDossier", new XElement("Base64", Convert.ToBase64String(document))) };
                 default:

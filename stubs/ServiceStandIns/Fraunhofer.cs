@@ -34,7 +34,7 @@ namespace ServiceStandIns
             var csv = new StringBuilder(string.Join(";", columns)).AppendLine();
             foreach (XElement found in cases)
                 csv.AppendLine(string.Join(";", columns.Select(c => (string)found.Attribute(c))));
-            byte[] zip = VehicleServices.Zip(new Dictionary<string, byte[]> { ["Abfrage.xml"] = exchange.BodyBytes, ["Ergebnis.csv"] = Encoding.UTF8.GetBytes(csv.ToString()) });
+            byte[] zip = Zip(new Dictionary<string, byte[]> { ["Abfrage.xml"] = exchange.BodyBytes, ["Ergebnis.csv"] = Encoding.UTF8.GetBytes(csv.ToString()) });
             exchange.ReplySoap(Exchange.Soap11, 200, new XElement(ns + (query.Name.LocalName + "Response"), new XAttribute(XNamespace.Xmlns + "f", ns),
                 new XElement(ns + "Anzahl", cases.Count), new XElement(ns + "ResultDocument", new XAttribute("xmlns", ns.NamespaceName), Convert.ToBase64String(zip))));
         }

@@ -133,33 +133,6 @@ namespace ServiceStandIns
                         .Concat(new[] { e.Name.LocalName == "value" ? "" : e.Name.LocalName }).Where(n => n.Length > 0)) + ": " + e.Value))
                 .ToArray();
 
-        /// <summary>A one-page PDF (PDF 1.4, Helvetica) of the lines.</summary>
-        public static byte[] Pdf(IEnumerable<string> lines)
-        {
-            string content = "BT /F1 10 Tf 12 TL 50 800 Td " + string.Join(" T* ", lines.Select(l => "(" + l.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") Tj")) + " ET";
-            string[] objects =
-            {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-                "<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream"
-            };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
-            }
-            int xref = pdf.Length;
-            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (int offset in offsets)
-                pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            return Encoding.GetEncoding(28591).GetBytes(pdf.ToString());
-        }
-
         private static string Rtf(IEnumerable<string> lines) =>
             "{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Arial;}}\\f0\\fs20 " + string.Join("\\par\n", lines.Select(l => string.Concat(l.Select(c =>
                 c > 127 ? "\\'" + ((int)c).ToString("x2") : c == '\\' || c == '{' || c == '}' ? "\\" + c : c.ToString(CultureInfo.InvariantCulture))))) + "}";

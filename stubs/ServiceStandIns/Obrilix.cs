@@ -74,7 +74,7 @@ namespace ServiceStandIns
                     Reply(exchange, 200, invoices.Where(r => (string)r.Attribute("rechnungsNr") == exchange.Query["rgNr"]).Select(r => new
                     {
                         rechnungNr = (string)r.Attribute("rechnungsNr"),
-                        dokuments = new[] { new { belegart = (string)r.Attribute("belegart"), content = Convert.ToBase64String(Gtmotive.Pdf(new[]
+                        dokuments = new[] { new { belegart = (string)r.Attribute("belegart"), content = Convert.ToBase64String(Pdf(new[]
                         {
                             "GTÜ " + (string)r.Attribute("belegart") + " " + (string)r.Attribute("rechnungsNr") + " vom " + (string)r.Attribute("fakturdatum"),
                             "Empfänger " + (string)r.Attribute("belegempfaenger") + ", Referenz " + (string)r.Attribute("referenz"),

@@ -1,8 +1,11 @@
 // Stand-in plumbing: the base class of the service stand-ins, one request with its answer, the
-// SOAP envelopes and the data files in data/ beside the program.
+// SOAP envelopes, the data files in data/ beside the program and the documents made of text lines
+// (a one-page PDF, a DOCX with a paragraph a line, a zip).
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -23,6 +26,65 @@ namespace ServiceStandIns
 
         /// <summary>A data file of data/ as XML.</summary>
         public static XDocument Data(string file) => XDocument.Load(System.IO.Path.Combine(DataFolder, file));
+
+        /// <summary>A Word document (DOCX) with one paragraph a line.</summary>
+        public static byte[] Docx(IEnumerable<string> lines)
+        {
+            XNamespace w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+            var document = new XDocument(new XElement(w + "document", new XAttribute(XNamespace.Xmlns + "w", w),
+                new XElement(w + "body", lines.Select(line => new XElement(w + "p", new XElement(w + "r", new XElement(w + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), line)))))));
+            var parts = new Dictionary<string, string>
+            {
+                ["[Content_Types].xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">"
+                    + "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/>"
+                    + "<Default Extension=\"xml\" ContentType=\"application/xml\"/>"
+                    + "<Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>",
+                ["_rels/.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">"
+                    + "<Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>",
+                ["word/document.xml"] = document.Declaration + document.ToString(SaveOptions.DisableFormatting)
+            };
+            return Zip(parts.ToDictionary(p => p.Key, p => Encoding.UTF8.GetBytes(p.Value)));
+        }
+
+        /// <summary>A zip archive of the named files.</summary>
+        public static byte[] Zip(IDictionary<string, byte[]> files)
+        {
+            using (var buffer = new MemoryStream())
+            {
+                using (var archive = new ZipArchive(buffer, ZipArchiveMode.Create, true))
+                    foreach (var file in files)
+                        using (Stream entry = archive.CreateEntry(file.Key).Open())
+                            entry.Write(file.Value, 0, file.Value.Length);
+                return buffer.ToArray();
+            }
+        }
+
+        /// <summary>A one-page PDF (PDF 1.4, Helvetica) of the lines.</summary>
+        public static byte[] Pdf(IEnumerable<string> lines)
+        {
+            string content = "BT /F1 10 Tf 12 TL 50 800 Td " + string.Join(" T* ", lines.Select(l => "(" + l.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") Tj")) + " ET";
+            string[] objects =
+            {
+                "<< /Type /Catalog /Pages 2 0 R >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
+                "<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream"
+            };
+            var pdf = new StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (int i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(pdf.Length);
+                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
+            }
+            int xref = pdf.Length;
+            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
+            foreach (int offset in offsets)
+                pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
+            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            return Encoding.GetEncoding(28591).GetBytes(pdf.ToString());
+        }
     }
 
     /// <summary>One request and its answer.</summary>

@@ -68,7 +68,7 @@ namespace ServiceStandIns
                         new XElement("firstRegistrationFrom", first.AddYears(-1).ToString("s")), new XElement("firstRegistrationTo", first.AddYears(1).ToString("s")),
                         search.Elements().Where(e => new[] { "reference", "typeName", "makerName", "modelName", "gearName", "bodyName", "fuelName", "motorPower", "zipCode", "zipRadius", "country" }
                             .Contains(e.Name.LocalName))),
-                    corridor, new XElement("document", Convert.ToBase64String(Gtmotive.Pdf(lines)))));
+                    corridor, new XElement("document", Convert.ToBase64String(Pdf(lines)))));
             }
         }
 
