@@ -26,7 +26,8 @@ namespace ServiceStandIns
             .Select(t => (Service)Activator.CreateInstance(t))
             .OrderByDescending(s => s.Path.Length).ToArray();
 
-        /// <summary>Starts listening on 127.0.0.1:port and answers on the thread pool until the process ends.</summary>
+        /// <summary>Starts listening on 127.0.0.1:port and answers each request on a thread of its own until the process ends
+        /// (in a test run the thread pool is the tests' too).</summary>
         public static HttpListener Start(int port)
         {
             var listener = new HttpListener();
@@ -40,7 +41,7 @@ namespace ServiceStandIns
                     try { context = listener.GetContext(); }
                     catch (HttpListenerException) { return; }
                     catch (ObjectDisposedException) { return; }
-                    ThreadPool.QueueUserWorkItem(_ => Answer(context));
+                    new Thread(() => Answer(context)) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true, Name = "ServiceStandIns" }.Start();
             return listener;

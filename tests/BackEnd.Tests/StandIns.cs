@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 
 namespace BackEnd.Tests
 {
@@ -10,7 +11,13 @@ namespace BackEnd.Tests
     /// </summary>
     public static class StandIns
     {
-        private static readonly Lazy<bool> Started = new Lazy<bool>(() => ServiceStandIns.Program.Start(8090) != null);
+        private static readonly Lazy<bool> Started = new Lazy<bool>(() =>
+        {
+            // The program reaches each service on a host of its own; here all of them answer on one, and the
+            // test run calls them all from one process: the per-host connection limit (2 under Mono) is raised.
+            ServicePointManager.DefaultConnectionLimit = 32;
+            return ServiceStandIns.Program.Start(8090) != null;
+        });
 
         /// <summary>Starts the stand-ins if not yet running and loads settings.sql into the test database.</summary>
         public static void Start()
