@@ -63,10 +63,9 @@ namespace ServiceStandIns
         protected static DatFault Unknown(string operation) => new DatFault("Operation " + operation + " is not offered here");
 
         /// <summary>The text of the first element below e with this local name (any namespace), else null.</summary>
-        protected static string Text(XElement e, string name) => e?.Descendants().FirstOrDefault(d => d.Name.LocalName == name)?.Value;
 
         protected static decimal Number(XElement e, string name) =>
-            decimal.TryParse(Text(e, name), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal value) ? value : 0;
+            decimal.TryParse(e.Text(name), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal value) ? value : 0;
 
         protected static string Format(decimal value) => value.ToString("0.00", CultureInfo.InvariantCulture);
 
@@ -155,7 +154,7 @@ namespace ServiceStandIns
 
         protected static XElement VehicleDataByECode(XElement request)
         {
-            string eCode = Text(request, "datECode") ?? Text(request, "DATECode") ?? Text(request, "DatECode");
+            string eCode = request.Text("datECode") ?? request.Text("DATECode") ?? request.Text("DatECode");
             return VehicleData(eCode: eCode) ?? throw new DatFault("error.vehicle.notfound: no vehicle for DAT E-code " + eCode);
         }
 
@@ -212,7 +211,7 @@ namespace ServiceStandIns
         {
             if (operation != "generateToken")
                 throw Unknown(operation);
-            return new object[] { new XElement("token", NewToken(Text(request, "customerNumber"), Text(request, "customerLogin"), Text(request, "customerPassword"))) };
+            return new object[] { new XElement("token", NewToken(request.Text("customerNumber"), request.Text("customerLogin"), request.Text("customerPassword"))) };
         }
     }
 }

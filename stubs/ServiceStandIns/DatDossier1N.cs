@@ -20,20 +20,20 @@ namespace ServiceStandIns
                 case "createDossierN":
                     XElement created = new XElement(request.Elements().First(e => e.Name.LocalName == "Dossier"));
                     Store(customer, created);
-                    return new object[] { VxsAnswer(Text(request, "Coverage") == "COMPLETE" ? Valuated(created) : created) };
+                    return new object[] { VxsAnswer(request.Text("Coverage") == "COMPLETE" ? Valuated(created) : created) };
                 case "getDossierN":
                     XElement dossier = Load(customer, (int)Number(request, "DossierId"));
-                    return new object[] { VxsAnswer(Text(request, "Coverage") == "COMPLETE" ? Valuated(dossier) : dossier) };
+                    return new object[] { VxsAnswer(request.Text("Coverage") == "COMPLETE" ? Valuated(dossier) : dossier) };
                 case "searchDossierList":
                     return Search(customer, request).Select(d => (object)new XElement("SearchResultList",
-                        new XElement("DossierId", Text(d, "DossierId")), new XElement("Name", Text(d, "Name")), new XElement("CreateDate", Text(d, "CreateDate")),
-                        new XElement("Vin", Text(d.Element(Vxs + "Vehicle"), "VehicleIdentNumber")), new XElement("LicenseNumber", Text(d.Element(Vxs + "Vehicle"), "LicenseNumber")))).ToArray();
+                        new XElement("DossierId", d.Text("DossierId")), new XElement("Name", d.Text("Name")), new XElement("CreateDate", d.Text("CreateDate")),
+                        new XElement("Vin", d.Element(Vxs + "Vehicle").Text("VehicleIdentNumber")), new XElement("LicenseNumber", d.Element(Vxs + "Vehicle").Text("LicenseNumber")))).ToArray();
                 case "exportDossierN":
                     XElement valuated = Valuated(Load(customer, (int)Number(request, "DossierId")));
-                    string product = Text(request, "productName");
+                    string product = request.Text("productName");
                     byte[] pdf = Pdf(Report(valuated, product));
                     // A certificate comes as a ZIP whose entries begin with a 14-digit time stamp.
-                    byte[] document = Text(request, "Format") == "zip"
+                    byte[] document = request.Text("Format") == "zip"
                         ? Zip(new Dictionary<string, byte[]> { [DateTime.Now.ToString("yyyyMMddHHmmss") + product + ".pdf"] = pdf, [DateTime.Now.ToString("yyyyMMddHHmmss") + product + "Anlage.pdf"] = Pdf(Report(valuated, product + " Anlage")) })
                         : pdf;
                     return new object[] { new XElement("ExportDossier", new XElement("Base64", Convert.ToBase64String(document))) };
@@ -46,10 +46,10 @@ namespace ServiceStandIns
         private static XElement Valuated(XElement dossier)
         {
             XElement vehicle = dossier.Element(Vxs + "Vehicle");
-            XElement data = VehicleData(eCode: Text(vehicle, "DatECode"));
+            XElement data = VehicleData(eCode: vehicle.Text("DatECode"));
             if (data == null)
                 return dossier;
-            string registration = Text(vehicle, "InitialRegistration");
+            string registration = vehicle.Text("InitialRegistration");
             dossier.Elements(Vxs + "Valuation").Remove();
             dossier.Elements(Vxs + "VAT").Remove();
             decimal mileage = Number(vehicle, "MileageEstimated");
@@ -62,11 +62,11 @@ namespace ServiceStandIns
         private static List<string> Report(XElement dossier, string product)
         {
             XElement vehicle = dossier.Element(Vxs + "Vehicle"), valuation = dossier.Element(Vxs + "Valuation");
-            return new List<string> { product + " " + Text(dossier, "Name") + " (Vorgang " + Text(dossier, "DossierId") + ")",
-                string.Join(" ", Text(vehicle, "ManufacturerName"), Text(vehicle, "BaseModelName"), Text(vehicle, "SubModelName"), Text(vehicle, "VehicleIdentNumber")),
-                "Laufleistung " + Text(vehicle, "MileageEstimated") + " km, Erstzulassung " + Text(vehicle, "InitialRegistration"), "",
-                "Verkaufspreis brutto " + Text(valuation, "SalesPriceGrossRounded"), "Einkaufspreis brutto " + Text(valuation, "PurchasePriceGrossRounded"),
-                "Neupreis brutto " + Text(valuation, "OriginalPriceGross"), "Besteuerung " + Text(dossier, "VatType"), "Stand " + Text(valuation, "DeterminatedDate") };
+            return new List<string> { product + " " + dossier.Text("Name") + " (Vorgang " + dossier.Text("DossierId") + ")",
+                string.Join(" ", vehicle.Text("ManufacturerName"), vehicle.Text("BaseModelName"), vehicle.Text("SubModelName"), vehicle.Text("VehicleIdentNumber")),
+                "Laufleistung " + vehicle.Text("MileageEstimated") + " km, Erstzulassung " + vehicle.Text("InitialRegistration"), "",
+                "Verkaufspreis brutto " + valuation.Text("SalesPriceGrossRounded"), "Einkaufspreis brutto " + valuation.Text("PurchasePriceGrossRounded"),
+                "Neupreis brutto " + valuation.Text("OriginalPriceGross"), "Besteuerung " + dossier.Text("VatType"), "Stand " + valuation.Text("DeterminatedDate") };
         }
 
         /// <summary>The customer's dossiers that meet every criterion (Vin, LicenseNumber, CreateDate range).</summary>
@@ -75,8 +75,8 @@ namespace ServiceStandIns
             var criteria = request.Descendants().Where(e => e.Name.LocalName == "SearchCriterion").ToList();
             return All(customer).Where(d => criteria.All(c =>
             {
-                string key = Text(c, "Key"), value = Text(c, "Value"), lower = Text(c, "LowerLimit"), upper = Text(c, "UpperLimit");
-                string actual = key == "CreateDate" ? Text(d, "CreateDate") : Text(d.Element(Vxs + "Vehicle"), key == "Vin" ? "VehicleIdentNumber" : key);
+                string key = c.Text("Key"), value = c.Text("Value"), lower = c.Text("LowerLimit"), upper = c.Text("UpperLimit");
+                string actual = key == "CreateDate" ? d.Text("CreateDate") : d.Element(Vxs + "Vehicle").Text(key == "Vin" ? "VehicleIdentNumber" : key);
                 return actual != null && (value == null || actual == value)
                     && (lower == null || string.CompareOrdinal(actual, lower) >= 0) && (upper == null || string.CompareOrdinal(actual, upper + "T99") <= 0);
             }));

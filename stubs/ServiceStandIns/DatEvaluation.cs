@@ -15,7 +15,7 @@ namespace ServiceStandIns
             if (operation != "getVehicleEvaluation")
                 throw Unknown(operation);
             XElement data = VehicleDataByECode(request);
-            DateTime firstRegistration = DateTime.Parse(Text(request, "registrationDate"), CultureInfo.InvariantCulture);
+            DateTime firstRegistration = DateTime.Parse(request.Text("registrationDate"), CultureInfo.InvariantCulture);
             return new object[] { VxsAnswer(Field("Dossier", Vehicle(data, "IDENTIFICATIONSOURCE_DATECODE"), Valuation(data, Number(request, "mileage"), firstRegistration))) };
         }
     }

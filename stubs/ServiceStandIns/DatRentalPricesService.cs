@@ -20,7 +20,7 @@ namespace ServiceStandIns
                     return new object[] { new XElement("return", (string)data.Attribute("rentalCarClass")) };
                 case "getLossOfUseDatabyDATECode":
                     // One class lower for each 5 full years of age past the fifth.
-                    DateTime firstRegistration = DateTime.Parse(Text(request, "firstRegistration"), CultureInfo.InvariantCulture);
+                    DateTime firstRegistration = DateTime.Parse(request.Text("firstRegistration"), CultureInfo.InvariantCulture);
                     int age = (int)((DateTime.Today - firstRegistration).TotalDays / 365.25);
                     var classes = data.Parent.Elements("LossOfUse").ToList();
                     int index = classes.FindIndex(c => (string)c.Attribute("class") == (string)data.Attribute("lossOfUseClass"));

@@ -14,7 +14,7 @@ namespace ServiceStandIns
             switch (operation)
             {
                 case "getVehicleIdentificationByVin":
-                    string vin = Text(request, "vin");
+                    string vin = request.Text("vin");
                     vehicle = Vehicle(VehicleData(vin: vin) ?? throw new DatFault("error.vinserver.notfound.vin: " + vin), "IDENTIFICATIONSOURCE_VIN");
                     break;
                 case "getVehicleTranslation":

@@ -23,7 +23,7 @@ namespace ServiceStandIns
                     int contract = 0;
                     foreach (XElement dossier in request.Descendants(Vxs + "Dossier").ToList())
                     {
-                        if (Text(request, "crud") == "Update")
+                        if (request.Text("crud") == "Update")
                             Replace(customer, contract = (int)Number(dossier, "DossierId"), new XElement(dossier));
                         else
                             contract = Store(customer, new XElement(dossier));
@@ -36,7 +36,7 @@ namespace ServiceStandIns
                 case "getCalculationResultN":
                 case "calculateContract":
                     XElement calculated = Load(customer, (int)Number(request, "contractID"));
-                    Calculate(calculated, operation == "calculateContract" || Text(request, "includeProtocol") == "true");
+                    Calculate(calculated, operation == "calculateContract" || request.Text("includeProtocol") == "true");
                     if (operation == "calculateContract")
                         Replace(customer, (int)Number(request, "contractID"), new XElement(calculated));
                     return new object[] { new XElement("calculationResult", calculated) };
@@ -44,7 +44,7 @@ namespace ServiceStandIns
                     XElement exported = Load(customer, (int)Number(request, "dossierID"));
                     List<string> lines = Calculate(exported, false);
                     return new object[] { new XElement("exportDocument",
-                        Text(request, "format") == "Text" ? string.Join(Environment.NewLine, lines) : Convert.ToBase64String(Docx(lines))) };
+                        request.Text("format") == "Text" ? string.Join(Environment.NewLine, lines) : Convert.ToBase64String(Docx(lines))) };
                 default:
                     throw Unknown(operation);
             }
@@ -53,12 +53,12 @@ namespace ServiceStandIns
         /// <summary>The customer's contracts of the VIN, licence number and creation period asked for.</summary>
         private static IEnumerable<XElement> Search(string customer, XElement request)
         {
-            string vin = Text(request, "vin"), plate = Text(request, "registrationNumber"), from = Text(request, "createDateFrom"), to = Text(request, "createDateTo");
+            string vin = request.Text("vin"), plate = request.Text("registrationNumber"), from = request.Text("createDateFrom"), to = request.Text("createDateTo");
             return All(customer).Where(d =>
-                (string.IsNullOrEmpty(vin) || Text(d.Element(Vxs + "Vehicle"), "VehicleIdentNumber") == vin)
-                && (string.IsNullOrEmpty(plate) || Text(d.Element(Vxs + "Vehicle"), "LicenseNumber") == plate)
-                && (string.IsNullOrEmpty(from) || string.CompareOrdinal(Text(d, "CreateDate"), from) >= 0)
-                && (string.IsNullOrEmpty(to) || string.CompareOrdinal(Text(d, "CreateDate"), to + "T99") <= 0));
+                (string.IsNullOrEmpty(vin) || d.Element(Vxs + "Vehicle").Text("VehicleIdentNumber") == vin)
+                && (string.IsNullOrEmpty(plate) || d.Element(Vxs + "Vehicle").Text("LicenseNumber") == plate)
+                && (string.IsNullOrEmpty(from) || string.CompareOrdinal(d.Text("CreateDate"), from) >= 0)
+                && (string.IsNullOrEmpty(to) || string.CompareOrdinal(d.Text("CreateDate"), to + "T99") <= 0));
         }
 
         /// <summary>
@@ -72,26 +72,26 @@ namespace ServiceStandIns
             XElement repair = dossier.Element(Vxs + "RepairCalculation");
             List<XElement> positions = repair?.Element(Vxs + "RepairPositions")?.Elements(Vxs + "RepairPosition").ToList();
             if (positions == null || positions.Count == 0)
-                throw new DatFault("contractHasNoCalculation: dossier " + Text(dossier, "DossierId") + " holds no repair positions");
+                throw new DatFault("contractHasNoCalculation: dossier " + dossier.Text("DossierId") + " holds no repair positions");
             decimal Factor(string factor, string attribute) => repair.Element(Vxs + "ProcedureRelatedParameters")?.Elements()
                 .Where(p => (string)p.Attribute("factor") == factor && (string)p.Attribute("attribute") == attribute)
                 .Select(p => decimal.Parse(p.Value, CultureInfo.InvariantCulture)).FirstOrDefault() ?? 0;
 
             XElement vehicle = dossier.Element(Vxs + "Vehicle");
-            var lines = new List<string> { "Reparaturkalkulation " + Text(dossier, "Name") + " (Vorgang " + Text(dossier, "DossierId") + ")",
-                string.Join(" ", Text(vehicle, "ManufacturerName"), Text(vehicle, "BaseModelName"), Text(vehicle, "SubModelName"), Text(vehicle, "VehicleIdentNumber")), "" };
+            var lines = new List<string> { "Reparaturkalkulation " + dossier.Text("Name") + " (Vorgang " + dossier.Text("DossierId") + ")",
+                string.Join(" ", vehicle.Text("ManufacturerName"), vehicle.Text("BaseModelName"), vehicle.Text("SubModelName"), vehicle.Text("VehicleIdentNumber")), "" };
             decimal parts = 0, auxiliary = 0, labour = 0;
             foreach (XElement position in positions)
             {
                 decimal price = Number(position, "SparePartPrice"), hours = Number(position, "WorkTime");
-                string workType = Text(position, "WorkType") ?? "mechanic";
-                if (Text(position, "PositionEntryType") == "additional")
+                string workType = position.Text("WorkType") ?? "mechanic";
+                if (position.Text("PositionEntryType") == "additional")
                     auxiliary += price;
                 else
                     parts += Math.Round(price * (1 + Factor("SparePartFactor", "increaseDecrease") / 100), 2);
                 decimal wage = Math.Round(hours * Factor("LabourCostFactor", (workType == "other" ? "mechanic" : workType) + (workType == "dent" ? "Wage" : "Wage1")), 2);
                 labour += wage;
-                lines.Add(Text(position, "DATProcessId") + " " + Text(position, "Description") + ": Teile " + Format(price) + ", Arbeit " + Format(hours) + " h = " + Format(wage));
+                lines.Add(position.Text("DATProcessId") + " " + position.Text("Description") + ": Teile " + Format(price) + ", Arbeit " + Format(hours) + " h = " + Format(wage));
             }
             decimal total = parts + auxiliary + labour;
             lines.AddRange(new[] { "", "Ersatzteile " + Format(parts), "Nebenkosten " + Format(auxiliary), "Arbeitslohn " + Format(labour), "Summe netto " + Format(total) });

@@ -25,10 +25,8 @@ namespace ServiceStandIns
             XElement data = Data("Obrilix.xml").Root;
             if (rest == "token")
             {
-                var form = exchange.Body.Split('&').Select(pair => pair.Split(new[] { '=' }, 2))
-                    .ToDictionary(pair => pair[0], pair => Uri.UnescapeDataString(pair.Length > 1 ? pair[1] : ""));
-                XElement office = data.Elements("Buero").FirstOrDefault(b => (string)b.Attribute("username") == form["Username"]
-                    && (string)b.Attribute("password") == form["Password"] && (string)b.Attribute("bueronr") == form["bueronr"]);
+                XElement office = data.Elements("Buero").FirstOrDefault(b => (string)b.Attribute("username") == exchange.Form("Username")
+                    && (string)b.Attribute("password") == exchange.Form("Password") && (string)b.Attribute("bueronr") == exchange.Form("bueronr"));
                 if (office == null)
                 {
                     Reply(exchange, 401, new { error = "invalid_grant", error_description = "Benutzername oder Passwort falsch" });
@@ -36,7 +34,7 @@ namespace ServiceStandIns
                 }
                 string token = Guid.NewGuid().ToString("N");
                 lock (Tokens)
-                    Tokens[token] = form["bueronr"];
+                    Tokens[token] = exchange.Form("bueronr");
                 Reply(exchange, 200, new { access_token = token, expires_in = 1800, token_type = "Bearer" });
                 return;
             }

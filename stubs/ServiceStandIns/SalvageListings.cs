@@ -2,8 +2,7 @@
 // ecx, RW4.0, Restwert-24, Copart marketing, Claiton): the listings posted in this run, kept under the
 // number that the exchange gives out, and what the exchange adds of its own from its data file
 // data/<Exchange>.xml: the known logins (<Login Name Key>) and, per make of the listed vehicle
-// (<Fahrzeug Hersteller Pdf [PdfRegional]>), the bids (<Gebot Bieter Preis Tage ...>) and the bid sheet PDF;
-// and the reading of the requests (elements by local name, form values, multipart parts).
+// (<Fahrzeug Hersteller Pdf [PdfRegional]>), the bids (<Gebot Bieter Preis Tage ...>) and the bid sheet PDF.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -118,31 +117,5 @@ namespace ServiceStandIns
 
         /// <summary>Until when a bid binds: the listing's day plus the bid's attribute Tage (days).</summary>
         public static DateTime BindingDate(Listing listing, XElement bid) => listing.Posted.Date.AddDays((int?)bid.Attribute("Tage") ?? 14);
-    }
-
-    /// <summary>Reading the requests.</summary>
-    public static class XmlRead
-    {
-        /// <summary>The first descendant of a local name, whatever its namespace.</summary>
-        public static string Text(this XElement element, string localName) =>
-            element?.Descendants().FirstOrDefault(e => e.Name.LocalName == localName)?.Value;
-
-        /// <summary>A value of a form body (application/x-www-form-urlencoded).</summary>
-        public static string Form(this Exchange exchange, string name) => exchange.Body.Split('&').Select(p => p.Split(new[] { '=' }, 2))
-            .Where(p => p.Length == 2 && p[0] == name).Select(p => Uri.UnescapeDataString(p[1].Replace('+', ' '))).FirstOrDefault();
-
-        /// <summary>The content of a part of a multipart/form-data body (lines may end in CRLF or LF), else null.</summary>
-        public static string Part(this Exchange exchange, string name)
-        {
-            string boundary = "--" + exchange.ContentType.Split(new[] { "boundary=" }, StringSplitOptions.None).Last().Trim('"');
-            foreach (string part in exchange.Body.Split(new[] { boundary }, StringSplitOptions.None))
-            {
-                int crlf = part.IndexOf("\r\n\r\n", StringComparison.Ordinal), lf = part.IndexOf("\n\n", StringComparison.Ordinal);
-                int start = crlf >= 0 && (lf < 0 || crlf < lf) ? crlf + 4 : lf + 2;
-                if (part.Contains("name=\"" + name + "\"") && start >= 2)
-                    return part.Substring(start).TrimEnd('\r', '\n').TrimStart('\uFEFF');
-            }
-            return null;
-        }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in plumbing: the base class of the service stand-ins, one request with its answer, the
 // SOAP envelopes, the data files in data/ beside the program and the documents made of text lines
-// (a one-page PDF, a DOCX with a paragraph a line, a zip).
+// (a one-page PDF, a DOCX with a paragraph a line, a zip), and the reading of requests (XmlRead).
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -173,5 +173,31 @@ namespace ServiceStandIns
         /// <summary>Answers with a SOAP 1.1 fault (HTTP 500), which WCF clients throw as FaultException.</summary>
         public void ReplySoapFault(string text) =>
             ReplySoap(Soap11, 500, new XElement(Soap11 + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", text)));
+    }
+
+    /// <summary>Reading the requests.</summary>
+    public static class XmlRead
+    {
+        /// <summary>The first descendant of a local name, whatever its namespace.</summary>
+        public static string Text(this XElement element, string localName) =>
+            element?.Descendants().FirstOrDefault(e => e.Name.LocalName == localName)?.Value;
+
+        /// <summary>A value of a form body (application/x-www-form-urlencoded).</summary>
+        public static string Form(this Exchange exchange, string name) => exchange.Body.Split('&').Select(p => p.Split(new[] { '=' }, 2))
+            .Where(p => p.Length == 2 && p[0] == name).Select(p => Uri.UnescapeDataString(p[1].Replace('+', ' '))).FirstOrDefault();
+
+        /// <summary>The content of a part of a multipart/form-data body (lines may end in CRLF or LF), else null.</summary>
+        public static string Part(this Exchange exchange, string name)
+        {
+            string boundary = "--" + exchange.ContentType.Split(new[] { "boundary=" }, StringSplitOptions.None).Last().Trim('"');
+            foreach (string part in exchange.Body.Split(new[] { boundary }, StringSplitOptions.None))
+            {
+                int crlf = part.IndexOf("\r\n\r\n", StringComparison.Ordinal), lf = part.IndexOf("\n\n", StringComparison.Ordinal);
+                int start = crlf >= 0 && (lf < 0 || crlf < lf) ? crlf + 4 : lf + 2;
+                if (part.Contains("name=\"" + name + "\"") && start >= 2)
+                    return part.Substring(start).TrimEnd('\r', '\n').TrimStart('\uFEFF');
+            }
+            return null;
+        }
     }
 }
