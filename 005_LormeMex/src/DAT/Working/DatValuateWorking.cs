@@ -479,7 +479,7 @@ namespace LormeMex.DAT.Working
                         dokumenteDatas.Add(new DokumenteData
                                                {
                                                    Gu_Id = gutachten.GutachtenId,
-                                                   Dateiname = GetFilenameToSave(exportProduct, addOnsProduct, false),
+                                                   Dateiname = GetFilenameToSave(exportProductWeitereSeite, addOnsProduct, false),
                                                    Gkz = "DATONLINE_URKUNDE_ANHANG",
                                                    Art_Id = (int)DorleRix.Enums.DokumentenArt.PDF
                                                });
