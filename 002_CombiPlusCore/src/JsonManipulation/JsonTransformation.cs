@@ -33,7 +33,7 @@ public static class JsonTransformation
 
                 for (int i = 1; i < lineSplit.Length; i++)
                 {
-                    converted += lineSplit[i];
+                    converted += (i > 1 ? ":" : string.Empty) + lineSplit[i];
                 }
             }
             else
@@ -85,6 +85,7 @@ public static class JsonTransformation
             case "int32":
                 identifierValue = Convert.ToInt32(propertyValue).ToString().Replace(',', '.');
                 break;
+            case "int64":
             case "long":
                 identifierValue = ((long)propertyValue).ToString().Replace(',', '.');
                 break;
@@ -114,6 +115,8 @@ public static class JsonTransformation
                     identifierValue = string.Empty;
                     break;
                 }
+
+                identifierValue = identifierValue.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n");
 
                 if (identifierValue.Contains("\""))
                 {
