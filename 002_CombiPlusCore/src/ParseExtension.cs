@@ -73,15 +73,15 @@ public static class ParseExtension
 
         decimal result = (decimal)input - unterkomma;
 
-        int[] intNummerics = ExtractNumerals((int)Math.Truncate(result * 10000));
+        int[] intNummerics = ExtractNumerals((int)Math.Truncate(result * 100));
 
         return string.Join(string.Empty, intNummerics).TryGetInt();
     }
 
     private static int[] ExtractNumerals(int input)
     {
-        int factor = 1, size = 1;
-        for (; input / factor >= 10; factor *= 10)
+        int factor = 1, size = 0;
+        for (; input / factor >= 10; factor *= 10, size++)
         {
             // Nothing to do here really.
         }
