@@ -153,14 +153,17 @@ public static class XmlTransformation
     {
         if (xmlDocument.HasElements)
         {
-            return new XElement(xmlDocument.Name.LocalName, xmlDocument.Elements().Select(CopyElement));
+            return new XElement(
+                xmlDocument.Name.LocalName,
+                xmlDocument.Attributes().Where(a => !a.IsNamespaceDeclaration),
+                xmlDocument.Nodes().Select(n => n is XElement e ? (XNode)CopyElement(e) : n));
         }
 
         XElement xElement = new XElement(xmlDocument.Name.LocalName)
                             {
                                 Value = xmlDocument.Value
                             };
-        foreach (var attribute in xmlDocument.Attributes())
+        foreach (var attribute in xmlDocument.Attributes().Where(a => !a.IsNamespaceDeclaration))
         {
             xElement.Add(attribute);
         }
