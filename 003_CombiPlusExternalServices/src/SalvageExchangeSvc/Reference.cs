@@ -28,6 +28,7 @@ namespace CombiPlusExternalServices.SalvageExchangeSvc {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         CarTvConnect2013 = 6,
         
+        [System.Runtime.Serialization.EnumMemberAttribute()]
         Ecx = 7,
     }
     
