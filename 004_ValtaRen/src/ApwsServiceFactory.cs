@@ -79,7 +79,17 @@ namespace ValtaRen
             var request = new B2BRequest() { parameter = requestParameter.ToArray() };
 
             this.RequestLogging(request, "Request getTaskList");
-            B2BResponse response = this.GetNewInstanceTaskServicePortClient().getTaskList(request);
+            TaskServicePortClient client = this.GetNewInstanceTaskServicePortClient();
+            B2BResponse response;
+            try
+            {
+                response = client.getTaskList(request);
+            }
+            finally
+            {
+                try { client.Close(); }
+                catch { client.Abort(); }
+            }
             this.ResponseLogging(response, "Response getTaskList");
 
             // A missing payload gives an empty list and sets ErrorText. Callers cannot tell a
