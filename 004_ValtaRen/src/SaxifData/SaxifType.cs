@@ -1454,9 +1454,9 @@ namespace ValtaRen.SaxifData
             set;
         }
         
-        public bool ShouldSerializeReplacementValueOfIrregularTax
+        public bool ShouldSerializeReplacementValueOfIrregularTax()
         {
-            get => ReplacementValueOfIrregularTax.HasValue;
+            return ReplacementValueOfIrregularTax.HasValue;
         }
         
         public CurrencyAmountType MarketValue
