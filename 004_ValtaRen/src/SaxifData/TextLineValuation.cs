@@ -34,7 +34,7 @@ namespace ValtaRen.SaxifData
             return Amount.HasValue;
         }
 
-        public bool ShouldSerializIsSeparator()
+        public bool ShouldSerializeIsSeparator()
         {
             return IsSeparator.HasValue;
         }
