@@ -1330,7 +1330,7 @@ namespace LormeMex.Audatex.AudapadWS
             if (apwsTask == null) return false;
             if (ergebnis == null) return false;
 
-            var calculation = apwsTask.CalculationList.CLASSCalculation.CLASSResult.X9Values;
+            var calculation = apwsTask.CalculationList?.CLASSCalculation?.CLASSResult?.X9Values;
             var admin = apwsTask.BasicClaimData?.Vehicle?.VehicleAdmin;
             var ueberschriebenesErgebnis = apwsTask.BasicClaimData?.OverwrittenValuationResult;
             var bewertungOk = false;
