@@ -175,14 +175,15 @@ namespace LormeMex.Bvsk
 
                 var response = bvskWeb.CreatePostRequest(BvskConverter.Serialize(requestObject), _settings.UrlWebService  + "getDataSV", _settings.API_KEY);
                 // Empty answers and "no data" with or without a space before the value both mean
-                // nothing to fetch; the method still returns false, unlike the documented
-                // contract.
+                // nothing to fetch; that counts as success unless the request itself reported an
+                // error.
                 if (string.IsNullOrEmpty(response) || response.ToLower().Contains("\"data\": \"no data\"") || response.ToLower().Contains("\"data\":\"no data\""))
                 {
                     if (string.IsNullOrEmpty(bvskWeb.ErrorText))
                     {
                         ErrorText = "Keine Daten vorhanden.";
                         SaveToLogFile(ErrorText);
+                        return true;
                     }
                     else
                     {
