@@ -190,6 +190,8 @@ namespace LormeMex.CarTv.Check
         _dbEngine.Connect();
       try
       {
+        if (_settings == null)
+          _settings = new SettingsFactory(_dbEngine).GetCartvCheckSettings();
         WieberschaffungswertData _ws = new WieberschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
         if (_ws.Gu_id > 0 && !string.IsNullOrEmpty(_ws.Auftrag1))
         {
@@ -313,8 +315,8 @@ namespace LormeMex.CarTv.Check
       }
       try
       {
-        // Settings are reloaded on every call and login data is filled in afterwards, so _settings
-        // is only usable after this method ran; OeffnenVorgang uses _settings without calling it.
+        // Settings are reloaded on every call and login data is filled in afterwards; OeffnenVorgang
+        // loads the settings itself when this method has not run yet.
         _settings = new SettingsFactory(_dbEngine).GetCartvCheckSettings();
         gutachten = new GutachtenDataAccess(_dbEngine).Load(gutachtenId);
         fahrzeug = new FahrzeugDataAccess(_dbEngine).GetErster(gutachtenId);
