@@ -84,13 +84,21 @@ namespace LormeMex.Cardetectiv
                 requestTest.Method = "POST";
                 requestTest.ContentType = "application/json";
 
-                using (Stream stream = requestTest.GetRequestStream())
+                try
                 {
-                    CardetectivRequestParameter requestParameter = new CardetectivRequestParameter(username, password);
+                    using (Stream stream = requestTest.GetRequestStream())
+                    {
+                        CardetectivRequestParameter requestParameter = new CardetectivRequestParameter(username, password);
 
-                    // The body is sent as UTF-8 bytes to match the application/json content type.
-                    Byte[] requestParam = new UTF8Encoding().GetBytes(requestParameter.GetJsonString());
-                    stream.Write(requestParam, 0, requestParam.Length);
+                        // The body is sent as UTF-8 bytes to match the application/json content type.
+                        Byte[] requestParam = new UTF8Encoding().GetBytes(requestParameter.GetJsonString());
+                        stream.Write(requestParam, 0, requestParam.Length);
+                    }
+                }
+                catch (WebException webEx)
+                {
+                    new Logging(_logPath, _logFile, true, true).LogException(webEx);
+                    return _return;
                 }
 
                 try
