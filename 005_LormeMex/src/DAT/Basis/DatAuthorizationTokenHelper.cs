@@ -28,9 +28,9 @@ namespace LormeMex.DAT.Basis
             if (!Authentication.Intialized)
                 return string.Empty;
 
-            // A signature of 64 or more characters makes the method return no token, and no
+            // A signature of more than 64 characters makes the method return no token, and no
             // request is sent.
-            if (Authentication.CustomerSignatur.Length >= 64)
+            if (Authentication.CustomerSignatur.Length > 64)
                 return string.Empty;
 
             generateTokenRequest request = new generateTokenRequest()
