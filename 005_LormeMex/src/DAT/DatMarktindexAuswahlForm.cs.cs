@@ -117,9 +117,9 @@ namespace LormeMex.DAT
 
             buttonToolbar_Save1.Visible = false;
 
-            // listMarktindexes must not be null here, since Count is read. With one entry the
-            // accept button is hidden and Load preselects that entry.
-            if (listMarktindexes.Count == 1)
+            // listMarktindexes must not be null here, since Count is read. With no entry the
+            // accept button is hidden; with one, Load preselects that entry.
+            if (listMarktindexes.Count == 0)
             {
                 buttonMarktindexUebernehmen.Visible = false;
             }
