@@ -189,7 +189,7 @@ namespace LormeMex.DAT
 
             // Only "1", "2" and "4" produce rows; any other count returns an empty list. AxleNo
             // "1" gets "v." positions, and every other axle number gets "h.".
-            switch (axle.NrOfTires.Value)
+            switch (axle.NrOfTires?.Value)
             {
                 case "1":
                     ReifenData reifenEinzeln = reifenAllgemein.Clone();
