@@ -518,7 +518,7 @@ namespace LormeMex.DAT.ValuateExpert
 						// A tread depth defaults to 50 percent only when both the mm and the
 						// percent value are missing. Tire counts other than 1, 2 and 4 are left
 						// unchanged.
-						switch (axl.NrOfTires.Value)
+						switch (axl.NrOfTires?.Value)
 						{
 							case "1":
 								if (axl.TreadDepthLeftOuterMm == null && axl.TreadDepthLeftOuterPerc == null)
