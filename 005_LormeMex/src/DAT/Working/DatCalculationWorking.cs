@@ -1224,7 +1224,7 @@ namespace LormeMex.DAT.Working
                 else
                 {
                     ergebnisData.Lacklohn = calcSummary.LacquerCosts?.Wage?.Price?.Value;
-                    ergebnisData.Lackmaterial = calcSummary.LacquerCosts?.WageAndMaterial?.Price?.Value;
+                    ergebnisData.Lackmaterial = calcSummary.LacquerCosts?.Material?.TotalSum?.Value;
                 }
 
                 decimal? repkoBrutto = calcSummary.TotalNetCosts?.Value;
