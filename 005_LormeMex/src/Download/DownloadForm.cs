@@ -125,9 +125,9 @@ namespace LormeMex.Download
                         MessageBox.Show(_messageText, "Datei herunterladen ... ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     // The file is copied only when the byte count matches the reported total. When
-                    // the server sends no length, WebClient reports the total as -1, so nothing is
-                    // copied.
-                    if (_bytesReceived > 0 && _bytesReceived.Equals(_totalBytesToReceive))
+                    // the server sends no length, WebClient reports the total as -1, and the file is
+                    // copied without that comparison.
+                    if (_bytesReceived > 0 && (_bytesReceived.Equals(_totalBytesToReceive) || _totalBytesToReceive < 0))
                     {
                         File.Copy(_tempDestinationFilename, _destinationFilename, true);
                     }
