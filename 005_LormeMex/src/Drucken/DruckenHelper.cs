@@ -70,9 +70,8 @@ namespace LormeMex.Drucken
 					};
 					proc.Start();
 					foxitProcId = proc.Id;
-					// Waits with no time limit. If the reader stays open after printing, this call
-					// does not return.
-					proc.WaitForExit();
+					// Waits at most 20 seconds, because the reader may stay open after printing.
+					proc.WaitForExit(20000);
 				}
 			}
 			catch (Exception ex)
@@ -101,7 +100,10 @@ namespace LormeMex.Drucken
 					UseShellExecute = true,
 					ErrorDialog = true
 				};
-				process.Start();
+				if (!process.Start())
+				{
+					return;
+				}
 				processId = process.Id;
 				// Errors are not caught here, so a missing print handler throws to the caller.
 				process.WaitForExit(20000); // Wait 20 seconds to continue, because some PDF-reader stay open after printing.
