@@ -413,7 +413,7 @@ namespace LormeMex.Export.ManuelleKalkulation
             {
                 // Compared lower-cased, so any title spelled "Beispiel" is skipped together with
                 // all its zones and parts.
-                if (titelItems[titelIndex].Key.ToLower() == "beispiel")
+                if (titelItems[titelIndex].Key?.ToLower() == "beispiel")
                 {
                     continue;
                 }
