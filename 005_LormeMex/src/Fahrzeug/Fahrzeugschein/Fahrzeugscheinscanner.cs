@@ -152,8 +152,18 @@ namespace LormeMex.Fahrzeug.Fahrzeugschein
                 return null;
             }
             // Every field below reads element [0], so the response must contain at least one value
-            // per field; an empty or missing list throws instead of returning null.
+            // per field; an empty or missing list gives null with an error text.
             ZB1Response response = JsonTransformation.Deserialize<ZB1Response>(jsonResult);
+            if (response == null ||
+                !HasValue(response.vorname) || !HasValue(response.name) || !HasValue(response.strasse) ||
+                !HasValue(response.plz) || !HasValue(response.ort) || !HasValue(response.datum_erstzulassung_lang) ||
+                !HasValue(response.kennzeichen) || !HasValue(response.hsn_tsn_pruefziffer) || !HasValue(response.fin) ||
+                !HasValue(response.fin_pruefziffer) || !HasValue(response.hsn_tsn))
+            {
+                base.ErrorText = "Antwort des Webservice \"Fahrzeugscheinscanner\" unvollständig.";
+
+                return null;
+            }
 
             RegistrationDataDto dto = new RegistrationDataDto
                 {
@@ -185,9 +195,10 @@ namespace LormeMex.Fahrzeug.Fahrzeugschein
             string sDateFirstReg = response.datum_erstzulassung_lang[0].value;
             if (sDateFirstReg != null)
             {
-                // Parse uses the current culture and throws on text it cannot read; blank text
+                // Parse uses the current culture; blank text or text it cannot read
                 // becomes null. The output is always in dd.MM.yyyy form.
-                dto.FirstRegistration = (string.IsNullOrEmpty(sDateFirstReg.Trim()) ? null : _DateTime.Parse(sDateFirstReg).ToString("dd.MM.yyyy"));
+                _DateTime dateFirstReg;
+                dto.FirstRegistration = (string.IsNullOrEmpty(sDateFirstReg.Trim()) || !_DateTime.TryParse(sDateFirstReg, out dateFirstReg) ? null : dateFirstReg.ToString("dd.MM.yyyy"));
             }
 
             string sFullManTypNr = response.hsn_tsn[0].value;
@@ -267,6 +278,14 @@ namespace LormeMex.Fahrzeug.Fahrzeugschein
         }
 
         #endregion
+
+        /// <summary>
+        /// Prüft, ob die Liste mindestens einen Wert enthält.
+        /// </summary>
+        private static bool HasValue(List<ZB1ResponseValue> values)
+        {
+            return values != null && values.Count > 0 && values[0] != null;
+        }
 
         ///------------------------------------------------------------------------------------
         /// <summary>
