@@ -56,6 +56,11 @@ namespace LormeMex.Foto
 
 		private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				ResultError = -99;
+				ErrorText = e.Error.Message;
+			}
 			// There is no return after an abort, so the result branch below still runs and
 			// overwrites the message.
 			if (_fotobearbeitung.ProcessAborted)
