@@ -75,25 +75,27 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            // A search range given as DateTime.MinValue means "not set": it defaults to today
+            // A search range given as null or DateTime.MinValue means "not set": it defaults to today
             // minus the configured number of days, up to and including today (end is tomorrow
             // 00:00). Example: 10 days on the 20th gives the 10th to the 21st.
-            if (createFrom == DateTime.MinValue)
+            if (createFrom == null || createFrom == DateTime.MinValue)
             {
                 createFrom = DateTime.Now.Date.AddDays(GetNumberDaysInPast() * -1);
             }
-            if (createTo == DateTime.MinValue)
+            if (createTo == null || createTo == DateTime.MinValue)
             {
                 createTo = DateTime.Now.Date.AddDays(1);
             }
             var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequestSearchCases(createFrom.Value, createTo.Value);
 
             List<estimateType> estimates = webservice.GetCaseListFromSearche(request);
-            // With a service error the list is still filtered if it came back; a null list with an
-            // error text would fail in FindAll.
+            // With a service error the list is still filtered if it came back; without a list the
+            // search returns null.
             if (!string.IsNullOrEmpty(webservice.ErrorText))
             {
                 AddToErrorText(webservice.ErrorText);
+                if (estimates == null)
+                    return null;
             }
             else
             {
@@ -567,9 +569,9 @@ namespace LormeMex.Gtmotive
             // The source objects are cloned before the reload, because the reload replaces
             // _gutachten and _fahrzeugGtmotive with the destination records.
             var sourceGutachten = _gutachten.Clone();
-            // If the source appraisal has no case record, _fahrzeugGtmotive is null here and Clone
-            // is called on null before the check further down is reached.
-            var sourceFahrzeugGtmotive = _fahrzeugGtmotive.Clone();
+            // If the source appraisal has no case record, the clone is null and the check further
+            // down reports it.
+            var sourceFahrzeugGtmotive = _fahrzeugGtmotive?.Clone();
 
             // The cache flag must be cleared here, or the second GetDataFromDatabase call would
             // return the source appraisal's data again instead of loading the destination.
@@ -579,7 +581,7 @@ namespace LormeMex.Gtmotive
                 return false;
 
             var destinGutachten = _gutachten.Clone();
-            var destinFahrzeugGtmotive = _fahrzeugGtmotive.Clone();
+            var destinFahrzeugGtmotive = _fahrzeugGtmotive?.Clone();
 
             if (sourceGutachten == null || sourceGutachten.GutachtenId <= 0)
             {
@@ -735,7 +737,9 @@ namespace LormeMex.Gtmotive
                     }
                     // _isCommonDataLoaded is set before the checks so that a failed check can
                     // clear it again; login data is loaded even then, and both must succeed.
-                    return LoadLoginData() && _isCommonDataLoaded;
+                    if (!LoadLoginData())
+                        _isCommonDataLoaded = false;
+                    return _isCommonDataLoaded;
                 }
 
                 // The cached result is returned without reloading login data; after a failed load
