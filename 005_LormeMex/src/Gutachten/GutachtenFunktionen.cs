@@ -107,16 +107,18 @@ namespace LormeMex.Gutachten
 
                 if (!String.IsNullOrEmpty(ersetzung))
                 {
-                    // The number must be longer than the counter part, otherwise the plain id path
-                    // is kept.
-                    if (guNr.Length - ersetzung.Length > 0)
+                    int start = maske.Replace("-", String.Empty).IndexOf(ersetzung);
+
+                    // The number must be longer than the counter part and reach past its end,
+                    // otherwise the plain id path is kept.
+                    if (guNr.Length - ersetzung.Length > 0 && start >= 0 && start + ersetzung.Length <= guNr.Length)
                     {
                         // The index is taken from the mask with its "-" delimiters removed,
                         // because the stored number has no delimiters. With mask "A-JJ-nnnn-" the
                         // stripped mask is "AJJnnnn" and the index is 3, so number "H240042" gives
                         // folder "0042". This only lines up when every mask token produced exactly
                         // as many characters as it has letters.
-                        result = Path.Combine(year, month, guNr.Substring(maske.Replace("-", String.Empty).IndexOf(ersetzung), ersetzung.Length) ?? "");
+                        result = Path.Combine(year, month, guNr.Substring(start, ersetzung.Length) ?? "");
                     }
                 }
             }
