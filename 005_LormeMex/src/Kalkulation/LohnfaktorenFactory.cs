@@ -518,7 +518,11 @@ namespace LormeMex.Kalkulation
         private LohnfaktorenSchwackeData GetSchwackeLohnfaktorenVonAdresse(int gutachtenId)
         {
             LohnfaktorenSchwackeData lohnfaktoren = new LohnfaktorenSchwackeData();
-            _dbEngine.Connect();
+            var openedHere = !_dbEngine.IsConnected;
+            if (openedHere)
+            {
+                _dbEngine.Connect();
+            }
             var da = new GutachtenAdresseDataAccess(_dbEngine);
             var liste = da.Load(gutachtenId);
             if (liste != null && liste.Count > 0)
@@ -531,7 +535,10 @@ namespace LormeMex.Kalkulation
                     lohnfaktoren = lfaDa.Load(data.LohnfaktorSchwackeId);
                 }
             }
-            _dbEngine.Disconnect();
+            if (openedHere)
+            {
+                _dbEngine.Disconnect();
+            }
             return lohnfaktoren;
         }
 
@@ -543,10 +550,17 @@ namespace LormeMex.Kalkulation
         private LohnfaktorenSchwackeData GetSchwackeLohnfaktorenVomAuftrag(int gutachtenId)
         {
             LohnfaktorenSchwackeData lohnfaktoren = new LohnfaktorenSchwackeData();
-            _dbEngine.Connect();
+            var openedHere = !_dbEngine.IsConnected;
+            if (openedHere)
+            {
+                _dbEngine.Connect();
+            }
             var da = new LohnfaktorenStdSatzDataAccess(_dbEngine);
             var data = da.Load(gutachtenId);
-            _dbEngine.Disconnect();
+            if (openedHere)
+            {
+                _dbEngine.Disconnect();
+            }
 
             if (data != null && data.Count > 0)
             {
