@@ -272,7 +272,7 @@ namespace LormeMex.Mail
             therefore we do clear this entries here
             */
             _listRecipients.Clear();
-            _listAttachments.Clear();
+            _listAttachments?.Clear();
             _lastError = 0;
         }
 
@@ -341,7 +341,7 @@ namespace LormeMex.Mail
 
                 // insert line breaks in places of <BR> and <LI> tags
                 result = System.Text.RegularExpressions.Regex.Replace(result,
-                         @"<( )*br( )*(/)>", "\r", RegexOptions.IgnoreCase);
+                         @"<( )*br( )*(/)?>", "\r", RegexOptions.IgnoreCase);
                 result = System.Text.RegularExpressions.Regex.Replace(result,
                          @"<( )*li( )*>", "\r", RegexOptions.IgnoreCase);
 
@@ -399,7 +399,9 @@ namespace LormeMex.Mail
                          @"&Uuml;", "Ü");
                 result = System.Text.RegularExpressions.Regex.Replace(result,
                          @"&szlig;", "ß");
-                // Drops every entity not handled above, like "&nbsp;", once the known ones are
+                result = System.Text.RegularExpressions.Regex.Replace(result,
+                         @"&nbsp;", " ", RegexOptions.IgnoreCase);
+                // Drops every entity not handled above, once the known ones are
                 // replaced.
                 result = System.Text.RegularExpressions.Regex.Replace(result,
                          @"&(.{2,6});", string.Empty, RegexOptions.IgnoreCase);
