@@ -17,9 +17,11 @@ namespace LormeMex.Mail
 
             if (string.IsNullOrEmpty(ErrorText))
             {
+                System.Net.Mail.SmtpClient smtpClient = null;
+                MailMessage mailMessage = null;
                 try
                 {
-                    System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient();
+                    smtpClient = new System.Net.Mail.SmtpClient();
                     smtpClient.Host = SmtpServer;
                     smtpClient.Port = Convert.ToInt32(SmtpPort);
                     smtpClient.EnableSsl = SmtpUseSSL;
@@ -37,7 +39,7 @@ namespace LormeMex.Mail
                         smtpClient.Credentials = new NetworkCredential() { UserName = SmtpLoginName, Password = SmtpPassword };
                     }
 
-                    MailMessage mailMessage = new MailMessage { Subject = EmailSubject, Body = EmailBody, IsBodyHtml = EmailBodyHtml };
+                    mailMessage = new MailMessage { Subject = EmailSubject, Body = EmailBody, IsBodyHtml = EmailBodyHtml };
 
                     // Only the first MAPI_ORIG address is used as sender; CheckParameters already
                     // refuses more than one.
@@ -110,6 +112,13 @@ namespace LormeMex.Mail
                         ErrorText = ErrorText + Environment.NewLine + Environment.NewLine;
                         ErrorText += ex.InnerException.Message;
                     }
+                }
+                finally
+                {
+                    if (mailMessage != null)
+                        mailMessage.Dispose();
+                    if (smtpClient != null)
+                        smtpClient.Dispose();
                 }
             }
             else
