@@ -103,7 +103,7 @@ namespace LormeMex.MaxCheck
 			{
 				// Example: "A12.pdf" becomes "A12_MaxCheck.json". The JSON is kept so ExportReview
 				// can rebuild the PDF later without a new analysis.
-				string fileNameJson = filenameGutachten.Replace(".pdf", FilenameCheckJson);
+				string fileNameJson = System.Text.RegularExpressions.Regex.Replace(filenameGutachten, @"\.pdf", FilenameCheckJson, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 				FileManipulation.SaveToTextFile(answer, fileNameJson);
 				//api, das den pdf export erzeugt
 				answer = json.CreateRequestResultByteArrayBase64(answer, _settings.UrlWebService + UrlAdditionalExportReview, additionalHeaders);
@@ -232,8 +232,9 @@ namespace LormeMex.MaxCheck
 				_settings.ApiKey = userkey.Pw1;
 				return true;
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				ErrorText = $"{Caption}: Einstellungen konnten nicht geladen werden: {ex.Message}";
 				return false;
 			}
 			finally
@@ -251,6 +252,8 @@ namespace LormeMex.MaxCheck
 
 		private void SaveToLogFile(string toLog)
 		{
+			if (_settings == null)
+				return;
 			AddToErrorText(Logging.SaveToLog(_settings.RequestLogging, _settings.VerzeichnisLog, _settings.LogFilename, toLog, _settings.LogfilesNachTageLoeschen));
 		}
 	}
