@@ -274,15 +274,15 @@ namespace LormeMex.Obrilix.Egub.Data
         /// </summary>
         public override string ToString()
         {
-            // Values are appended without URL encoding; a "&" or "=" in Username or Password would
-            // split the form body into other fields.
+            // Username and Password are percent-encoded so that a "&", "=" or "+" stays inside its
+            // field; the other values are appended as they are.
             var result = new StringBuilder();
             result.Append("scope=" + scope + "&" );
             result.Append("client_id=" + client_id + "&");
             result.Append("client_secret=" + client_secret + "&");
             result.Append("grant_type=" + grant_type + "&");
-            result.Append("Username=" + Username + "&");
-            result.Append("Password=" + Password + "&");
+            result.Append("Username=" + Uri.EscapeDataString(Username ?? "") + "&");
+            result.Append("Password=" + Uri.EscapeDataString(Password ?? "") + "&");
             // The last pair has no trailing "&".
             result.Append("bueronr=" + bueronr);
             return result.ToString();
