@@ -91,11 +91,16 @@ namespace LormeMex.Obrilix.Egub
 		}
 
         /// <summary>
-        /// Runs on the UI thread. It uses ImportErrorValue rather than e.Error, so an exception
-        /// thrown in DoWork leaves the value set before the run.
+        /// Runs on the UI thread. It uses ImportErrorValue, which is set to ErrorOccurred when
+        /// an exception was thrown in DoWork.
         /// </summary>
         private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ImportErrorValue = ObrilixEgubErrors.ErrorOccurred;
+                ErrorText = e.Error.Message;
+            }
             switch (ImportErrorValue)
             {
                 // The dialog closes by itself only on success or an empty file. Errors and
