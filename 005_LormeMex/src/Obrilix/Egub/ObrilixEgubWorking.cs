@@ -291,6 +291,8 @@ namespace LormeMex.Obrilix.Egub
         return ObrilixEgubErrors.ZugangdatenNichtVorhanden;
       }
 
+      _obrilixEgubBueroNummern = GetBueronummern(_obrilixEgubZugangsdaten.Bueronr);
+
       #region Rechnungen
       var xmlRechnungen = XmlFileManipulation.LoadFromFile(dateiRechnungsdaten);
       if (string.IsNullOrEmpty(xmlRechnungen))
@@ -762,7 +764,7 @@ namespace LormeMex.Obrilix.Egub
 
       // Firm and branch come from the matching office/sub-office mapping when it is valid.
       // Otherwise they come from the access data.
-      var bueroNummer = _obrilixEgubBueroNummern.Find(match =>
+      var bueroNummer = _obrilixEgubBueroNummern?.Find(match =>
         match.Bueronr.Equals(bueroNr, StringComparison.OrdinalIgnoreCase) &&
         match.Unterbueronr.Equals(unterBueroNr, StringComparison.OrdinalIgnoreCase));
       if (bueroNummer != null && bueroNummer.Validate(out _))
@@ -1142,6 +1144,11 @@ namespace LormeMex.Obrilix.Egub
       {
         // Gutachten holen
         var rechnungRef = new RechnungDataAccess(dbEngine).LoadFromRechnungNr(rechnungsdaten.Referenz2);
+        if (rechnungRef == null || rechnungRef.Id <= 0)
+        {
+          ImportStatus.AnzahlNichtImportiertenPositionen++;
+          return;
+        }
         gutachten = new GutachtenDataAccess(dbEngine).Load(rechnungRef.Gu_Id);
       }
       else // neues Gutachten anlegen
