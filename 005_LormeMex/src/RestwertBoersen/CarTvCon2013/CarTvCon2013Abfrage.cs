@@ -94,7 +94,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
 
             Con2013_DirektClient con2013_Direkt = new Con2013_DirektClient();
             // The answer may be null. It is passed on regardless and reported in
-            // SaveAntwortAuftragEingestellt, while SaveChronik reads Nummer first.
+            // SaveAntwortAuftragEingestellt before anything is saved.
             Auftragsbestaetigung auftragsbestaetigung = con2013_Direkt.PutDirekteinstellung(zugangsdaten, direkteinstellung);
 
             if (auftragsbestaetigung != null)
@@ -242,6 +242,12 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
                 // One timestamp is shared by the chronicle and the history entry so both carry the
                 // same transfer time.
                 DateTime now = DateTime.Now;
+                if (auftragsbestaetigung == null || string.IsNullOrEmpty(auftragsbestaetigung.Nummer))
+                {
+                    SaveAntwortAuftragEingestellt(gutachtenId, auftragsbestaetigung, now, rwEinstellParameter, userRequestReference);
+                    return -1;
+                }
+
                 SaveChronik(gutachtenId, auftragsbestaetigung, now, restwertBoerse, rwEinstellParameter);
 
                 GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, 23, now);
