@@ -354,6 +354,8 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             var list = new List<Fahrzeugbild>();
             foreach (var anhang in bilder)
             {
+                if (anhang.Base64 == null)
+                    continue;
                 list.Add(new Fahrzeugbild { Base64 = Convert.ToBase64String(anhang.Base64) });
             }
             return list.ToArray();
