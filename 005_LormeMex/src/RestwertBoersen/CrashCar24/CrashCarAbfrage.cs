@@ -204,7 +204,11 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				Login = _crashCarLogin
 			};
 
-			XmlFileManipulation.SaveAsXmlFile(stornoRequest, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("requestStorno.xml"));
+			XmlFileManipulation.SaveAsXmlFile(new CrashCar24_Beenden()
+			{
+				AnzeigeId = boerseId,
+				Login = new Login { Email = _crashCarLogin.Email, Passwort = "*****" }
+			}, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("requestStorno.xml"));
 
 			try
 			{
@@ -291,7 +295,11 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				Login = _crashCarLogin
 			};
 
-			XmlFileManipulation.SaveAsXmlFile(exportRequest, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("requestExport.xml"));
+			XmlFileManipulation.SaveAsXmlFile(new CrashCar24_Export()
+			{
+				AnzeigeId = boerseId,
+				Login = new Login { Email = _crashCarLogin.Email, Passwort = "*****" }
+			}, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("requestExport.xml"));
 
 			try
 			{
