@@ -485,10 +485,9 @@ namespace LormeMex.RestwertBoersen.Ecx
                 {
                     foreach (var item in gebote.ListeGebote)
                     {
-                        // Bemerkung is dereferenced without a null check, so every bid must carry
-                        // a remark. A matching bid has its price cleared and its remark and bidder
-                        // name moved into the address fields.
-                        if (item.Bemerkung.ToLower().Contains("combi is the highest bidder"))
+                        // A bid without a remark never matches. A matching bid has its price
+                        // cleared and its remark and bidder name moved into the address fields.
+                        if (item.Bemerkung != null && item.Bemerkung.ToLower().Contains("combi is the highest bidder"))
                         {
                             gotGebotCombi = true;
                             if (item.Adresse == null)
