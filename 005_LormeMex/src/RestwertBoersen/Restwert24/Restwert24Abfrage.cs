@@ -167,7 +167,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
                 return WorkAntwortEinstellungBoerse(gutachtenId, combiRestwertBoerse.Auftrag, salvageExchangeResponse.Xml, userRequestReference);
             }
 
-            if (salvageExchangeResponse.Xml.Contains("{"))
+            if (!string.IsNullOrEmpty(salvageExchangeResponse.Xml) && salvageExchangeResponse.Xml.Contains("{"))
             {
                 // Only the part from the first '{' through the first '}' is parsed as the JSON
                 // error. For example, in "x{"Message":"m"}y" the parsed text is {"Message":"m"}.
@@ -247,7 +247,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
 
             var dbEngine = new DorleRix.Basis.DatabaseEngine(new DorleRix.Basis.DatabaseConnectionParams(_dbName));
 
-            if (CheckAuftragsnummer(boerseId) != 0) { return 0; }
+            if (CheckAuftragsnummer(boerseId) != 0) { return -10; }
             if (!LadenAllgemeineDaten(dbEngine, gutachtenId, out _)) { return -3; }
 
             DeleteLogFiles();
@@ -388,7 +388,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
 
             var dbEngine = new DorleRix.Basis.DatabaseEngine(new DorleRix.Basis.DatabaseConnectionParams(_dbName));
 
-            if (CheckAuftragsnummer(boerseId) != 0) { return 0; }
+            if (CheckAuftragsnummer(boerseId) != 0) { return -10; }
             if (!LadenAllgemeineDaten(dbEngine, gutachtenId, out var gutachten)) { return -3; }
 
             var auftragAbrufen = GetRestwertBoerseData(dbEngine, gutachtenId, boerseId);
