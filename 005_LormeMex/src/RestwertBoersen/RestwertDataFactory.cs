@@ -285,8 +285,7 @@ namespace LormeMex.RestwertBoersen
             AuftragsdatenZuordnen(auftrag, restwertBoersenEnum);
             VersicherungZuordnen(auftrag, restwertBoersenEnum);
             FahrzeugdatenZuordnen(auftrag, fahrzeugAnVermarkter, restwertBoersenEnum);
-            // SchadenZuordnen reads _fahrzeug directly, so a gutachten without a vehicle makes it
-            // throw.
+            // SchadenZuordnen skips the vehicle lines when a gutachten has no vehicle.
             SchadenZuordnen(auftrag);
 
             if (mitBildern)
@@ -580,13 +579,13 @@ namespace LormeMex.RestwertBoersen
                     var versicherungsnehmer = auftrag.Versicherungsnehmer;
                     versicherungsnehmer.Adresse = AdresseZuordnen(data);
                     // The deductible depends on the line of business: Gsparte starting with 052
-                    // uses Selbstbet, and 053 uses Selbstbs. This reads _ergebnis without a null
-                    // check.
-                    if (!string.IsNullOrEmpty(_gutachten.Gsparte) && _gutachten.Gsparte.StartsWith("052") && _ergebnis.Selbstbet.HasValue)
+                    // uses Selbstbet, and 053 uses Selbstbs. Without a result record no deductible
+                    // is set.
+                    if (_ergebnis != null && !string.IsNullOrEmpty(_gutachten.Gsparte) && _gutachten.Gsparte.StartsWith("052") && _ergebnis.Selbstbet.HasValue)
                     {
                         versicherungsnehmer.Selbstbeteiligung = _ergebnis.Selbstbet;
                     }
-                    else if (!string.IsNullOrEmpty(_gutachten.Gsparte) && _gutachten.Gsparte.StartsWith("053") && _ergebnis.Selbstbs.HasValue)
+                    else if (_ergebnis != null && !string.IsNullOrEmpty(_gutachten.Gsparte) && _gutachten.Gsparte.StartsWith("053") && _ergebnis.Selbstbs.HasValue)
                     {
                         versicherungsnehmer.Selbstbeteiligung = _ergebnis.Selbstbs;
                     }
@@ -712,8 +711,8 @@ namespace LormeMex.RestwertBoersen
                 }
 
                 // Line 5 of the equipment long text is added to the note under the Tbemerk
-                // caption. This assumes _fahrzeugAusstattung is not null.
-                var laufleistung = _fahrzeugAusstattung.Find(match => match.Zeile == 5);
+                // caption, if the equipment long text exists.
+                var laufleistung = _fahrzeugAusstattung?.Find(match => match.Zeile == 5);
                 if (laufleistung != null)
                 {
                     if (!string.IsNullOrEmpty(laufleistung.Ltext))
@@ -759,7 +758,7 @@ namespace LormeMex.RestwertBoersen
             // Lines are added in front of the report, so the final order from the top is:
             // operating hours, extra exchange text, option text, condition, then the description
             // text.
-            if (!string.IsNullOrEmpty(_fahrzeug.Azustand))
+            if (_fahrzeug != null && !string.IsNullOrEmpty(_fahrzeug.Azustand))
             {
                 schaden.Schadensbericht = "Zustand: " + _fahrzeug.Azustand + Environment.NewLine + schaden.Schadensbericht;
             }
@@ -770,7 +769,7 @@ namespace LormeMex.RestwertBoersen
                 schaden.Schadensbericht = optionenText + Environment.NewLine + schaden.Schadensbericht;
             }
 
-            var zusabtzTextRestwertBoerse = _fahrzeug.ZusatztextRestwertboersen;
+            var zusabtzTextRestwertBoerse = _fahrzeug?.ZusatztextRestwertboersen;
             if (!string.IsNullOrEmpty(zusabtzTextRestwertBoerse))
             {
                 schaden.Schadensbericht = zusabtzTextRestwertBoerse + Environment.NewLine + schaden.Schadensbericht;
