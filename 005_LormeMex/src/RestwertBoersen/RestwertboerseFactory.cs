@@ -120,6 +120,14 @@ public class RestwertboerseFactory : ErrorTextBasis
 			_dbEngine.Connect();
 		}
 		RestwertboerseData dataRestwertboerseEinstellung = GetDataRestwertboerseEinstellung(gutachtenId, boerseId);
+		if (dataRestwertboerseEinstellung == null)
+		{
+			if (mustDisconnect)
+			{
+				_dbEngine.Disconnect();
+			}
+			return;
+		}
 		dataRestwertboerseEinstellung.Abrufdatum = DateTime.Now;
 		if (gebote.ListeGebote != null)
 		{
