@@ -679,11 +679,10 @@ namespace LormeMex.RestwertBoersen.Rw40
 
                 StringBuilder result = new StringBuilder();
                 result.AppendLine("Meldung von der Börse");
-                // Throws if faultstring is set while faultcode is null, because faultcode.Name is
-                // read without a null check.
+                // If faultstring is set while faultcode is null, the code part stays empty.
                 if (fault?.faultcode != null || !string.IsNullOrEmpty(fault?.faultstring))
                 {
-                    result.AppendLine(fault.faultcode.Name + ": " + fault.faultstring);
+                    result.AppendLine(fault.faultcode?.Name + ": " + fault.faultstring);
                     result.AppendLine();
                 }
 
