@@ -48,9 +48,13 @@ namespace LormeMex.RestwertBoersen.Vermarktung
 
             var raf = new RestwertboerseFactory(this.DbEngine, RestwertBoerse);
             var eParameter = raf.GetRestwertboerseEinstelldaten(gutachtenId);
-            // A missing settings record only adds to the error text here; the conversion below
-            // still reads from the result.
-            if (eParameter is null) { base.AddToErrorText(raf.ErrorText); }
+            // A missing settings record adds to the error text, and no history is stored.
+            if (eParameter is null)
+            {
+                base.AddToErrorText(raf.ErrorText);
+                if (!dbWasConnected) { this.DbEngine.Disconnect(); }
+                return;
+            }
 
             var chronik = this.ConvertFromAuftrag(combiRwAuftrag, eParameter);
             chronik.Gu_Id = gutachtenId;
