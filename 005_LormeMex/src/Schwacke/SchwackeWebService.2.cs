@@ -448,7 +448,11 @@ namespace LormeMex.Schwacke
         private void SchwackeWebService_ProcessLoggingEvent(string toLog)
         {
             if (!string.IsNullOrEmpty(_settings?.Password))
+            {
                 toLog = toLog.Replace(_settings.Password, "*****");
+                toLog = toLog.Replace(_settings.Password.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"), "*****");
+                toLog = toLog.Replace(System.Security.SecurityElement.Escape(_settings.Password), "*****");
+            }
             if (!string.IsNullOrEmpty(_settings?.DmsId))
                 toLog = toLog.Replace(_settings.DmsId, "*****");
             // A group id of 0 is not masked, which stops every "0" digit in the log from being
