@@ -62,6 +62,7 @@ namespace LormeMex.Schwacke
                 return false;
 
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             settings.Username = userName;
             settings.Password = password;
             settings.CorporateGroupId = corporateGroupId;
@@ -135,6 +136,7 @@ namespace LormeMex.Schwacke
         public bool CreateRepairCalculation(int gutachtenId)
         {
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -146,7 +148,7 @@ namespace LormeMex.Schwacke
             var loop = false;
             // The loop repeats the request after a recoverable error. SaveStatusCode clears token
             // and ids and then returns false, and CheckLoginData logs in again on the next pass.
-            // The loop ends on success, on a breaking error, or when login fails.
+            // The loop ends on success, on a breaking or repeated error, or when login fails.
             while (!loop)
             {
                 // This reloads the record on each pass, so resets written by SaveStatusCode take
@@ -241,6 +243,7 @@ namespace LormeMex.Schwacke
         {
             int? hourlyRateId = null;
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return hourlyRateId;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -343,6 +346,7 @@ namespace LormeMex.Schwacke
         public bool GetRepairCalculation(int gutachtenId)
         {
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -411,6 +415,7 @@ namespace LormeMex.Schwacke
         public bool SaveDataFromRepairCalculation(int gutachtenId, DatenquelleUebernahmeOptionen datenquelleUebernahmeOptionen, bool bewertung, bool ergebnisse, bool kalkulation, bool ausstattungKurzText)
         {
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -513,6 +518,7 @@ namespace LormeMex.Schwacke
         public bool CreateVehicleValuation(int gutachtenId)
         {
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -575,6 +581,7 @@ namespace LormeMex.Schwacke
         public bool GetVehicleValuation(int gutachtenId)
         {
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -636,6 +643,7 @@ namespace LormeMex.Schwacke
         public bool SaveDataFromVehicleValuation(int gutachtenId, DatenquelleUebernahmeOptionen datenquelleUebernahmeOptionen, bool bewertung, bool ergebnisse, bool ausstattungKurzText)
         {
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
+            if (settings == null) return false;
             if (!settings.IstAktiv)
             {
                 ErrorText = "Schnittstelle zu SchwackeNET nicht aktiv";
@@ -726,6 +734,7 @@ namespace LormeMex.Schwacke
             // A successful status counts as "break". Callers only reach this method in the failure
             // branch.
             if (status.success) return true;
+            var vorherigerStatuscode = fahrzeugSchwacke.Statuscode;
             fahrzeugSchwacke.Statuscode = status.code;
             fahrzeugSchwacke.Statusmessage = status.message;
             ErrorText = status.message;
@@ -758,6 +767,10 @@ namespace LormeMex.Schwacke
                         fahrzeugSchwacke.Schwackecode = null;
                         break;
                 }
+
+                // The same error code twice in a row ends the retries.
+                if (vorherigerStatuscode == status.code)
+                    brakeLoop = true;
             }
 
             SaveFahrzeugSchwacke(fahrzeugSchwacke);
@@ -1345,8 +1358,8 @@ namespace LormeMex.Schwacke
         }
 
         /// <summary>
-        /// When loading fails, all outputs are null and ErrorText is set. The callers then read
-        /// settings.IstAktiv without a check.
+        /// When loading fails, all outputs are null and ErrorText is set. The callers then return
+        /// before reading settings.IstAktiv.
         /// </summary>
         private void LoadCommonData(int gutachtenId, out SchwackeSettings settings, out GutachtenData gutachten, out FahrzeugData fahrzeug, out ErgebnisData ergebnis)
         {
