@@ -28,7 +28,7 @@ namespace LormeMex
                     altUTF8Filename = filename;
                 }
 
-                Process.Start(StandardBrowserPath.GetPath(), altUTF8Filename);
+                Process.Start(StandardBrowserPath.GetPath(), "\"" + altUTF8Filename + "\"");
 
                 // Only a separately written copy is deleted. When conversion failed, the original
                 // file was shown and is kept.
