@@ -1044,7 +1044,7 @@ namespace LormeMex.SollerenApi
         private void SendCaseNotes(DorleRix.Data.GutachtenData gutachten, CaseDto caseDto, RensaFenBasis.JsonWebServiceBasis webService)
         {
             bool isRequestForSshOnline = gutachten.IstSshOnline;
-            var sollerenCasesNoteDtos = GetNotes(gutachten.Cm_id.Value, isRequestForSshOnline);
+            var sollerenCasesNoteDtos = GetNotes(gutachten.Cm_id.Value, isRequestForSshOnline) ?? new List<CaseNoteDto>();
 
             foreach (var caseNote in caseDto.CaseNotes)
             {
@@ -1259,7 +1259,7 @@ namespace LormeMex.SollerenApi
             }
 
             bool isRequestForSshOnline = gutachten.IstSshOnline;
-            var sollerenCaseSettings = GetCaseSettings(gutachten.Cm_id.Value, isRequestForSshOnline);
+            var sollerenCaseSettings = GetCaseSettings(gutachten.Cm_id.Value, isRequestForSshOnline) ?? new List<CaseSettingDto>();
 
             foreach (var itemToSet in caseDto.CaseSettings)
             {
@@ -1343,7 +1343,7 @@ namespace LormeMex.SollerenApi
                     if (caseDto.Appointments != null && caseDto.Appointments.Count > 0)
                     {
                         ca.AppointmentDate = caseDto.Appointments[0].Start.Value;
-                        ca.AppointmentExpert = caseDto.Appointments[0].User.DisplayName;
+                        ca.AppointmentExpert = caseDto.Appointments[0].User?.DisplayName;
                     }
                     cas.Add(ca);
                 }
