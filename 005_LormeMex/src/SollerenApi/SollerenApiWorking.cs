@@ -445,7 +445,7 @@ namespace LormeMex.SollerenApi
                 int? sollerenReadyForDownloadCaseStateId = enumLocalFactory.GetIdFromName("CaseState", "ReadyForDownload");
                 int? sollerenDownloadedCaseStateId = enumLocalFactory.GetIdFromName("CaseState", "Downloaded");
 
-                var enumSshFactory = new SollerenApiEnumFactory(LoadEnumsFromFile(false));
+                var enumSshFactory = new SollerenApiEnumFactory(LoadEnumsFromFile(true));
                 int? sshReadyForDownloadCaseStateId = enumSshFactory.GetIdFromName("CaseState", "ReadyForDownload");
                 int? sshDownloadedCaseStateId = enumSshFactory.GetIdFromName("CaseState", "Downloaded");
 
@@ -916,7 +916,7 @@ namespace LormeMex.SollerenApi
 
                     // Cmdatum is reset to the portal's Modified time, so the next comparison only
                     // reacts to changes made after this one.
-                    gutachten.Cmdatum = sollerenCase.Modified.Value.ToLocalTime();
+                    gutachten.Cmdatum = sollerenCase.Modified?.ToLocalTime() ?? gutachten.Cmdatum;
                     new GutachtenDataAccess(_dbEngine).Save(gutachten);
                 }
 
@@ -1271,7 +1271,7 @@ namespace LormeMex.SollerenApi
             string datContractId = gutachten.DatContractId.HasValue ? gutachten.DatContractId.Value.ToString() : string.Empty;
             string datBewertungId = gutachten.DatBewertungId.HasValue ? gutachten.DatBewertungId.Value.ToString() : string.Empty;
             FahrzeugGtmotiveData fahrzeugGtmotive = new FahrzeugGtmotiveDataAccess(_dbEngine).GetErster(gutachten.GutachtenId);
-            sollerenApiConverter.AddCalculationProvider(sollerenCase, datenquellen, fahrzeugSchwacke, gutachtenAudaPad?.TaskId, datContractId, fahrzeugGtmotive.CalculationId);
+            sollerenApiConverter.AddCalculationProvider(sollerenCase, datenquellen, fahrzeugSchwacke, gutachtenAudaPad?.TaskId, datContractId, fahrzeugGtmotive?.CalculationId);
             sollerenApiConverter.AddValuationProvider(sollerenCase, datenquellen, fahrzeugSchwacke, gutachtenAudaPad?.TaskId, datBewertungId);
 
             List<LohnfaktorenStdSatzData> lohnfaktoren = new LohnfaktorenStdSatzDataAccess(_dbEngine).Load(gutachten.GutachtenId);
@@ -1362,7 +1362,7 @@ namespace LormeMex.SollerenApi
             else
             {
                 var besichtigerPerson = new SachverstaendigeDataAccess(_dbEngine).Load(gutachten.Bperson_id);
-                sollerenBesichtigerId = (_sollerenApiAbfrage.GetUser(besichtigerPerson.Svcmname, gutachten.IstSshOnline) ?? new UserDto()).Id;
+                sollerenBesichtigerId = (_sollerenApiAbfrage.GetUser(besichtigerPerson?.Svcmname, gutachten.IstSshOnline) ?? new UserDto()).Id;
             }
 
             if (gutachten.Bes2_id == gutachten.Sv_id)
@@ -1376,7 +1376,7 @@ namespace LormeMex.SollerenApi
             else
             {
                 var besichtiger2Person = new SachverstaendigeDataAccess(_dbEngine).Load(gutachten.Bes2_id);
-                sollerenBesichtiger2Id = (_sollerenApiAbfrage.GetUser(besichtiger2Person.Svcmname, gutachten.IstSshOnline) ?? new UserDto()).Id;
+                sollerenBesichtiger2Id = (_sollerenApiAbfrage.GetUser(besichtiger2Person?.Svcmname, gutachten.IstSshOnline) ?? new UserDto()).Id;
             }
         }
 
