@@ -118,7 +118,7 @@ namespace LormeMex.Statusverfolgung
                 GutachtenData gutachten = new GutachtenDataAccess(dbEngine).Load(gutachtenId);
                 // A missing appraisal or one with an id of zero or below is not an error, so the
                 // method returns 0.
-                if (gutachten?.GutachtenId <= 0) return 0;
+                if (gutachten == null || gutachten.GutachtenId <= 0) return 0;
                 // From here on the log goes to a per-appraisal file instead of the generic one set
                 // by LoadSettings.
                 _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, GutachtenFunktionen.ConvertGuNummerInDateiname(gutachten.GuNummer) + "_status.log");
@@ -202,7 +202,7 @@ namespace LormeMex.Statusverfolgung
                 foreach (StatusverfolgungData status in statusData)
                 {
                     GutachtenData gutachten = new GutachtenDataAccess(dbEngine).Load(status.Gu_id);
-                    if (gutachten?.GutachtenId <= 0) continue;
+                    if (gutachten == null || gutachten.GutachtenId <= 0) continue;
                     _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, GutachtenFunktionen.ConvertGuNummerInDateiname(gutachten.GuNummer) + "_status.log");
 
                     if (gutachten.Filiale_id == 0)
