@@ -129,7 +129,7 @@ namespace LormeMex.Statusverfolgung
 				var gutachten = new GutachtenDataAccess(dbEngine).Load(gutachtenId);
 				// An assessment id of zero or below counts as nothing to send and returns 0, not
 				// an error.
-				if (gutachten?.GutachtenId <= 0)
+				if (gutachten == null || gutachten.GutachtenId <= 0)
 				{
 					return Response_ErrorCode_Ok;
 				}
@@ -243,7 +243,7 @@ namespace LormeMex.Statusverfolgung
 				foreach (StatusverfolgungData stat in liste)
 				{
 					var gutachten = new GutachtenDataAccess(dbEngine).Load(stat.Gu_id);
-					if (gutachten?.GutachtenId <= 0)
+					if (gutachten == null || gutachten.GutachtenId <= 0)
 					{
 						continue;
 					}
