@@ -171,6 +171,17 @@ namespace LormeMex.WinValueMarktwerte
                     acc.Save(over);
                 }
             }
+            else if (string.IsNullOrEmpty(over.AutologinUrl))
+            {
+                // A stored failed attempt is reported with its stored error.
+                this.LastError = new VehicleSearchError
+                {
+                    Status = Convert.ToInt32(over.ErrorStatus),
+                    Code = Convert.ToInt32(over.ErrorCode),
+                    Reason = over.ErrorReason,
+                    MoreInfo = over.ErrorMoreInfo
+                };
+            }
 
             // On the failure path over is still null, but the browser opens only when there is no
             // error.
