@@ -399,7 +399,7 @@ namespace LormeMex.XmlExportImport
                 fahrzeugData.Km_geschaetzt_eh = xmlFahrzeug.TACHO23;
                 fahrzeugData.Km_geschaetzt_bem = xmlFahrzeug.TACHO25;
                 fahrzeugData.Km_angegeben_wert = xmlFahrzeug.TACHO32;
-                fahrzeugData.Tacho24 = xmlFahrzeug.TACHO32.HasValue ? xmlFahrzeug.TACHO32.ToString() : string.Empty;
+                fahrzeugData.Tacho34 = xmlFahrzeug.TACHO32.HasValue ? xmlFahrzeug.TACHO32.ToString() : string.Empty;
                 fahrzeugData.Km_angegeben_eh = xmlFahrzeug.TACHO33;
                 fahrzeugData.Km_angegeben_bem = xmlFahrzeug.TACHO35;
                 fahrzeugData.Fzustand = xmlFahrzeug.FZUSTAND;
