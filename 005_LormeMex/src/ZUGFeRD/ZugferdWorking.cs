@@ -244,7 +244,7 @@ namespace LormeMex.ZUGFeRD
   {
    if(!LoadSettingsImport())
    {
-    SaveError("Einstellungen konnten nicht geladen werden.");
+    AddToErrorText("Einstellungen konnten nicht geladen werden.");
     return false;
    }
 
@@ -300,7 +300,7 @@ namespace LormeMex.ZUGFeRD
 
    if(!LoadSettingsExport())
    {
-    SaveError("Einstellungen konnten nicht geladen werden.");
+    AddToErrorText("Einstellungen konnten nicht geladen werden.");
     return false;
    }
 
@@ -530,8 +530,8 @@ namespace LormeMex.ZUGFeRD
                     ReNr = invoice.InvoiceNo,
                     LiDatum = invoice.ActualDeliveryDate,
                     ReDatum = invoice.InvoiceDate,
-                    Zahlziel = invoice.PaymentTerms?[0].DueDate != null ? invoice.PaymentTerms?[0].DueDate : invoice.InvoiceDate,
-                    ZahlzielM = invoice.PaymentTerms?[0].DueDate != null ? invoice.PaymentTerms?[0].DueDate : invoice.InvoiceDate,
+                    Zahlziel = invoice.PaymentTerms?.FirstOrDefault()?.DueDate != null ? invoice.PaymentTerms?.FirstOrDefault()?.DueDate : invoice.InvoiceDate,
+                    ZahlzielM = invoice.PaymentTerms?.FirstOrDefault()?.DueDate != null ? invoice.PaymentTerms?.FirstOrDefault()?.DueDate : invoice.InvoiceDate,
                     ReBetrB = invoice.GrandTotalAmount,
                     ReBetrN = invoice.TaxBasisAmount,
                     ReBetrM = invoice.TaxTotalAmount,
