@@ -128,8 +128,8 @@ namespace Jalvivik.Foto.Controls {
     }
 
     private void OpaqueClick(object sender, EventArgs e) {
-      // Only the display and the event show transparent; the stored colour and alpha stay as they
-      // were.
+      // The stored colour is cleared to transparent; the alpha stays as it was.
+      _currentColor = null;
       _displayControl.Color = null;
       ColorChanged?.Invoke(this, new ColorEventArgs());
     }
