@@ -176,6 +176,7 @@ namespace Jalvivik.Foto.Controls
 				Ok.Enabled = true;
 				ContrastBar.Enabled = true;
 				BrightnessBar.Enabled = true;
+				SaturationBar.Enabled = true;
 				ResetButton.Enabled = true;
 				RenderEvent.Set();
 			}
@@ -186,7 +187,9 @@ namespace Jalvivik.Foto.Controls
 		}
 		private void Render()
 		{
-			PaintDelegate d = new PaintDelegate(PaintControl.PaintImage);
+			// A paint still queued when the dialog closes is dropped, so it cannot bring the preview
+			// back after PaintControl has cleared it.
+			PaintDelegate d = Image => { if (!StopEvent.WaitOne(0)) PaintControl.PaintImage(Image); };
 			WaitHandle[] hWaitHandle = 
 				new WaitHandle[] { StopEvent, RenderEvent };
 			
@@ -214,10 +217,12 @@ namespace Jalvivik.Foto.Controls
 						GraphicsUnit.Pixel, 
 						attributes, abortCallback);
 				}
-				// Invoke blocks until the UI thread has painted, so ColoredImage is not redrawn
-				// while it is shown.
-				PaintControl.Invoke(
+				// The thread waits until the UI thread has painted or StopEvent is set, so
+				// ColoredImage is not redrawn while it is shown.
+				IAsyncResult paintResult = PaintControl.BeginInvoke(
 					d, new Object[]{ColoredImage});
+				WaitHandle.WaitAny(
+					new WaitHandle[] { StopEvent, paintResult.AsyncWaitHandle });
 			}
 		}
 
@@ -380,6 +385,7 @@ namespace Jalvivik.Foto.Controls
 			// 
 			// SaturationBar
 			// 
+			this.SaturationBar.Enabled = false;
 			this.SaturationBar.LargeChange = 20;
 			this.SaturationBar.Location = new System.Drawing.Point(116, 114);
 			this.SaturationBar.Maximum = 100;
