@@ -91,12 +91,11 @@ namespace Jalvivik.Foto.Controls {
               LoadEvent.Set();
           }
         }
-        // Invoke happens outside both locks. If the UI thread were blocked on the LoaderThread
-        // lock in ResetSource, holding it here would deadlock. Exceptions are swallowed because
-        // the handle can go away between the check and the call.
+        // The update is posted outside both locks. Exceptions are swallowed because the handle can
+        // go away between the check and the call.
         try {
           if (!SkipInvoke)
-            Invoke(new ImageHandler(ImageLoaded), new object[] { i });
+            BeginInvoke(new ImageHandler(ImageLoaded), new object[] { i });
         } catch {}
       }  
     }
@@ -234,13 +233,13 @@ namespace Jalvivik.Foto.Controls {
 
     public void Stop() {
       if (StopEvent != null) {
-        // SkipInvoke is set before Join. Otherwise the loader could block in Invoke on this thread
-        // while this thread waits for it.
+        // SkipInvoke is set before Join, so the loader posts no further updates to this thread.
+        // Updates are posted without waiting, so the loader never blocks on this thread.
         SkipInvoke = true ;
         StopEvent.Set();
         ReleaseBackBuffer();
-        // Mono disposes the children before their window goes, so a loader already blocked in
-        // Invoke is never released; it is a background thread and is left behind after a second.
+        // A loader still busy with a thumbnail is a background thread and is left behind after a
+        // second.
         LoaderThread.Join(1000);
         // Clearing StopEvent makes later calls, including the one from Dispose, do nothing.
         StopEvent = null ;
@@ -340,6 +339,7 @@ namespace Jalvivik.Foto.Controls {
       l.n = ThumbSource != null ? ThumbSource.ThumbCount : 0 ;
       // Total scroll length. For example, with f = 135 and n = 3: 2*4 + 135*3 + 2*8 = 429.
       l.l = l.n > 0 ? (2 * l.m + l.f * l.n + (l.n - 1) * l.s) : 0 ;
+      l.c = Math.Max(0, Math.Min(l.c, l.l - l.d)) ;
 
       CurrentFrameLayout = FrameLayout ;
       CurrentLayout = l ;
