@@ -267,7 +267,10 @@ namespace Jalvivik.Foto
                     case ".gif":
                         format = ImageFormat.Gif;
                         break;
-                    // Unknown extensions, including .png, fall back to BMP.
+                    case ".png":
+                        format = ImageFormat.Png;
+                        break;
+                    // Unknown extensions fall back to BMP.
                     default:
                         format = ImageFormat.Bmp;
                         break;
@@ -311,10 +314,8 @@ namespace Jalvivik.Foto
                     MessageBoxIcon.Warning);
                 if (result == DialogResult.Cancel)
                 {
-                    // Cancel keeps the current picture but also drops the text-changed flag. An
-                    // unsaved caption is then no longer prompted for.
+                    // Cancel keeps the current picture and its unsaved caption.
                     e.Cancel = true;
-                    _currentImageTextChanged = false;
                     return;
                 }
                 if (result == DialogResult.Yes)
@@ -370,7 +371,6 @@ namespace Jalvivik.Foto
                 if (result == DialogResult.Cancel)
                 {
                     e.Cancel = true;
-                    _currentImageTextChanged = false;
                     return;
                 }
                 if (result == DialogResult.Yes)
@@ -622,7 +622,6 @@ namespace Jalvivik.Foto
             {
                 case DialogResult.Cancel:
                     e.Cancel = true;
-                    _currentImageTextChanged = false;
                     break;
                 case DialogResult.Yes:
                     // Closing is cancelled until the asynchronous save finishes. SaveClose then
