@@ -215,7 +215,12 @@ namespace Jalvivik.Foto.Utils
         /// </summary>
         public void CreateBackImage()
         {
+            Bitmap oldBackImage = BackImage;
             BackImage = new Bitmap(ClientRectangle.Width, ClientRectangle.Height, PixelFormat.Format32bppPArgb);
+            if (oldBackImage != null)
+            {
+                oldBackImage.Dispose();
+            }
             using (Graphics g = Graphics.FromImage(BackImage))
             {
                 DrawUnselected(g);
