@@ -57,7 +57,7 @@ namespace CombiPlusGui.Controls {
         /// <param name="textToShow">Anzuzeigender Text.</param>
         public void SetTextToShow(string textToShow) {
             Text = textToShow;
-            SelectedText = string.Empty;
+            SelectionLength = 0;
         }
 
         /// <summary>
