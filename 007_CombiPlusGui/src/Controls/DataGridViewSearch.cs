@@ -54,7 +54,7 @@ namespace CombiPlusGui.Controls {
 			foreach (var objProperty in objProperties) {
 
 				// One column per public instance property, with the property's name and type.
-				dt.Columns.Add(objProperty.Name, objProperty.PropertyType);
+				dt.Columns.Add(objProperty.Name, Nullable.GetUnderlyingType(objProperty.PropertyType) ?? objProperty.PropertyType);
 
 			}
 
@@ -66,7 +66,7 @@ namespace CombiPlusGui.Controls {
 					DataRow dtRow = dt.NewRow();
 					foreach (var objProperty in objProperties) {
 
-						dtRow[objProperty.Name] = objProperty.GetValue(item);
+						dtRow[objProperty.Name] = objProperty.GetValue(item) ?? DBNull.Value;
 
 					}
 
@@ -131,7 +131,7 @@ namespace CombiPlusGui.Controls {
 								objProperty.SetValue(entity, Convert.ChangeType(cellValue, Type.GetType(Nullable.GetUnderlyingType(objProperty.PropertyType).ToString())), null);
 							} else {
 								cellValue = row.Cells[cellName].Value.ToString().Replace("%", "");
-								objProperty.SetValue(entity, Convert.ChangeType(cellValue, Type.GetType(objProperty.PropertyType.ToString())), null);
+								objProperty.SetValue(entity, objProperty.PropertyType.IsEnum ? Enum.Parse(objProperty.PropertyType, cellValue) : Convert.ChangeType(cellValue, objProperty.PropertyType), null);
 							}
 
 						}
@@ -209,7 +209,7 @@ namespace CombiPlusGui.Controls {
 						if (!string.IsNullOrEmpty(cellValue) && objProperty.SetMethod != null) {
 
 							if (Nullable.GetUnderlyingType(objProperty.PropertyType) != null) {
-								cellValue = row[cellName].ToString().Replace("$", "").Replace(",", "");
+								cellValue = row[cellName].ToString().Replace("$", "");
 								objProperty.SetValue(entity, Convert.ChangeType(cellValue, Type.GetType(Nullable.GetUnderlyingType(objProperty.PropertyType).ToString())), null);
 							} else {
 								cellValue = row[cellName].ToString().Replace("%", "");
