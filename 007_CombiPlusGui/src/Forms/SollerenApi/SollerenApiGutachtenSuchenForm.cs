@@ -61,6 +61,18 @@ namespace CombiPlusGui.Forms.SollerenApi
 
 		Timer _typingTimer;
 
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			if (_typingTimer != null)
+			{
+				_typingTimer.Stop();
+				_typingTimer.Dispose();
+				_typingTimer = null;
+			}
+
+			base.OnFormClosed(e);
+		}
+
 		private void tbGuNrSuche_TextChanged(object sender, EventArgs e)
 		{
 			// Start timer to search after typing
