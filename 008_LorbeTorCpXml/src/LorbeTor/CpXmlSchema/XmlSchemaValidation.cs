@@ -130,9 +130,10 @@ namespace LorbeTor.CpXmlSchema
                 }
             }
             catch (Exception e) {
-                // Exceptions such as malformed XML are appended but do not set _hasError, so the
-                // method can return true with an exception in ErrorText.
+                // Exceptions such as malformed XML are appended and set _hasError, so the method
+                // returns false with the exception in ErrorText.
                 ErrorText = string.Format("{0}Exception: {1}{2}", ErrorText, e, Environment.NewLine);
+                _hasError = true;
             }
             return (_hasError == false);
         }
