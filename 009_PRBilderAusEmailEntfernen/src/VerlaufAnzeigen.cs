@@ -330,6 +330,12 @@ namespace PRBilderAusEmailEntfernen
                     }
                 }
 
+                if (countPicturesPerGu > 0)
+                {
+                    guNummern++;
+                    SetText(string.Format("Gu-Nr.: \"{0}\"; Anzahl Bilder in Emails: {1}", emailText.GuNummer, countPicturesPerGu));
+                }
+
                 if (_userCancel == true)
                 {
                     SetText(new string('*', 100));
@@ -781,7 +787,7 @@ namespace PRBilderAusEmailEntfernen
                     // Loads all letter texts of the report. Their picture counts are added to that
                     // report's total.
                     List<LongTextData> myLongTextGuList = longTextDataLoader.Load(longTextGuData.Gu_Id, LongTextKennzeichen.Schreiben);                    
-                    if (myLongTextGuList != null && myLongTextGuList.Count > 0)
+                    if (myLongTextGuList != null && myLongTextGuList.Count > 0 && (i == 0 || longTextDataList[i - 1].Gu_Id != longTextGuData.Gu_Id))
                     {
                         foreach (LongTextData myLongTextGuData in myLongTextGuList)
                         {
@@ -806,6 +812,12 @@ namespace PRBilderAusEmailEntfernen
                     {
                         break;
                     }
+                }
+
+                if (countPicturesPerGu > 0)
+                {
+                    guNummern++;
+                    SetText(string.Format("Gu-Nr.: \"{0}\"; Anzahl Bilder in Schreiben: {1}", longTextData.GuNummer, countPicturesPerGu));
                 }
 
                 if (_userCancel == true)
@@ -838,9 +850,9 @@ namespace PRBilderAusEmailEntfernen
             // Datenbank-Zugriff
             DatabaseEngine sqlEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
             string isolationLevel = IsolationLevelReadCommited;
-            sqlEngine.Connect(isolationLevel, _commandTimeout);
             try
             {
+                sqlEngine.Connect(isolationLevel, _commandTimeout);
                 var EinstellungenLoader = new EinstellungenDataAccess(sqlEngine);
                 _logging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "CheckLongText.log", false, false);
                 // A second log gets only the lines flagged as sums: header, cancel notice and
@@ -955,8 +967,8 @@ namespace PRBilderAusEmailEntfernen
             }
             finally
             {
-                // The connection is made before the try block, so finally only closes it if it is
-                // still open.
+                // The connection is made inside the try block, so finally only closes it if it is
+                // open.
                 if (sqlEngine.IsConnected == true)
                 {
                     sqlEngine.Disconnect();
@@ -974,10 +986,10 @@ namespace PRBilderAusEmailEntfernen
             // Datenbank-Zugriff
             DatabaseEngine sqlEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
             string isolationLevel = IsolationLevelReadCommited;
-            sqlEngine.Connect(isolationLevel, _commandTimeout);
 
             try
             {
+                sqlEngine.Connect(isolationLevel, _commandTimeout);
                 var EinstellungenLoader = new EinstellungenDataAccess(sqlEngine);
                 _logging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "DeleteLongText.log", false, false);
                 LogInformation(new string('*', 100));
@@ -1093,9 +1105,9 @@ namespace PRBilderAusEmailEntfernen
             // Datenbank-Zugriff
             DatabaseEngine sqlEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
             string isolationLevel = IsolationLevelReadCommited;
-            sqlEngine.Connect(isolationLevel, _commandTimeout);
             try
             {
+                sqlEngine.Connect(isolationLevel, _commandTimeout);
                 var EinstellungenLoader = new EinstellungenDataAccess(sqlEngine);
                 _logging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "CheckRestwertChronikLT.log", false, false);
                 _sumLogging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "CheckRestwertChronikLTSummen.log", false, false);
@@ -1203,9 +1215,9 @@ namespace PRBilderAusEmailEntfernen
             // Datenbank-Zugriff
             DatabaseEngine sqlEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
             string isolationLevel = IsolationLevelReadCommited;
-            sqlEngine.Connect(isolationLevel, _commandTimeout);
             try
             {
+                sqlEngine.Connect(isolationLevel, _commandTimeout);
                 var EinstellungenLoader = new EinstellungenDataAccess(sqlEngine);
                 _logging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "DeleteFromRestwertChronikLT.log", false, false);
                 LogInformation(new string('*', 100));
@@ -1308,9 +1320,9 @@ namespace PRBilderAusEmailEntfernen
             // Datenbank-Zugriff
             DatabaseEngine sqlEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
             string isolationLevel = IsolationLevelReadCommited;
-            sqlEngine.Connect(isolationLevel, _commandTimeout);
             try
             {
+                sqlEngine.Connect(isolationLevel, _commandTimeout);
                 var EinstellungenLoader = new EinstellungenDataAccess(sqlEngine);
                 _logging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "CheckVermarktungChronikLT.log", false, false);
                 _sumLogging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "CheckVermarktungChronikLTSummen.log", false, false);
@@ -1412,9 +1424,9 @@ namespace PRBilderAusEmailEntfernen
             // Datenbank-Zugriff
             DatabaseEngine sqlEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
             string isolationLevel = IsolationLevelReadCommited;
-            sqlEngine.Connect(isolationLevel, _commandTimeout);
             try
             {
+                sqlEngine.Connect(isolationLevel, _commandTimeout);
                 var EinstellungenLoader = new EinstellungenDataAccess(sqlEngine);
                 _logging = new Logging(EinstellungenLoader.GetLogOrdner("XML-LOGFILES\\"), "DeleteFromVermarktungChronikLT.log", false, false);
                 LogInformation(new string('*', 100));
