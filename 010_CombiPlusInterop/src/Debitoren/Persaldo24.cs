@@ -30,13 +30,13 @@ namespace CombiPlusInterop.Debitoren
             switch (category)
             {
                 case CategoryAttachments.Gutachten:
-                    // Keyed by category description, so a second file of the same category throws
-                    // on Add instead of replacing the first.
-                    _listDateienDictionary.Add(CategoryAttachments.Gutachten.ToDescription(), filename);
+                    // Keyed by category description, so a second file of the same category
+                    // replaces the first.
+                    _listDateienDictionary[CategoryAttachments.Gutachten.ToDescription()] = filename;
                     break;
 
                 case CategoryAttachments.Invoice:
-                    _listDateienDictionary.Add(CategoryAttachments.Invoice.ToDescription(), filename);
+                    _listDateienDictionary[CategoryAttachments.Invoice.ToDescription()] = filename;
                     break;
 
                 default:
