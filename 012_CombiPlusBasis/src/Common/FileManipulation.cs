@@ -197,7 +197,7 @@ namespace CombiPlusBasis.Common
         {
             if (File.Exists(filename))
             {
-                using (BinaryReader reader = new BinaryReader(new FileStream(filename, FileMode.Open)))
+                using (BinaryReader reader = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int length = (int)reader.BaseStream.Length;
                     byte[] fileBytes = reader.ReadBytes(length);
