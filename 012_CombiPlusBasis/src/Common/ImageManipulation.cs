@@ -117,6 +117,11 @@ namespace CombiPlusBasis.Common
                 {
                     imgPhoto.Save(outStream, ImageFormat.Jpeg);
                 }
+                if (!ReferenceEquals(imgPhoto, imgPhotoOrigin))
+                {
+                    imgPhoto.Dispose();
+                }
+                imgPhotoOrigin.Dispose();
                 return outStream.ToArray();
             }
         }
