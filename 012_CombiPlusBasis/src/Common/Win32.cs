@@ -8,11 +8,26 @@ namespace CombiPlusBasis.Common
     /// </summary>
     public class Win32
     {
-        [DllImport("user32.dll")]
-        public static extern bool SendMessage(IntPtr hwnd, int msg, int wparam, long lparam);
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern bool SendMessageNative(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
 
-        [DllImport("user32.dll")]
-        public static extern bool PostMessage(IntPtr hwnd, int msg, int wparam, long lparam);
+        [DllImport("user32.dll", EntryPoint = "PostMessage")]
+        private static extern bool PostMessageNative(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
+
+        public static bool SendMessage(IntPtr hwnd, int msg, int wparam, long lparam)
+        {
+            return SendMessageNative(hwnd, msg, wparam, ToLParam(lparam));
+        }
+
+        public static bool PostMessage(IntPtr hwnd, int msg, int wparam, long lparam)
+        {
+            return PostMessageNative(hwnd, msg, wparam, ToLParam(lparam));
+        }
+
+        private static IntPtr ToLParam(long lparam)
+        {
+            return IntPtr.Size == 4 ? new IntPtr(unchecked((int)lparam)) : new IntPtr(lparam);
+        }
 
         public const int WM_USER = 1024;
         public const int WM_REFLECT = 8192;
