@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Net.Mime;
 using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace DorleRix.Basis
 {
@@ -355,9 +356,9 @@ namespace DorleRix.Basis
       // Commandtext prüfen
       foreach (SQLBaseParameter sparameter in parameterList)
       {
-        // Matching is a case-insensitive substring test, so ":ID" also matches ":IDX" in the text
-        // and is then kept.
-        if (Command.CommandText.ToUpper().Contains(sparameter.ParameterName.ToUpper()))
+        // Matching is case-insensitive and needs a whole name, so ":ID" does not match ":IDX" in
+        // the text.
+        if (Regex.IsMatch(Command.CommandText, Regex.Escape(sparameter.ParameterName) + @"(?!\w)", RegexOptions.IgnoreCase))
           Command.Parameters.Add(sparameter);
       }
     }
@@ -468,10 +469,10 @@ namespace DorleRix.Basis
       CloseReader();
       PrepareCommandText();
 
-      // ExecuteScalar returns the first column of the first row; DBNull is not null here, so
-      // ChangeType receives it and throws for most target types.
+      // ExecuteScalar returns the first column of the first row; DBNull also gives the default
+      // value.
       var queryResult = Command.ExecuteScalar();
-      if (queryResult != null)
+      if (queryResult != null && queryResult != DBNull.Value)
         result = (T)Convert.ChangeType(queryResult, typeof(T));
 
       return result;
