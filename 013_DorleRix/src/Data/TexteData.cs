@@ -25,7 +25,7 @@ namespace DorleRix.Data
         [System.Xml.Serialization.XmlElement("Content")]
         public string RtfBase64
         {
-            get => System.Convert.ToBase64String(Encoding.UTF8.GetBytes(Rtf));
+            get => Rtf == null ? null : System.Convert.ToBase64String(Encoding.UTF8.GetBytes(Rtf));
             set => Rtf = Encoding.UTF8.GetString(System.Convert.FromBase64String(value));
         }
         public string Rot { get; set; }
