@@ -177,11 +177,15 @@ namespace DorleRix.DataAccess
             Engine.ClearParameters();
             Engine.AddParamter("pTABNAME", tableName);
             var reader = Engine.ExecuteReader();
-            if (reader != null && reader.Read())
-            {
+            var found = reader != null && reader.Read();
+            if (found)
                 newKey = reader.GetInt32(0);
+            reader?.Close();
+            if (found)
+            {
                 newKey++;
                 Engine.Command.CommandText = "update T_PKEY set PKEY = :pPKEY where TAB_NAME = :pTABNAME ";
+                Engine.ClearParameters();
                 Engine.AddParamter("pTABNAME", tableName);
                 Engine.AddParamter("pPKEY", newKey);
                 var chk = Engine.ExecuteNonQuery();
@@ -200,6 +204,7 @@ namespace DorleRix.DataAccess
                 {
                     newKey = reader.GetInt32(0);
                 }
+                reader?.Close();
             }
 
             return newKey;
@@ -329,7 +334,7 @@ namespace DorleRix.DataAccess
                 var einstellung = _listStrEinstellungen.Find(match => match.Id == id);
                 if (einstellung != null)
                 {
-                    if (!string.IsNullOrEmpty(einstellung.Wert) && !einstellung.Wert.Equals(wert))
+                    if (!string.Equals(einstellung.Wert, wert))
                     {
                         Update_T_EINST_STR(id, wert);
                     }
