@@ -74,7 +74,7 @@ namespace DorleRix.DataAccess
             Engine.ClearParameters ( );
         
             Engine.SetValue("pGU_ID", value.Gu_Id);
-            Engine.SetValue("pUSER_ID", value.User_Id);
+            Engine.SetValue("pHIS_ID", value.His_Id);
 
             CommandText = sqlComm.ToString ( );
 
