@@ -25,10 +25,10 @@ namespace DorleRix.DataAccess
             var sqlStatement = new StringBuilder();
             sqlStatement.AppendLine("select  GU_ID, EVENTDATUM, STATUS, STATDATUM, AUFTRAGSNR, RETURNCODE, TRANSID, MITTEIL1, MITTEIL2 ");
             sqlStatement.AppendLine("from    T_STATUSVERFOLG ");
-            // NOT IN is never true for a NULL return code, so rows without a code are left out of
-            // the result.
+            // NOT IN is never true for a NULL return code, so rows without a code are selected
+            // by a separate test.
             sqlStatement.AppendLine("where " +
-                "\tRETURNCODE not in ( 100, 500 ) ");
+                "\t( RETURNCODE is null or RETURNCODE not in ( 100, 500 ) ) ");
             // Ordering by GU_ID and then EVENTDATUM keeps each case's entries together, oldest
             // event first.
             sqlStatement.AppendLine("order by GU_ID, EVENTDATUM ");
