@@ -12,7 +12,7 @@ using DorleRix.Adapters;
 
 namespace DorleRix.DataAccess
 {
-	public class UserPasswordDataAccess : DataAccessBase<UserPasswordData>
+	public partial class UserPasswordDataAccess : DataAccessBase<UserPasswordData>
 	{
 		public UserPasswordDataAccess(DatabaseEngine engine)
 			: base(engine)
