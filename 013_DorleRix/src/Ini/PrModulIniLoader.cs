@@ -209,10 +209,10 @@ namespace DorleRix.Ini
       {
         // When the database returned an empty folder, filename is just "PRMODUL.INI", so this
         // yields the profile folder plus the bare name.
-        _filename = $"{Environment.ExpandEnvironmentVariables("%UserProfile%").CheckBackslash()}{filename}";
+        _filename = $"{Environment.ExpandEnvironmentVariables("%UserProfile%").CheckBackslash()}{Path.GetFileName(filename)}";
         if (!File.Exists(_filename))
         {
-          _filename = $"{Environment.GetFolderPath(Environment.SpecialFolder.Templates).CheckBackslash()}{filename}";
+          _filename = $"{Environment.GetFolderPath(Environment.SpecialFolder.Templates).CheckBackslash()}{Path.GetFileName(filename)}";
           if (!File.Exists(_filename))
           {
             _filename = filename;
