@@ -37,13 +37,18 @@ namespace DorleRix.Settings
         /// </summary>
         public string AuthenticationJsonStringOhneTan
         {
-            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"username\":\"{LoginUsername}\",\"password\":\"{LoginPassword}\"}}" : string.Empty; }
+            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"username\":\"{JsonEscape(LoginUsername)}\",\"password\":\"{JsonEscape(LoginPassword)}\"}}" : string.Empty; }
         }
 
         public string AuthenticationJsonStringMitTan
         {
             // The TAN is not checked, so a null Tan gives "tan":"".
-            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"username\":\"{LoginUsername}\",\"password\":\"{LoginPassword}\",\"tan\":\"{Tan}\"}}" : string.Empty; }
+            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"username\":\"{JsonEscape(LoginUsername)}\",\"password\":\"{JsonEscape(LoginPassword)}\",\"tan\":\"{Tan}\"}}" : string.Empty; }
+        }
+
+        private static string JsonEscape(string value)
+        {
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
     }
 }
