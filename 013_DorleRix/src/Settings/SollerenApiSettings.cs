@@ -42,8 +42,8 @@ namespace DorleRix.Settings
                     // int.TryParse also accepts a leading sign or surrounding blanks, and numbers
                     // above Int32.MaxValue fall through to "Email".
                     return int.TryParse(SollerenSystemUserName, out int _) ?
-                        $"{{\"UserId\":\"{SollerenSystemUserName}\",\"Password\":\"{SollerenSystemUserPassword}\"}}" :
-                        $"{{\"Email\":\"{SollerenSystemUserName}\",\"Password\":\"{SollerenSystemUserPassword}\"}}";
+                        $"{{\"UserId\":\"{JsonEscape(SollerenSystemUserName)}\",\"Password\":\"{JsonEscape(SollerenSystemUserPassword)}\"}}" :
+                        $"{{\"Email\":\"{JsonEscape(SollerenSystemUserName)}\",\"Password\":\"{JsonEscape(SollerenSystemUserPassword)}\"}}";
                 }
                 // An empty result means no login data is present.
                 return string.Empty;
@@ -60,11 +60,24 @@ namespace DorleRix.Settings
                 if (!string.IsNullOrEmpty(SshOnlineSystemUserName) && !string.IsNullOrEmpty(SshOnlineSystemUserPassword))
                 {
                     return int.TryParse(SshOnlineSystemUserName, out int _) ?
-                        $"{{\"UserId\":\"{SshOnlineSystemUserName}\",\"Password\":\"{SshOnlineSystemUserPassword}\"}}" :
-                        $"{{\"Email\":\"{SshOnlineSystemUserName}\",\"Password\":\"{SshOnlineSystemUserPassword}\"}}";
+                        $"{{\"UserId\":\"{JsonEscape(SshOnlineSystemUserName)}\",\"Password\":\"{JsonEscape(SshOnlineSystemUserPassword)}\"}}" :
+                        $"{{\"Email\":\"{JsonEscape(SshOnlineSystemUserName)}\",\"Password\":\"{JsonEscape(SshOnlineSystemUserPassword)}\"}}";
                 }
                 return string.Empty;
             }
+        }
+
+        private static string JsonEscape(string value)
+        {
+            var sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '"') sb.Append("\\\"");
+                else if (c == '\\') sb.Append("\\\\");
+                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
