@@ -183,13 +183,23 @@ namespace RensaFenBasis
 
          using ( ByteArrayContent byteContent = new( dataToUpload ) )
          {
-            HttpResponseMessage? responseMessage = httpClient.PostAsync( url, byteContent ).Result;
+            try
+            {
+               HttpResponseMessage? responseMessage = httpClient.PostAsync( url, byteContent ).Result;
 
-            result = responseMessage.Content.ReadAsStringAsync().Result;
+               result = responseMessage.Content.ReadAsStringAsync().Result;
 
-            StatusCode = responseMessage.StatusCode;
-            StatusDescription = StatusCode.ToString( "G" );
-            ResponseLocation = responseMessage.Headers?.Location;
+               StatusCode = responseMessage.StatusCode;
+               StatusDescription = StatusCode.ToString( "G" );
+               ResponseLocation = responseMessage.Headers?.Location;
+            }
+            catch (Exception e)
+            {
+               this.ErrorText = GetExceptionText( e );
+               this.OnProcessLogging( $"Funktion: UploadFileAsPostAsync / PostAsync;{Environment.NewLine}URL: {url}{Environment.NewLine}Upload Datei: \"{filename}\"{Environment.NewLine}Exception:{Environment.NewLine}{Environment.NewLine}{e}" );
+
+               return this.ErrorText;
+            }
          }
 
          OnProcessLogging( $"ResponseLocation: {this.ResponseLocation}{Environment.NewLine}Datei \"{filename}\"{Environment.NewLine}StatusCode: {(int) StatusCode}, {StatusDescription}{Environment.NewLine}{result}" );
