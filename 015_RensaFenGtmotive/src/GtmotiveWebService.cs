@@ -44,8 +44,8 @@ namespace RensaFenGtmotive
                 return cases;
             }
 
-            // The error check must run before the list check, because any text containing "error"
-            // is read as an error object first.
+            // The error check must run before the list check, because an answer whose root element
+            // is "error" is read as an error object first.
             if (IsErrorResponse(responseResult))
             {
                 var error = GetError(responseResult);
@@ -199,12 +199,12 @@ namespace RensaFenGtmotive
         }
 
         /// <summary>
-        /// Plain substring test: any response containing the word "error" anywhere, including
-        /// inside data values, is treated as an error.
+        /// Root element test: only a response whose root element is "error" is treated as an
+        /// error; the word inside data values does not count.
         /// </summary>
         private bool IsErrorResponse(string repsonseResultXml)
         {
-            return repsonseResultXml.Contains("error");
+            return Regex.IsMatch(repsonseResultXml, @"^\uFEFF?\s*(?:(?:<\?.*?\?>|<!--.*?-->)\s*)*<(?:[\w.-]+:)?error[\s/>]", RegexOptions.Singleline);
         }
 
         private error GetError(string repsonseResultXml)
