@@ -169,10 +169,10 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
                 CommonFunctions.ToPatchString(BillingSettingId, nameof(BillingSettingId), parentProperty),
             };
 
-            // WageRate gets the same parentProperty, not a sub-path named after WageRate.
+            // WageRate gets a sub-path named after WageRate below parentProperty.
             if (WageRate != null)
             {
-                response.AddRange(WageRate.ToPatchList(parentProperty));
+                response.AddRange(WageRate.ToPatchList(parentProperty + "/" + nameof(WageRate)));
             }   
             
             // Each list goes out as one "replace" of the whole array. Elements that serialize to
@@ -256,11 +256,11 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
                 }
             }
 
-            // Agency's Id and Name are written under parentProperty itself: with "address" they
-            // become "/address/Id" and "/address/Name", not "/address/Agency/Id".
+            // Agency's Id and Name are written below a sub-path named after Agency: with "address"
+            // they become "/address/Agency/Id" and "/address/Agency/Name".
             if (Agency != null)
             {
-                response.AddRange(Agency.ToPatchList(parentProperty));
+                response.AddRange(Agency.ToPatchList(parentProperty + "/" + nameof(Agency)));
             }
             
             if (Owner != null)
@@ -269,7 +269,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             }
 
             // The garage cost lists follow the Communications pattern. Each standard entry below
-            // gets the same parentProperty, like Agency.
+            // gets the same parentProperty, like Owner.
             if (DatGarageCostsList != null)
             {
                 var datGarageCostsStr = new List<string>();
