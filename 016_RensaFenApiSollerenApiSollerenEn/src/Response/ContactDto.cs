@@ -114,7 +114,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
                     string valueFields = string.Join(Environment.NewLine, patchValueFields.Where(s => !string.IsNullOrEmpty(s)));
                     if (!string.IsNullOrEmpty(valueFields))
                     {
-                        patchList.Add(CommonFunctions.ToReplaceValueListString(valueFields, nameof(contactsDto), parentProperty));
+                        patchList.Add(CommonFunctions.ToReplaceValueListString(valueFields, "Contacts", parentProperty));
                     }
                 }
             }
