@@ -21,8 +21,8 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
 		public string PhoneNumber { get; set; }
 
 		/// <summary>
-		/// The nested contact string already ends in "}," and is embedded inside this object's
-		/// braces, so the result holds a comma right before the next field.
+		/// The nested contact string already ends in "}," so its trailing comma is trimmed and it
+		/// is embedded under the "Contact" key inside this object's braces.
 		/// </summary>
 		public string ToPatchValueString(string parentProperty)
 		{
@@ -30,7 +30,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
 
 			if (Contact != null)
 			{
-				strPatchList.Add(Contact.ToPatchValueString(parentProperty));
+				strPatchList.Add("\"Contact\":" + Contact.ToPatchValueString(parentProperty).TrimEnd(','));
 			}
 			// Only non-null and non-empty values are emitted; an empty object yields "{},".
 			if (SalutationId != null)
