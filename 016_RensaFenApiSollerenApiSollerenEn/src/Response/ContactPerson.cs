@@ -18,13 +18,13 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
 
         public string ToPatchValueString(string parentProperty)
         {
-            // Only set fields are written; the nested Contact adds its whole "{…}," object as one
-            // value, ahead of the person's own fields.
+            // Only set fields are written; the nested Contact goes in as its object under the
+            // "Contact" key, ahead of the person's own fields.
             List<string> patchValues = new List<string>();
 
             if (Contact != null)
             {
-                patchValues.Add(Contact.ToPatchValueString(parentProperty));
+                patchValues.Add("\"" + nameof(Contact) + "\":" + Contact.ToPatchValueString(parentProperty).TrimEnd(','));
             }
 
             // SalutationId, Name1 and Name2 are written from this object even when Contact carries
