@@ -8,9 +8,9 @@ using TXTextControl;
 namespace CombiPlusTXTextControl
 {
     /// <summary>
-    /// Conversion settings live in static fields that each public Convert method sets before
-    /// calling ToRtf, so calls on different instances share them and concurrent use can mix
-    /// settings.
+    /// Conversion settings live in thread-static fields that each public Convert method sets before
+    /// calling ToRtf, so calls on the same thread share them while calls on different threads
+    /// keep their own settings.
     /// </summary>
     public class CpTxTextControl
     {
@@ -19,17 +19,21 @@ namespace CombiPlusTXTextControl
         /// <summary>
         /// When true, ChangeFont applies the requested font name and size to the whole document.
         /// </summary>
-        private static bool _changeFontCalculation = false;
-        private static bool _fontStyleBold = false;
+        [ThreadStatic]
+        private static bool _changeFontCalculation;
+        [ThreadStatic]
+        private static bool _fontStyleBold;
         /// <summary>
         /// Once set by ConvertSchwackeTxtToRtf it stays on until an HTML or RTF conversion clears
         /// it, so later text, DOCX or PDF conversions still get the Schwacke clean-up.
         /// </summary>
-        private static bool _schwackeReplace = false;
+        [ThreadStatic]
+        private static bool _schwackeReplace;
         /// <summary>
         /// Only ConvertDocxToRtf sets this, and only the list overload of ToRtf reads it.
         /// </summary>
-        private static bool _datReplace = false;
+        [ThreadStatic]
+        private static bool _datReplace;
 
         /// <summary>
         /// Uses the font-free overload, so none of the static flags affect the result.
@@ -129,6 +133,8 @@ namespace CombiPlusTXTextControl
 
         public bool ConvertPdfToRtf(string path, out string rtfText)
         {
+            _changeFontCalculation = false;
+            _fontStyleBold = false;
             rtfText = ToRtf(path, StreamType.AdobePDF);
             return !string.IsNullOrEmpty(rtfText);
         }
