@@ -36,12 +36,16 @@ namespace DorleRix.Settings
         public string AdditionalUrlCreateCaseVsx { get; set; }
 
         /// <summary>
-        /// The values are inserted into the JSON without escaping, so a quote or backslash in them
-        /// changes the JSON.
+        /// Login JSON; a quote or backslash in the values is escaped.
         /// </summary>
         public string AuthenticationJsonString
         {
-            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"userName\":\"{LoginUsername}\",\"password\":\"{LoginPassword}\"}}" : string.Empty; }
+            get { return !string.IsNullOrEmpty(LoginUsername) && !string.IsNullOrEmpty(LoginPassword) ? $"{{\"userName\":\"{JsonEscape(LoginUsername)}\",\"password\":\"{JsonEscape(LoginPassword)}\"}}" : string.Empty; }
+        }
+
+        private static string JsonEscape(string value)
+        {
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         public Enums.FahrzeugwertVorgangsnummer Vorgangsnummer { get; set; }
