@@ -15,8 +15,8 @@ namespace DorleRix.DataAccess
         }
 
         /// <summary>
-        /// Returns every event whose RETURNCODE is neither 100 nor 500. Rows with a NULL RETURNCODE
-        /// are not returned either, because NOT IN never holds for NULL.
+        /// Returns every event whose RETURNCODE is neither 100 nor 500, also those with a NULL
+        /// RETURNCODE, which NOT IN alone would leave out.
         /// </summary>
         public List<StatusverfolgungData> LoadAllToRepeat()
         {
@@ -24,7 +24,7 @@ namespace DorleRix.DataAccess
 
             sb.AppendLine("select  GU_ID, EVENTDATUM, STATUS, STATDATUM, AUFTRAGSNR, RETURNCODE, TRANSID, MITTEIL1, MITTEIL2 ");
             sb.AppendLine("from    T_STATUSVERFOLG ");
-            sb.AppendLine("where \tRETURNCODE not in ( 100, 500 ) ");
+            sb.AppendLine("where \t( RETURNCODE is null or RETURNCODE not in ( 100, 500 ) ) ");
             // Keeps the events of one GU_ID together, oldest EVENTDATUM first.
             sb.AppendLine("order by GU_ID, EVENTDATUM ");
 
