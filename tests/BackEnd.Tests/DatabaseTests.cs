@@ -97,6 +97,13 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SingleQueryOfNullGivesTheDefault()
+        {
+            using (var engine = Connect())
+                Assert.Equal(default(DateTime), engine.ExecuteSingleQuery<DateTime>("select MIN( GDATUM ) from T_GU_GD where 1 = 0"));
+        }
+
+        [Fact]
         public void NewPrimaryKeyFromCounterOrMaximum()
         {
             using (var engine = Connect())
