@@ -98,6 +98,16 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void StatusTrackingFromTheTableSendsAStoredStateWithoutAReturnCode()
+        {
+            Run("insert into T_STATUSVERFOLG (GU_ID, EVENTDATUM, STATUS, STATDATUM, AUFTRAGSNR) values (:p0, '2026-03-05 10:00', '140', '2026-03-05T10:00:00', 'GDV-2601-1')", _id);
+            object tracking = InteropHost.Program.Create("Statusverfolgung.Statusverfolgung", new[] { Name, "1" });
+
+            Call(tracking, "SendStateFromTable");
+            Assert.Equal(100, Convert.ToInt32(Scalar("select RETURNCODE from T_STATUSVERFOLG where GU_ID = :p0 and STATUS = '140'", _id)));
+        }
+
+        [Fact]
         public void SollerenUploadsTheReportReadsItsAppointmentBackAndDownloadsACaseFromTheList()
         {
             Run("insert into T_SV (ID, NAME, SVCMNAME) values (:p0, 'Müller', 'mueller@sv-buero.example')", _id);
