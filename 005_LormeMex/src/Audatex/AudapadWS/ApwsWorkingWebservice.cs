@@ -1373,7 +1373,7 @@ namespace LormeMex.Audatex.AudapadWS
                 ergebnis.Wwertb = ueberschriebenesErgebnis.ReplacementValueOfIrregularTax;
                 bewertungOk = true;
             }
-            else if (admin.ValueWhenNewAmount != null)
+            else if (admin?.ValueWhenNewAmount != null)
             {
                 bewertungOk = true;
             }
