@@ -253,9 +253,8 @@ namespace LormeMex.DAT
          }
          else
          {
-            // NrOfTires is read without a null check. Counts other than 1, 2 and 4 produce no rows
-            // for this axle.
-            switch (axle.NrOfTires.Value)
+            // Counts other than 1, 2 and 4, or no count, produce no rows for this axle.
+            switch (axle.NrOfTires?.Value)
             {
                case "1":
                   {
