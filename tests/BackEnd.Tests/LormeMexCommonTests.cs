@@ -83,6 +83,23 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ManuelleKalkulationImportsRowWithoutTitle()
+        {
+            string name = "MK-" + Ids.Next(1000000);
+            var items = new ManKalkEinstItems();
+            items.Items.Add(new ManKalkEinstItem { Titel = "Tür " + name, Untertitel = "vorn", Name = "Scharnier" });
+            items.Items.Add(new ManKalkEinstItem { Untertitel = "hinten", Name = name });
+            string source = Path.GetTempFileName();
+            File.WriteAllText(source, CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(items, true));
+
+            var working = new ManKalkEinstWorking(TestDb.Name);
+            Assert.True(working.Import(source), working.ErrorText);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_MK_ART where NAME = :p0", "Tür " + name)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from T_MK_TEIL t join T_MK_ZONE z on z.ID = t.ZONE_ID join T_MK_ART a on a.ID = z.ART_ID where a.NAME is null and t.NAME = :p0", name)));
+            File.Delete(source);
+        }
+
+        [Fact]
         public void ExportTexteWritesTextsWithTitleForEmptyText()
         {
             int tinr = 800000 + Ids.Next(100000);
