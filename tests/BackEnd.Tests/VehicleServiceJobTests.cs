@@ -168,6 +168,8 @@ namespace BackEnd.Tests
                 {
                     Assert.Equal(true, Call(bvsk, "GetData"));
                     Call(bvsk, "SaveAnhang", id, order);
+                    // nothing left to fetch: an empty poll is no failure
+                    Assert.Equal(true, Call(bvsk, "GetData"));
                 }));
                 Assert.Equal("BVSK1", TestDb.Scalar("select GKZ from T_GU_DOKUMENTE where GU_ID = :p0 and DATEINAME = 'Auftrag_A-100234.pdf'", id));
                 Assert.StartsWith("%PDF", File.ReadAllText(_root + "G" + id + "/Auftrag_A-100234.pdf"));
