@@ -254,6 +254,8 @@ namespace BackEnd.Tests
             string url = "http://127.0.0.1:8090/cardetektiv/login";
             Assert.Matches("^token=[0-9a-f]{32}$", (string)Call(cardetektiv, "GetToken", "sv-buero@cardetektiv.example", "cd_passwort-7", url, _root));
             Assert.Equal("", Call(cardetektiv, "GetToken", "sv-buero@cardetektiv.example", "falsch", url, _root));
+            // a host that does not answer gives no token either
+            Assert.Equal("", Call(cardetektiv, "GetToken", "sv-buero@cardetektiv.example", "cd_passwort-7", "http://127.0.0.1:1/cardetektiv/login", _root));
         }
 
         [Fact]
