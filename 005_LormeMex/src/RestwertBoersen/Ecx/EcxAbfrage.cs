@@ -114,8 +114,8 @@ namespace LormeMex.RestwertBoersen.Ecx
 
         /// <summary>
         /// Checks run in a fixed order: error message (-65), HTML page (-64), missing confirmation
-        /// (-76), missing listing data (-4). Any exception gives -2. userRequestReference defaults
-        /// to -1 and is passed through to SaveAntwort.
+        /// (-76), missing listing data (-4), missing order number (-1). Any exception gives -2.
+        /// userRequestReference defaults to -1 and is passed through to SaveAntwort.
         /// </summary>
         private int WorkAntwortEinstellungBoerse(int gutachtenId, CombiRestwertBoerse restwertBoerse, string xmlAntwort,
             int userRequestReference = -1)
@@ -194,6 +194,12 @@ namespace LormeMex.RestwertBoersen.Ecx
                 // One timestamp is shared by the chronicle, the history entry and the saved answer
                 // so that all three match.
                 DateTime transferAt = DateTime.Now;
+                if (string.IsNullOrEmpty(auftragsbestätigung.Auftragsnummer))
+                {
+                    SaveAntwortAuftragEingestellt(gutachtenId, auftragsbestätigung, transferAt, restwertboerse, userRequestReference);
+                    return -1;
+                }
+
                 {
                     SaveChronik(gutachtenId, auftragsbestätigung, transferAt, restwertBoerse.Auftrag, restwertboerse);
 
