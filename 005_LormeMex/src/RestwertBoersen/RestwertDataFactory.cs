@@ -127,7 +127,7 @@ namespace LormeMex.RestwertBoersen
                     auftrag.Fahrzeugdaten.WiederbeschaffungDiffSt = _ergebnis.Diffstproz;
                 }
 
-                auftrag.Fahrzeugdaten.AmtKennzeichen = _fahrzeug.Fkz;
+                auftrag.Fahrzeugdaten.AmtKennzeichen = _fahrzeug?.Fkz;
 
                 // Address type 9 is the vehicle holder, marked private when its kind is "Person".
                 var fahrzeughalter = _adressen.Find(match => match.Adr_id == 9);
