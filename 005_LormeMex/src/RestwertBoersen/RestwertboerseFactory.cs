@@ -158,6 +158,10 @@ public class RestwertboerseFactory : ErrorTextBasis
 			return;
 		}
 		RestwertboerseData dataRestwertboerseEinstellung = GetDataRestwertboerseEinstellung(gutachtenId, boerseId);
+		if (dataRestwertboerseEinstellung == null)
+		{
+			return;
+		}
 		List<RestwertboerseGebotData> list = new List<RestwertboerseGebotData>();
 		// Bid ids are 1-based positions in the received order, e.g. three bids get "1", "2", "3".
 		int gebotNummer = 1;
