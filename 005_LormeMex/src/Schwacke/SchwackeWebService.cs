@@ -426,6 +426,7 @@ internal class SchwackeWebService : ErrorTextBasis
     {
         //Logging darf keine Passwörter oder ähnliches enthalten:
         if (!string.IsNullOrEmpty(_settings?.Password)) toLog = toLog.Replace(_settings.Password, "*****");
+        if (!string.IsNullOrEmpty(_settings?.Password)) toLog = toLog.Replace(_settings.Password.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"), "*****");
         if (!string.IsNullOrEmpty(_settings?.DmsId)) toLog = toLog.Replace(_settings.DmsId, "*****");
         // A CorporateGroupId of 0 is not masked.
         if (_settings?.CorporateGroupId != 0) toLog = toLog.Replace(_settings.CorporateGroupId.ToString(), "*****");
