@@ -138,6 +138,13 @@ namespace BackEnd.Tests
                 var text = new StringWriter();
                 using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
                     new DataContractSerializer(typeof(SalvageExchangeResponse)).WriteObject(writer, answer);
+                // A success answer without a listing number stores no listing.
+                var empty = new StringWriter();
+                using (var writer = XmlWriter.Create(empty, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                    new DataContractSerializer(typeof(SalvageExchangeResponse)).WriteObject(writer, new SalvageExchangeResponse { ResponseCode = SalvageExchangeResponseCode.Success });
+                Job("CarTv", "AntwortZentraleSammelEinstellung", -1, _id, empty, 7, false);
+                Assert.Equal(0, Count("select count(*) from T_GU_RESTWERT_CHRONIK where GU_ID = :p0"));
+
                 Job("CarTv", "AntwortZentraleSammelEinstellung", 0, _id, text, 7, false);
                 Assert.Equal(7, Count("select USERREQUESTREFERENCE from T_GU_RW where GU_ID = :p0"));
 
