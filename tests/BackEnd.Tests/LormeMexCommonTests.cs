@@ -126,7 +126,7 @@ namespace BackEnd.Tests
             int from = NewGutachten(), to = NewGutachten();
             try
             {
-                Run("insert into T_GU_FZ (ID, GKZ, FKZ, FFABRIKAT) values (:p0, 0, 'HH-I 14', 'Opel')", from);
+                Run("insert into T_GU_FZ (ID, GKZ, FKZ, FFABRIKAT, KM_GESCHAETZT_WERT, KM_ANGEGEBEN_WERT) values (:p0, 0, 'HH-I 14', 'Opel', 50000, 52000)", from);
                 Run("insert into T_GU_FZ (ID, GKZ) values (:p0, 0)", to);
 
                 string xml = new XmlExport(TestDb.Name, 1).CreateXmlClassicData(from);
@@ -136,6 +136,9 @@ namespace BackEnd.Tests
                 Assert.True(import.LoadXmlToDatabase(to, xml), import.ErrorText);
                 Assert.Equal("HH-I 14", Scalar("select FKZ from T_GU_FZ where ID = :p0", to));
                 Assert.Equal("Opel", Scalar("select FFABRIKAT from T_GU_FZ where ID = :p0", to));
+                // The estimated and the stated mileage each keep their own text field.
+                Assert.Equal("50000", Scalar("select TACHO24 from T_GU_FZ where ID = :p0", to));
+                Assert.Equal("52000", Scalar("select TACHO34 from T_GU_FZ where ID = :p0", to));
             }
             finally
             {
