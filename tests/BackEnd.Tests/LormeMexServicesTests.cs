@@ -197,6 +197,8 @@ namespace BackEnd.Tests
             Assert.Contains("Fehlercode: 40040 - Invalid API key", text);
             Assert.Contains("Die Anmeldedaten sind nicht korrekt.", text);
             Assert.DoesNotContain("apiKey", text);
+            // A new request on the report reports the stored error instead of success.
+            Assert.Equal(40040, new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a).StartRequest(50));
         }
     
         /// <summary>A Copart Price Finder case linked to the report, its exchange row and one bid.</summary>
