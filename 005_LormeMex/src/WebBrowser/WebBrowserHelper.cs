@@ -33,7 +33,7 @@ namespace LormeMex.WebBrowser
             {
                 _dbEngine.Disconnect();
             }
-            Process.Start(string.IsNullOrEmpty(browser) ? StandardBrowserPath.GetPath() : browser, url);
+            Process.Start(string.IsNullOrEmpty(browser) ? StandardBrowserPath.GetPath() : browser, "\"" + url + "\"");
         }
     }
 }
