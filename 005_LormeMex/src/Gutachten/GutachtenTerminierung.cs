@@ -216,7 +216,7 @@ namespace LormeMex.Gutachten
                 foreach (GutachtenData gutachten in gutachtenList)
                 {
                     // Only active inspectors are loaded, so a case assigned to an inactive one
-                    // shows no inspector name and id 0.
+                    // shows no inspector name but keeps its stored id.
                     ShowDataItem expert = sachverstaendigeAktiveList.Find(match => match.Id == gutachten.Bperson_id);
 
                     ShowDataItem gutachtenStatu = gutachtenStatus.Find(match => match.Id == gutachten.Stat_id);
@@ -232,13 +232,13 @@ namespace LormeMex.Gutachten
                         CaseId = gutachten.GutachtenId > 0 ? gutachten.GutachtenId.ToString() : string.Empty,
                         CaseNumber = gutachten.GuNummer,
                         CaseStateName = gutachtenStatu?.Name,
-                        CaseStateId = gutachtenStatu?.Id ?? 0,
+                        CaseStateId = gutachtenStatu?.Id ?? gutachten.Stat_id,
                         CaseType = gutachten.Ssh > 0 && !string.IsNullOrEmpty(gutachtenTypData?.Name) ? gutachtenTypData.Name : gutachtenArtData?.Name,
                         OrderDate = gutachten.Adatum,
                         ExpertiseDate = gutachten.GuDatum,
                         AppointmentDate = gutachten.Bdatum ?? DateTime.MinValue,
                         AppointmentExpert = expert?.Name,
-                        AppointmentExpertId = expert?.Id ?? 0,
+                        AppointmentExpertId = expert?.Id ?? gutachten.Bperson_id,
                         PlateNumber = fahrzeug.Fkz,
                         ManufacturerName = fahrzeug.Ffabrikat,
                         Claimant = gutachten.Asname,
