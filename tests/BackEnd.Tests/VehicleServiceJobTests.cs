@@ -328,6 +328,35 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void EgubImportFromFilesSkipsACorrectionOfAnUnknownInvoiceAndMakesTheOthers()
+        {
+            // the files as the interface import leaves them; the correction's original invoice EG-2024-0900 is not stored
+            Directory.CreateDirectory(_root);
+            var invoices = new List<LormeMex.Obrilix.Egub.Data.Rechnungsdaten>
+            {
+                new LormeMex.Obrilix.Egub.Data.Rechnungsdaten { RechnungsNr = "EG-2024-0901", Referenz2 = "EG-2024-0900", Fakturdatum = new DateTime(2024, 7, 1),
+                    Belegart = LormeMex.Obrilix.Egub.ObrilixEgubBelegartEnum.Rechnung, Belegempfaenger = "K-1001", Entgelt = 50M, MehrwertSteuersatz = 19M, Unterbuero = "001" },
+                new LormeMex.Obrilix.Egub.Data.Rechnungsdaten { RechnungsNr = "EG-2024-0902", Referenz2 = "EG-2024-0902", Fakturdatum = new DateTime(2024, 7, 2),
+                    Belegart = LormeMex.Obrilix.Egub.ObrilixEgubBelegartEnum.Rechnung, Belegempfaenger = "K-1001", Entgelt = 70.50M, MehrwertSteuersatz = 19M, Unterbuero = "001" },
+            };
+            var customers = new List<LormeMex.Obrilix.Egub.Data.Kundendaten>
+            {
+                new LormeMex.Obrilix.Egub.Data.Kundendaten { Kundennummer = "K-1001", Firmenbezeichnung1 = "Autohaus Sonne", Strasse = "Sonnenallee 1", Postleitzahl = "12045", Ort = "Berlin" },
+            };
+            using (var file = File.Create(_root + "listRechnungsdaten.xml"))
+                new System.Xml.Serialization.XmlSerializer(invoices.GetType()).Serialize(file, invoices);
+            using (var file = File.Create(_root + "listKundendaten.xml"))
+                new System.Xml.Serialization.XmlSerializer(customers.GetType()).Serialize(file, customers);
+
+            var import = new LormeMex.Obrilix.Egub.ObrilixEgubImport(TestDb.Name, 1);
+            object result = null;
+            Assert.Equal(0, Boxes(() => result = import.Start(2501, 2501, null, null, _root)));
+            Assert.Equal(LormeMex.Obrilix.Egub.ObrilixEgubErrors.Ok, result);
+            Assert.Equal(new object[] { "EG-2024-0902 70.50" },
+                Column("select RENR || ' ' || REBETRB from T_GU_RG where RENR like 'EG-2024-09%' order by RENR"));
+        }
+
+        [Fact]
         public void DownloadFileGetsTheFileWithAndWithoutDialog()
         {
             Directory.CreateDirectory(_root);
