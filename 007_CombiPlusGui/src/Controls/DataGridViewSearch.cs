@@ -124,10 +124,10 @@ namespace CombiPlusGui.Controls {
 						if (!string.IsNullOrEmpty(cellValue) && objProperty.SetMethod != null) {
 
 							if (Nullable.GetUnderlyingType(objProperty.PropertyType) != null) {
-								// Example: "1,234$" becomes "1234" before conversion to the
+								// Example: "12$" becomes "12" before conversion to the
 								// nullable's underlying type. For other types only "%" is removed,
 								// so "15%" becomes "15".
-								cellValue = row.Cells[cellName].Value.ToString().Replace("$", "").Replace(",", "");
+								cellValue = row.Cells[cellName].Value.ToString().Replace("$", "");
 								objProperty.SetValue(entity, Convert.ChangeType(cellValue, Type.GetType(Nullable.GetUnderlyingType(objProperty.PropertyType).ToString())), null);
 							} else {
 								cellValue = row.Cells[cellName].Value.ToString().Replace("%", "");
@@ -213,7 +213,7 @@ namespace CombiPlusGui.Controls {
 								objProperty.SetValue(entity, Convert.ChangeType(cellValue, Type.GetType(Nullable.GetUnderlyingType(objProperty.PropertyType).ToString())), null);
 							} else {
 								cellValue = row[cellName].ToString().Replace("%", "");
-								objProperty.SetValue(entity, Convert.ChangeType(cellValue, Type.GetType(objProperty.PropertyType.ToString())), null);
+								objProperty.SetValue(entity, objProperty.PropertyType.IsEnum ? Enum.Parse(objProperty.PropertyType, cellValue) : Convert.ChangeType(cellValue, objProperty.PropertyType), null);
 							}
 
 						}
