@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DorleRix.Basis;
+using DorleRix.Enums;
 using PRBilderAusEmailEntfernen;
 using Xunit;
 
@@ -59,6 +60,38 @@ namespace BackEnd.Tests
                 {
                     Sql(engine, "delete from T_MAILCOMLS where GU_ID = :pID", guId, null);
                     Sql(engine, "delete from T_GU_GD where ID = :pID", guId, null);
+                }
+            }
+        }
+
+        [Fact]
+        public void LetterCheckCountsEachReportsPicturesOnce()
+        {
+            using (var engine = Connect())
+            {
+                int twoLetters = NewGutachten(engine, new DateTime(1913, 2, 1));
+                int oneLetter = NewGutachten(engine, new DateTime(1913, 2, 1));
+                string gkz = LongTextKennzeichen.Schreiben.ToString("G");
+                try
+                {
+                    Sql(engine, "insert into T_GU_LT (GU_ID, GKZ, ZEILE, LTEXT) values (:pID, '" + gkz + "', 1, :pTEXT)", twoLetters, Rtf);
+                    Sql(engine, "insert into T_GU_LT (GU_ID, GKZ, ZEILE, LTEXT) values (:pID, '" + gkz + "', 2, :pTEXT)", twoLetters, Rtf);
+                    Sql(engine, "insert into T_GU_LT (GU_ID, GKZ, ZEILE, LTEXT) values (:pID, '" + gkz + "', 1, :pTEXT)", oneLetter, Rtf);
+                    var form = NewForm();
+                    RunJob(form, "StartBilderInSchreibenPruefen", null);
+
+                    // whichever report comes last in the key list is counted too
+                    string log = LogText(form);
+                    Assert.Contains("Gu-Nr.: \"T13-" + twoLetters + "\"; Anzahl Bilder in Schreiben: 4", log);
+                    Assert.Contains("Gu-Nr.: \"T13-" + oneLetter + "\"; Anzahl Bilder in Schreiben: 2", log);
+                }
+                finally
+                {
+                    foreach (int id in new[] { twoLetters, oneLetter })
+                    {
+                        Sql(engine, "delete from T_GU_LT where GU_ID = :pID", id, null);
+                        Sql(engine, "delete from T_GU_GD where ID = :pID", id, null);
+                    }
                 }
             }
         }
