@@ -77,6 +77,8 @@ namespace BackEnd.Tests
             Run("insert into T_GU_RG (ID, GU_ID, RENR, REDATUM, REBETRB, STATUS) values (:p0, :p0, 'R-26', '2026-03-01', 595, 10)", _id);
 
             object persaldo24 = InteropHost.Program.Create("Debitoren.Persaldo24", new[] { Name, "1" });
+            // a second file of the same category replaces the first
+            Assert.Equal(true, Call(persaldo24, "AddAttachment", _root + "Entwurf.pdf", "Gutachten"));
             Assert.Equal(true, Call(persaldo24, "AddAttachment", file, "Gutachten"));
             Assert.True((bool)Call(persaldo24, "Export", _id), ErrorText(persaldo24));
 
