@@ -128,7 +128,17 @@ namespace ValtaRen
             var request = new B2BRequest() { parameter = requestParameter.ToArray() };
 
             this.RequestLogging(request, "Request findTasks");
-            B2BResponse response = this.GetNewInstanceTaskServicePortClient().findTasks(request);
+            TaskServicePortClient client = this.GetNewInstanceTaskServicePortClient();
+            B2BResponse response;
+            try
+            {
+                response = client.findTasks(request);
+            }
+            finally
+            {
+                try { client.Close(); }
+                catch { client.Abort(); }
+            }
             this.ResponseLogging(response, "Response findTasks");
 
             if (response?.payload == null)
