@@ -46,7 +46,7 @@ namespace ValtaRen.SaxifData
         public string OrganizationId { get; set; }
 
         public long? BytesCountBase64 { get; set; }
-        public bool ShouldSerializaBytesCountBase64() { return BytesCountBase64.HasValue; }
+        public bool ShouldSerializeBytesCountBase64() { return BytesCountBase64.HasValue; }
 
         public string Category { get; set; }
 
