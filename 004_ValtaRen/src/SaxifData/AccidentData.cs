@@ -11,6 +11,6 @@ namespace ValtaRen.SaxifData
         /// <summary>
         /// Only a date that has a value is written out.
         /// </summary>
-        public bool ShouldSerializeAccidentDateTime { get { return AccidentDateTime.HasValue; } }
+        public bool ShouldSerializeAccidentDateTime() { return AccidentDateTime.HasValue; }
     }
 }
