@@ -125,9 +125,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
 
 					if (!string.IsNullOrEmpty(val))
 					{
-						// The property name passed here is the literal "contactsDto", and the
-						// service sees that name in the patch.
-						strPatchList.Add(CommonFunctions.ToReplaceValueListString(val, "contactsDto", parentProperty));
+						strPatchList.Add(CommonFunctions.ToReplaceValueListString(val, "Contacts", parentProperty));
 					}
 				}
 			}
