@@ -42,6 +42,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void CaseNotePatchOfNoteWithLineBreakAndBackslashIsValidJson()
+        {
+            CaseNoteDto note = new CaseNoteDto { Note = "Anruf 10:30\r\nAkte C:\\Kunden" };
+
+            string op = note.ToPatchList("notes/0").Single(s => s.Contains("/notes/0/Note"));
+
+            using (var json = System.Text.Json.JsonDocument.Parse(op.TrimEnd(',')))
+                Assert.Equal(note.Note, json.RootElement.GetProperty("value").GetString());
+        }
+
+        [Fact]
         public void ToFaultReadsCodeStringActorAndDetail()
         {
             string xml = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><soap:Fault>"
