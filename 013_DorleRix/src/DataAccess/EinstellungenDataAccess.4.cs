@@ -188,7 +188,7 @@ namespace DorleRix.DataAccess
                 Engine.ClearParameters();
                 Engine.AddParamter("pTABNAME", tableName);
                 Engine.AddParamter("pPKEY", newKey);
-                var chk = Engine.ExecuteNonQuery();
+                Engine.ExecuteNonQuery();
             }
 
             // Used only when T_PKEY has no row for the table. Both names are placed into the SQL
