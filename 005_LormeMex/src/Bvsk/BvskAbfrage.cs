@@ -165,7 +165,7 @@ namespace LormeMex.Bvsk
                 var requestObject = new BvskGetDataRequestObject();
                 // A default case object is enough here because fetching is not tied to an existing
                 // case.
-                var dbEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName)); ;
+                var dbEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName));
                 GutachtenData gutachten;
 
                 LadenAllgemeineDaten(dbEngine, 0, out _settings, out gutachten);
