@@ -30,7 +30,7 @@ namespace LormeMex.DAT.Basis
 
             // A signature of more than 64 characters makes the method return no token, and no
             // request is sent.
-            if (Authentication.CustomerSignatur.Length > 64)
+            if (Authentication.CustomerSignatur.Length > DatAuthentication.DatSignaturLength)
                 return string.Empty;
 
             generateTokenRequest request = new generateTokenRequest()
