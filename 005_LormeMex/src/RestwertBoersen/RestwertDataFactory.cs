@@ -27,7 +27,7 @@ namespace LormeMex.RestwertBoersen
         private VersicherungData _versicherung;
         private FilialeData _filiale;
         private List<LongTextData> _fahrzeugAusstattung;
-        private List<LongTextData> _schadenbsschreibung;
+        private List<LongTextData> _schadensbeschreibung;
         private ErgebnisData _ergebnis;
         private List<GutachtenGdvAuftragData> _gdvAuftraege;
         private RestwertboerseEinstelldatenData _rwEinstellParameter;
@@ -115,10 +115,10 @@ namespace LormeMex.RestwertBoersen
                 }
 
                 // Address type 6 is the vehicle's location address.
-                var black = _adressen.Find(match => match.Adr_id == 6);
-                if (black != null)
+                var standort = _adressen.Find(match => match.Adr_id == 6);
+                if (standort != null)
                 {
-                    auftrag.Fahrzeugdaten.Adresse = AdresseZuordnen(black);
+                    auftrag.Fahrzeugdaten.Adresse = AdresseZuordnen(standort);
                 }
 
                 if (_ergebnis != null)
@@ -140,11 +140,11 @@ namespace LormeMex.RestwertBoersen
                     };
                 }
 
-                if (_schadenbsschreibung != null)
+                if (_schadensbeschreibung != null)
                 {
                     // Line 4 of the damage description long text replaces the Schadensart
                     // description built in SchadenZuordnen, but only when it is not empty.
-                    var schadensbeschreibungPostalkodierung = _schadenbsschreibung.Find(match => match.Zeile == 4);
+                    var schadensbeschreibungPostalkodierung = _schadensbeschreibung.Find(match => match.Zeile == 4);
                     if (schadensbeschreibungPostalkodierung != null)
                     {
                         if (!string.IsNullOrEmpty(schadensbeschreibungPostalkodierung.Ltext))
@@ -373,7 +373,7 @@ namespace LormeMex.RestwertBoersen
             _versicherung = new VersicherungDataAccess(_dbEngine).Load(_gutachten.Vunr_id);
             _filiale = new FilialeDataAccess(_dbEngine).Load(_gutachten.Filiale_id);
             _fahrzeugAusstattung = new LongTextDataAccess(_dbEngine).Load(gutachtenId, LongTextKennzeichen.FahrzeugAusstattung);
-            _schadenbsschreibung = new LongTextDataAccess(_dbEngine).Load(gutachtenId, LongTextKennzeichen.Schadensbeschreibung);
+            _schadensbeschreibung = new LongTextDataAccess(_dbEngine).Load(gutachtenId, LongTextKennzeichen.Schadensbeschreibung);
             _gdvAuftraege = new GutachtenGdvAuftragDataAccess(_dbEngine).Load(gutachtenId);
 
             _rwEinstellParameter = new RestwertboerseEinstelldatenDataAccess(_dbEngine).Load(gutachtenId);
@@ -684,9 +684,9 @@ namespace LormeMex.RestwertBoersen
                 fahrzeugdaten.Leergewicht = _fahrzeug.Lgewicht;
                 fahrzeugdaten.Gesamtgewicht = _fahrzeug.Ggewicht;
                 fahrzeugdaten.Ausfuehrung = string.Empty;
-                if (_schadenbsschreibung != null)
+                if (_schadensbeschreibung != null)
                 {
-                    var schadensbeschreibungAusstattung = _schadenbsschreibung.Find(match => match.Zeile == 2);
+                    var schadensbeschreibungAusstattung = _schadensbeschreibung.Find(match => match.Zeile == 2);
                     fahrzeugdaten.Ausstattungen = schadensbeschreibungAusstattung != null ? schadensbeschreibungAusstattung.Ltext : string.Empty;
                 }
                 fahrzeugdaten.Fahrbereit = _rwEinstellParameter.Fahrbereit == null ? default(bool?) : _rwEinstellParameter.Fahrbereit.Equals(1);
@@ -749,9 +749,9 @@ namespace LormeMex.RestwertBoersen
             var schaden = auftrag.Schaden;
             schaden.SchadenDatum = _gutachten.Scdatum;
             SchadenartZuordnen(schaden.Schadensart);
-            if (_schadenbsschreibung != null)
+            if (_schadensbeschreibung != null)
             {
-                var schadensbeschreibungSchaden = _schadenbsschreibung.Find(match => match.Zeile == 1);
+                var schadensbeschreibungSchaden = _schadensbeschreibung.Find(match => match.Zeile == 1);
                 schaden.Schadensbericht = schadensbeschreibungSchaden != null ? schadensbeschreibungSchaden.Ltext : string.Empty;
             }
 
@@ -769,10 +769,10 @@ namespace LormeMex.RestwertBoersen
                 schaden.Schadensbericht = optionenText + Environment.NewLine + schaden.Schadensbericht;
             }
 
-            var zusabtzTextRestwertBoerse = _fahrzeug?.ZusatztextRestwertboersen;
-            if (!string.IsNullOrEmpty(zusabtzTextRestwertBoerse))
+            var zusatztextRestwertBoerse = _fahrzeug?.ZusatztextRestwertboersen;
+            if (!string.IsNullOrEmpty(zusatztextRestwertBoerse))
             {
-                schaden.Schadensbericht = zusabtzTextRestwertBoerse + Environment.NewLine + schaden.Schadensbericht;
+                schaden.Schadensbericht = zusatztextRestwertBoerse + Environment.NewLine + schaden.Schadensbericht;
             }
 
             if (_fahrzeug?.Bstunden != null)
