@@ -172,7 +172,7 @@ namespace LormeMex.Schwacke
                 // An empty description means no user-specific labour rates exist here. In that
                 // case only the service's "Standard" rate can be requested by id.
                 var onlyStandardHourlyRate = string.IsNullOrEmpty(hourlyRate.desc);
-                var stundensatzId = GetStundensatzIdVonSchacke(gutachtenId, GetBezeichnungLohnfaktoren(), onlyStandardHourlyRate);
+                var stundensatzId = GetStundensatzIdVonSchwacke(gutachtenId, GetBezeichnungLohnfaktoren(), onlyStandardHourlyRate);
                 // There are three outcomes. A matching rate found at the service is referenced by
                 // its id, either with the local factors attached or as the plain standard id.
                 // Local factors without a service match are sent without an id. When neither
@@ -239,7 +239,7 @@ namespace LormeMex.Schwacke
         /// <param name="hourlyRateDescription">The description from the hourly rate.</param>
         /// <param name="onlyStandardHourlyRate">if set to <c>true</c> [only standard hourly rate].</param>
         /// <returns>Id of the wanted hourly rate.</returns>
-        private int? GetStundensatzIdVonSchacke(int gutachtenId, string hourlyRateDescription, bool onlyStandardHourlyRate)
+        private int? GetStundensatzIdVonSchwacke(int gutachtenId, string hourlyRateDescription, bool onlyStandardHourlyRate)
         {
             int? hourlyRateId = null;
             LoadCommonData(gutachtenId, out var settings, out var gutachten, out var fahrzeug, out var ergebnis);
@@ -741,8 +741,8 @@ namespace LormeMex.Schwacke
             // The return value means "stop retrying". When the error code is not a breaking one,
             // the session data is reset so that the next pass of the caller's loop logs in again.
             // The ids that the code marks as invalid are also dropped.
-            var brakeLoop = SchwackeError.BreakErrorCreateCalculation(status.code);
-            if (!brakeLoop)
+            var breakLoop = SchwackeError.BreakErrorCreateCalculation(status.code);
+            if (!breakLoop)
             {
                 fahrzeugSchwacke.LoginId = null;
                 fahrzeugSchwacke.Tocken = string.Empty;
@@ -756,7 +756,7 @@ namespace LormeMex.Schwacke
                         if (fahrzeugSchwacke.CalculationId != null)
                             fahrzeugSchwacke.CalculationId = null;
                         else
-                            brakeLoop = true;
+                            breakLoop = true;
                         break;
                     case 13: //ungueltige WE-Nummer => Reperaturkalkulationsanforderung neu anstossen
                     case 14:
@@ -770,11 +770,11 @@ namespace LormeMex.Schwacke
 
                 // The same error code twice in a row ends the retries.
                 if (vorherigerStatuscode == status.code)
-                    brakeLoop = true;
+                    breakLoop = true;
             }
 
             SaveFahrzeugSchwacke(fahrzeugSchwacke);
-            return brakeLoop;
+            return breakLoop;
         }
 
         /// <summary>
