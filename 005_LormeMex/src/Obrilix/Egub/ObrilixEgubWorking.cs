@@ -9,6 +9,7 @@ using CombiPlusCore;
 using CombiPlusCore.JsonManipulation;
 using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
+using DorleRix.Constants;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
@@ -807,13 +808,13 @@ namespace LormeMex.Obrilix.Egub
       if (!isConnected) dbEngine.Connect();
       var gutachtenAdressen = new GutachtenAdresseDataAccess(dbEngine).Load(gutachten.GutachtenId);
       // Address type 10 is the report's firm/billing address and is created only once per report.
-      var adresseNeu = gutachtenAdressen.Find(match => match.Adr_id == 10);
+      var adresseNeu = gutachtenAdressen.Find(match => match.Adr_id == GutachtenAdressArtConstants.Auftraggeber);
       if (adresseNeu != null && adresseNeu.Gu_id > 0 && adresseNeu.Adr_id > 0) return;
 
       adresseNeu = new GutachtenAdresseData
       {
         Gu_id = gutachten.GutachtenId,
-        Adr_id = 10,
+        Adr_id = GutachtenAdressArtConstants.Auftraggeber,
         Art = "Firma",
         Anrede = "Firma",
         Ansprech = "Damen und Herren",
