@@ -13,7 +13,7 @@ namespace Jalvivik.Foto.Handlers {
 
     /// <summary>
     /// Keeps the selection on the same pixels after the image turns; w and h are the image size
-    /// before rotation.
+    /// after rotation, as PaintControl passes them.
     /// </summary>
     public override void RotateFlip(RotateFlipType t, int w, int h) {
       switch (t) {
