@@ -228,9 +228,9 @@ namespace Jalvivik.Foto.Controls
 
 		private ColorMatrix CreateMatrix()
 		{
-			float contrast = ContrastMap.Map((float)ContrastBar.Value);
-			float brightness = BrightnessMap.Map((float)BrightnessBar.Value);
-			float saturation = SaturationMap.Map((float)SaturationBar.Value);
+			float contrast = ContrastMap.Map(ContrastBar.Value);
+			float brightness = BrightnessMap.Map(BrightnessBar.Value);
+			float saturation = SaturationMap.Map(SaturationBar.Value);
 
 			ColorMatrixEx matrix = new ColorMatrixEx();
 			// After scaling, the shift by 0.5 * (1 - contrast) keeps mid-grey fixed: 0.5c + 0.5(1
