@@ -43,14 +43,14 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             var ret = new List<string>
             {
                 CommonFunctions.ToPatchString(Description, "Description", parentProperty, false),
-                CommonFunctions.ToPatchString((object)WageFactor1, "WageFactor1", parentProperty, false),
-                CommonFunctions.ToPatchString((object)WageFactor2, "WageFactor2", parentProperty, false),
-                CommonFunctions.ToPatchString((object)WageFactor3, "WageFactor3", parentProperty, false),
-                CommonFunctions.ToPatchString((object)LacquerFactorManufacturer, "LacquerFactorManufacturer", parentProperty, false),
-                CommonFunctions.ToPatchString((object)LacquerFactorAzt, "LacquerFactorAzt", parentProperty, false),
-                CommonFunctions.ToPatchString((object)WageFactorHail, "WageFactorHail", parentProperty, false),
-                CommonFunctions.ToPatchString((object)QapterClaimsCalculationBaseId, "QapterClaimsCalculationBaseId", parentProperty, false),
-                CommonFunctions.ToPatchString((object)AddressId, "AddressId", parentProperty, false),
+                CommonFunctions.ToPatchString(WageFactor1, "WageFactor1", parentProperty, false),
+                CommonFunctions.ToPatchString(WageFactor2, "WageFactor2", parentProperty, false),
+                CommonFunctions.ToPatchString(WageFactor3, "WageFactor3", parentProperty, false),
+                CommonFunctions.ToPatchString(LacquerFactorManufacturer, "LacquerFactorManufacturer", parentProperty, false),
+                CommonFunctions.ToPatchString(LacquerFactorAzt, "LacquerFactorAzt", parentProperty, false),
+                CommonFunctions.ToPatchString(WageFactorHail, "WageFactorHail", parentProperty, false),
+                CommonFunctions.ToPatchString(QapterClaimsCalculationBaseId, "QapterClaimsCalculationBaseId", parentProperty, false),
+                CommonFunctions.ToPatchString(AddressId, "AddressId", parentProperty, false),
             };
             // A null list adds neither per-code entries nor a replace entry.
             if (QcBlockCodes != null)
@@ -96,35 +96,35 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             }
             if (WageFactor1 != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)WageFactor1, "WageFactor1"));
+                result.Add(CommonFunctions.ToPatchValueString(WageFactor1, "WageFactor1"));
             }
             if (WageFactor2 != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)WageFactor2, "WageFactor2"));
+                result.Add(CommonFunctions.ToPatchValueString(WageFactor2, "WageFactor2"));
             }
             if (WageFactor3 != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)WageFactor3, "WageFactor3"));
+                result.Add(CommonFunctions.ToPatchValueString(WageFactor3, "WageFactor3"));
             }
             if (LacquerFactorManufacturer != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)LacquerFactorManufacturer, "LacquerFactorManufacturer"));
+                result.Add(CommonFunctions.ToPatchValueString(LacquerFactorManufacturer, "LacquerFactorManufacturer"));
             }
             if (LacquerFactorAzt != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)LacquerFactorAzt, "LacquerFactorAzt"));
+                result.Add(CommonFunctions.ToPatchValueString(LacquerFactorAzt, "LacquerFactorAzt"));
             }
             if (WageFactorHail != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)WageFactorHail, "WageFactorHail"));
+                result.Add(CommonFunctions.ToPatchValueString(WageFactorHail, "WageFactorHail"));
             }
             if (QapterClaimsCalculationBaseId != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)QapterClaimsCalculationBaseId, "QapterClaimsCalculationBaseId"));
+                result.Add(CommonFunctions.ToPatchValueString(QapterClaimsCalculationBaseId, "QapterClaimsCalculationBaseId"));
             }
             if (AddressId != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)AddressId, "AddressId"));
+                result.Add(CommonFunctions.ToPatchValueString(AddressId, "AddressId"));
             }
             // parentProperty is used only here, for the nested block code list.
             if (QcBlockCodes != null)
@@ -165,8 +165,8 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
         {
             return new List<string>
             {
-                CommonFunctions.ToPatchString((object)QapterClaimsBlockCodeId, "QapterClaimsBlockCodeId", parentProperty, false),
-                CommonFunctions.ToPatchString((object)Value, "Value", parentProperty, false),
+                CommonFunctions.ToPatchString(QapterClaimsBlockCodeId, "QapterClaimsBlockCodeId", parentProperty, false),
+                CommonFunctions.ToPatchString(Value, "Value", parentProperty, false),
             };
         }
         /// <summary>
@@ -177,11 +177,11 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             var result = new List<string>();
             if (QapterClaimsBlockCodeId != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)QapterClaimsBlockCodeId.Value, "QapterClaimsBlockCodeId"));
+                result.Add(CommonFunctions.ToPatchValueString(QapterClaimsBlockCodeId.Value, "QapterClaimsBlockCodeId"));
             }
             if (Value != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)Value.Value, "Value"));
+                result.Add(CommonFunctions.ToPatchValueString(Value.Value, "Value"));
             }
             string patchValue = string.Join(",", result.Where(s => !string.IsNullOrEmpty(s)));
             patchValue = "{" + patchValue + "},";

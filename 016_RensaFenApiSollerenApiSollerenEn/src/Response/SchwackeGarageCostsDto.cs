@@ -34,17 +34,17 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             return new List<string>
             {
                 CommonFunctions.ToPatchString(Description, "Description", parentProperty, false),
-                CommonFunctions.ToPatchString((object)MechanicCosts, "MechanicCosts", parentProperty, false),
-                CommonFunctions.ToPatchString((object)ElectricCosts, "ElectricCosts", parentProperty, false),
-                CommonFunctions.ToPatchString((object)BodyCosts, "BodyCosts", parentProperty, false),
-                CommonFunctions.ToPatchString((object)Lacquer, "Lacquer", parentProperty, false),
-                CommonFunctions.ToPatchString((object)SaddlerWork, "SaddlerWork", parentProperty, false),
-                CommonFunctions.ToPatchString((object)BesideWork, "BesideWork", parentProperty, false),
-                CommonFunctions.ToPatchString((object)DentRemoval, "DentRemoval", parentProperty, false),
-                CommonFunctions.ToPatchString((object)PartsMaterialDiscount, "PartsMaterialDiscount", parentProperty, false),
-                CommonFunctions.ToPatchString((object)PartsCostsDiscount, "PartsCostsDiscount", parentProperty, false),
-                CommonFunctions.ToPatchString((object)LacquerMaterialDiscount, "LacquerMaterialDiscount", parentProperty, false),
-                CommonFunctions.ToPatchString((object)LacquerCostsDiscount, "LacquerCostsDiscount", parentProperty, false),
+                CommonFunctions.ToPatchString(MechanicCosts, "MechanicCosts", parentProperty, false),
+                CommonFunctions.ToPatchString(ElectricCosts, "ElectricCosts", parentProperty, false),
+                CommonFunctions.ToPatchString(BodyCosts, "BodyCosts", parentProperty, false),
+                CommonFunctions.ToPatchString(Lacquer, "Lacquer", parentProperty, false),
+                CommonFunctions.ToPatchString(SaddlerWork, "SaddlerWork", parentProperty, false),
+                CommonFunctions.ToPatchString(BesideWork, "BesideWork", parentProperty, false),
+                CommonFunctions.ToPatchString(DentRemoval, "DentRemoval", parentProperty, false),
+                CommonFunctions.ToPatchString(PartsMaterialDiscount, "PartsMaterialDiscount", parentProperty, false),
+                CommonFunctions.ToPatchString(PartsCostsDiscount, "PartsCostsDiscount", parentProperty, false),
+                CommonFunctions.ToPatchString(LacquerMaterialDiscount, "LacquerMaterialDiscount", parentProperty, false),
+                CommonFunctions.ToPatchString(LacquerCostsDiscount, "LacquerCostsDiscount", parentProperty, false),
             };
         }
         /// <summary>
@@ -60,47 +60,47 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             }
             if (MechanicCosts != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)MechanicCosts, "MechanicCosts"));
+                result.Add(CommonFunctions.ToPatchValueString(MechanicCosts, "MechanicCosts"));
             }
             if (ElectricCosts != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)ElectricCosts, "ElectricCosts"));
+                result.Add(CommonFunctions.ToPatchValueString(ElectricCosts, "ElectricCosts"));
             }
             if (BodyCosts != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)BodyCosts, "BodyCosts"));
+                result.Add(CommonFunctions.ToPatchValueString(BodyCosts, "BodyCosts"));
             }
             if (Lacquer != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)Lacquer, "Lacquer"));
+                result.Add(CommonFunctions.ToPatchValueString(Lacquer, "Lacquer"));
             }
             if (SaddlerWork != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)SaddlerWork, "SaddlerWork"));
+                result.Add(CommonFunctions.ToPatchValueString(SaddlerWork, "SaddlerWork"));
             }
             if (BesideWork != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)BesideWork, "BesideWork"));
+                result.Add(CommonFunctions.ToPatchValueString(BesideWork, "BesideWork"));
             }
             if (DentRemoval != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)DentRemoval, "DentRemoval"));
+                result.Add(CommonFunctions.ToPatchValueString(DentRemoval, "DentRemoval"));
             }
             if (PartsMaterialDiscount != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)PartsMaterialDiscount, "PartsMaterialDiscount"));
+                result.Add(CommonFunctions.ToPatchValueString(PartsMaterialDiscount, "PartsMaterialDiscount"));
             }
             if (PartsCostsDiscount != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)PartsCostsDiscount, "PartsCostsDiscount"));
+                result.Add(CommonFunctions.ToPatchValueString(PartsCostsDiscount, "PartsCostsDiscount"));
             }
             if (LacquerMaterialDiscount != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)LacquerMaterialDiscount, "LacquerMaterialDiscount"));
+                result.Add(CommonFunctions.ToPatchValueString(LacquerMaterialDiscount, "LacquerMaterialDiscount"));
             }
             if (LacquerCostsDiscount != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)LacquerCostsDiscount, "LacquerCostsDiscount"));
+                result.Add(CommonFunctions.ToPatchValueString(LacquerCostsDiscount, "LacquerCostsDiscount"));
             }
             // Only MechanicCosts set gives "{" + its piece + "},". With nothing set, the result is
             // "{},".

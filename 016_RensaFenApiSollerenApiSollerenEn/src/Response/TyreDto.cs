@@ -46,7 +46,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
             }
             if (TreadDepth != null)
             {
-                result.Add(CommonFunctions.ToPatchValueString((object)TreadDepth.Value, "TreadDepth"));
+                result.Add(CommonFunctions.ToPatchValueString(TreadDepth.Value, "TreadDepth"));
             }
             if (!string.IsNullOrEmpty(Dimension))
             {

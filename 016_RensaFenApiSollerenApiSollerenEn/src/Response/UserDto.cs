@@ -21,7 +21,7 @@ namespace RensaFenApiSolleren.ApiSolleren.Entities.Response
         {
             return new List<string>
             {
-                CommonFunctions.ToPatchString((object)Id, "Id", parentProperty, false),
+                CommonFunctions.ToPatchString(Id, "Id", parentProperty, false),
                 CommonFunctions.ToPatchString(Email, "Email", parentProperty, false),
                 CommonFunctions.ToPatchString(FirstName, "FirstName", parentProperty, false),
                 CommonFunctions.ToPatchString(LastName, "LastName", parentProperty, false),
