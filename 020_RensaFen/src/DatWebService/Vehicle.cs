@@ -1,6 +1,9 @@
 namespace RensaFen.DatWebService {
+    using RensaFenBasis;
+    using System;
     using System.Xml.Serialization;
-
+    using System.Diagnostics;
+    
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
@@ -8,1377 +11,1472 @@ namespace RensaFen.DatWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
-    public partial class Condition : object, System.ComponentModel.INotifyPropertyChanged {
-        private fieldDecimal ownerCorrectionPercField;
-        
-        private fieldDecimal datOwnerCorrectionPercField;
-        
-        private fieldDecimal ownerCorrectionAmountField;
-        
-        private fieldDecimal ownerCorrectionAmountGrossField;
-        
-        private fieldDecimal conditionCorrectionFactorPercField;
-
-        private fieldDecimal datConditionCorrectionFactorPercField;
-
-        private fieldDecimal conditionCorrectionAmountField;
-
-        private fieldDecimal conditionCorrectionAmountGrossField;
-
-        private fieldString40 conditionCorrectionDescriptionField;
-        
-        private fieldInteger numberOfOwnersField;
-        
-        private fieldString numberOfOwnersNField;
-        
-        private fieldString numberOfProprietorsField;
-        
-        private fieldString accidentDamageField;
-        
-        private fieldDecimal increaseInValueField;
-        
-        private fieldDecimal datIncreaseInValueField;
-
-        private fieldDecimal increaseInValueGrossField;
-
-        private fieldDecimal datIncreaseInValueGrossField;
-
-        private fieldString commentIncreaseInValueField;
-
-        private fieldDecimal decreaseInValueField;
-        
-        private fieldDecimal datDecreaseInValueField;
-        
-        private fieldDecimal decreaseInValueGrossField;
-
-        private fieldDecimal datDecreaseInValueGrossField;
-
-        private fieldString commentDecreaseInValueField;
-        
-        private fieldDecimal tiresMountedValueField;
-
-        private fieldDecimal datTiresMountedValueField;
-
-        private fieldDecimal tiresMountedValueGrossField;
-
-        private fieldDecimal datTiresMountedValueGrossField;
-
-        private fieldDecimal tiresUnmountedValueField;
-
-        private fieldDecimal datTiresUnmountedValueField;
-
-        private fieldDecimal tiresUnmountedValueGrossField;
-
-        private fieldDecimal datTiresUnmountedValueGrossField;
-
-        private fieldDecimal repairCostsField;
-
-        private fieldDecimal datRepairCostsField;
-
-        private fieldDecimal repairCostsGrossField;
-
-        private fieldDecimal datRepairCostsGrossField;
-
-        private fieldDecimal conditionSubTotal1Field;
-
-        private fieldDecimal conditionSubTotal1GrossField;
-
-        private fieldDecimal conditionSubTotal2Field;
-
-        private fieldDecimal conditionSubTotal2GrossField;
-
-        private fieldBoolean conditionDataAvailableField;
-
-        private fieldDate nextGeneralInspectionField;
-
-        private fieldDate nextExhaustInspectionField;
-
-        private fieldDate nextServiceDateField;
-
-        private fieldDate lastServiceDateField;
-
-        private fieldInteger nextServiceMileageField;
-
-        private fieldInteger lastServiceMileageField;
-
-        private fieldBoolean repairCostsInTradeMarginField;
-
-        private fieldString conditionCommentField;
-
-        private fieldDecimal damageAmountField;
-
-        private fieldString damageField;
-
-        private fieldDecimal damageExtentField;
-
-        private fieldDate conditionRegistrationDateField;
-
-        private fieldDate conditionDeregistrationDateField;
-
-        private fieldString identificationProcedureStateOfHealthField;
-
-        private fieldDecimal datBatteryStateOfHealthField;
-
-        private fieldDecimal batteryStateOfHealthField;
-
-        private fieldDecimal datBatteryCorrField;
-
-        private fieldDecimal datBatteryCorrGrossField;
-
-        private fieldDecimal batteryCorrField;
-
-        private fieldDecimal batteryCorrGrossField;
-
-        private ValueIncreaseList valueIncreaseListField;
-
-        private ValueDecreaseList valueDecreaseListField;
-
-        private RepairCostList repairCostListField;
-
-        private fieldString commentRepairCostsField;
-
-        private Document[] batteryCertificateField;
-
+    public class Vehicle : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private fieldString17 vehicleIdentNumberField;
+        
+        private fieldString15 datECodeField;
+        
+        private fieldString5 containerField;
+        
+        private fieldInteger constructionYearField;
+        
+        private fieldInteger datConstructionYearField;
+        
+        private fieldInteger constructionMonthField;
+        
+        private fieldInteger constructionTimeField;
+        
+        private fieldInteger constructionTimeFromField;
+        
+        private fieldInteger constructionTimeToField;
+        
+        private fieldInteger constructionTimePriceListField;
+        
+        private fieldDate initialRegistrationField;
+        
+        private fieldDate recentRegistrationField;
+        
+        private fieldInteger mileageEstimatedField;
+        
+        private fieldInteger mileageOdometerField;
+        
+        private fieldDecimal mileageAccordingUserField;
+        
+        private fieldString60 mileageTypeField;
+        
+        private fieldString mileageCommentField;
+        
+        private fieldString4000 salesDescriptionField;
+        
+        private fieldString80 vehicleTypeNameField;
+        
+        private fieldString80 vehicleTypeNameNField;
+        
+        private fieldString80 datVehicleTypeNameNField;
+        
+        private fieldString80 manufacturerNameField;
+        
+        private fieldString80 datManufacturerNameField;
+        
+        private fieldString80 baseModelNameField;
+        
+        private fieldString80 datBaseModelNameField;
+        
+        private fieldString80 subModelNameField;
+        
+        private fieldString80 datSubModelNameField;
+        
+        private fieldString80 engineNameManualField;
+        
+        private fieldString80 bodyNameManualField;
+        
+        private fieldString80 wheelbaseNameManualField;
+        
+        private fieldString80 propulsionNameManualField;
+        
+        private fieldString80 drivingCabNameManualField;
+        
+        private fieldString80 tonnageNameManualField;
+        
+        private fieldString80 constructionNameManualField;
+        
+        private fieldString80 suspensionNameManualField;
+        
+        private fieldString80 axleCountNameManualField;
+        
+        private fieldString80 equipmentLineNameManualField;
+        
+        private fieldString80 gearboxNameManualField;
+        
+        private fieldString containerNameField;
+        
+        private fieldString80 containerNameNField;
+        
+        private fieldString80 datContainerNameNField;
+        
+        private fieldString mainTypeGroupNameField;
+        
+        private fieldInteger vehicleTypeField;
+        
+        private fieldInteger manufacturerField;
+        
+        private fieldInteger baseModelField;
+        
+        private fieldInteger alternativeVehicleTypeField;
+        
+        private fieldInteger alternativeManufacturerField;
+        
+        private fieldInteger alternativeBaseModelField;
+        
+        private fieldInteger subModelField;
+        
+        private fieldInteger alternativeSubModelField;
+        
+        private fieldString mainTypeGroupField;
+        
+        private string identificationSourceField;
+        
+        private string countryField;
+        
+        private fieldString3 countryTargetField;
+        
+        private fieldBoolean isWithManualTypeNamesField;
+        
+        private fieldBoolean isDisengagedNField;
+        
+        private fieldBoolean withoutDistinctionEquStandardSpecialNField;
+        
+        private fieldBoolean isUniversalSubModelField;
+        
+        private fieldInteger vinAccuracyField;
+        
+        private fieldBoolean vinEquipmentChangedField;
+        
+        private fieldCharacter vinChecksumField;
+        
+        private fieldBoolean isConnectedCarSupportedField;
+        
+        private fieldBoolean isConnectedCarEligibleField;
+        
+        private fieldBoolean isConnectedCarDataDeliveryPushField;
+        
+        private fieldBoolean isConnectedCarDataDeliveryPullField;
+        
+        private string releaseIndicatorField;
+        
+        private string[] kbaNumbersNField;
+        
+        private fieldString6[] nationalCodeAustriaField;
+        
+        private fieldString40 typeOfConstructionField;
+        
+        private fieldString40 constructionYearManualField;
+        
+        private fieldString3 colorSchemeField;
+        
+        private fieldString30 colorSchemeManualField;
+        
+        private fieldString colorVariantField;
+        
+        private fieldString2[] paintTypesField;
+        
+        private string generalInspectionDateField;
+        
+        private fieldDate lastRegistrationField;
+        
+        private fieldString30 manufacturerOrderKeyField;
+        
+        private fieldDate midTermReviewDateField;
+        
+        private fieldInteger subModelVariantField;
+        
+        private fieldString3 tokenColorSchemeField;
+        
+        private fieldString50 vehicleTypeAUFromKbaField;
+        
+        private fieldString50 vehicleTypeFromKbaField;
+        
+        private fieldString50 vehicleTypeFromManufacturerField;
+        
+        private fieldInteger colorcodeField;
+        
+        private fieldDecimal mainTypeSubstitutionField;
+        
+        private fieldInteger subTypeSubstitutionField;
+        
+        private fieldDate nextVehicleInspectionField;
+        
+        private fieldDecimal originalPriceField;
+        
+        private fieldDecimal datOriginalPriceField;
+        
+        private fieldDecimal originalPriceGrossField;
+        
+        private fieldDecimal datOriginalPriceGrossField;
+        
+        private fieldInteger rentalCarClassField;
+        
+        private RegistrationData registrationDataField;
+        
+        private OriginalPriceInfo originalPriceInfoField;
+        
+        private Engine engineField;
+        
+        private Maintenance maintenanceField;
+        
+        private RunningExpenses runningExpensesField;
+        
+        private TechInfo techInfoField;
+        
+        private Equipment equipmentField;
+        
+        private Tires tiresField;
+        
+        private EquipmentPosition[] dATECodeEquipmentField;
+        
+        private VINResult vINResultField;
+        
+        private fieldString tokenOfVinResultField;
+        
+        private UpperBody[] upperBodiesField;
+        
+        private DomusVehicleData domusVehicleDataField;
+        
+        private VehicleDataItaly vehicleDataItalyField;
+        
+        private MetaPosition[] metaPositionsField;
+        
+        private fieldInteger buildYearField;
+        
+        private fieldInteger operatingHoursField;
+        
+        private fieldInteger mileageInMilesField;
+        
+        private fieldDate lastVehicleInspectionField;
+        
+        private fieldString vehicleConditionField;
+        
+        /// <remarks/>
+        public fieldString17 VehicleIdentNumber {
+            get {
+                return this.vehicleIdentNumberField;
+            }
+            set {
+                this.vehicleIdentNumberField = value;
+                this.RaisePropertyChanged("VehicleIdentNumber");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString15 DatECode {
+            get {
+                return this.datECodeField;
+            }
+            set {
+                this.datECodeField = value;
+                this.RaisePropertyChanged("DatECode");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString5 Container {
+            get {
+                return this.containerField;
+            }
+            set {
+                this.containerField = value;
+                this.RaisePropertyChanged("Container");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger ConstructionYear {
+            get {
+                return this.constructionYearField;
+            }
+            set {
+                this.constructionYearField = value;
+                this.RaisePropertyChanged("ConstructionYear");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger DatConstructionYear {
+            get {
+                return this.datConstructionYearField;
+            }
+            set {
+                this.datConstructionYearField = value;
+                this.RaisePropertyChanged("DatConstructionYear");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger ConstructionMonth {
+            get {
+                return this.constructionMonthField;
+            }
+            set {
+                this.constructionMonthField = value;
+                this.RaisePropertyChanged("ConstructionMonth");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger ConstructionTime {
+            get {
+                return this.constructionTimeField;
+            }
+            set {
+                this.constructionTimeField = value;
+                this.RaisePropertyChanged("ConstructionTime");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger ConstructionTimeFrom {
+            get {
+                return this.constructionTimeFromField;
+            }
+            set {
+                this.constructionTimeFromField = value;
+                this.RaisePropertyChanged("ConstructionTimeFrom");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger ConstructionTimeTo {
+            get {
+                return this.constructionTimeToField;
+            }
+            set {
+                this.constructionTimeToField = value;
+                this.RaisePropertyChanged("ConstructionTimeTo");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger ConstructionTimePriceList {
+            get {
+                return this.constructionTimePriceListField;
+            }
+            set {
+                this.constructionTimePriceListField = value;
+                this.RaisePropertyChanged("ConstructionTimePriceList");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldDate InitialRegistration {
+            get {
+                return this.initialRegistrationField;
+            }
+            set {
+                this.initialRegistrationField = value;
+                this.RaisePropertyChanged("InitialRegistration");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldDate RecentRegistration {
+            get {
+                return this.recentRegistrationField;
+            }
+            set {
+                this.recentRegistrationField = value;
+                this.RaisePropertyChanged("RecentRegistration");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger MileageEstimated {
+            get {
+                return this.mileageEstimatedField;
+            }
+            set {
+                this.mileageEstimatedField = value;
+                this.RaisePropertyChanged("MileageEstimated");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger MileageOdometer {
+            get {
+                return this.mileageOdometerField;
+            }
+            set {
+                this.mileageOdometerField = value;
+                this.RaisePropertyChanged("MileageOdometer");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldDecimal MileageAccordingUser {
+            get {
+                return this.mileageAccordingUserField;
+            }
+            set {
+                this.mileageAccordingUserField = value;
+                this.RaisePropertyChanged("MileageAccordingUser");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString60 MileageType {
+            get {
+                return this.mileageTypeField;
+            }
+            set {
+                this.mileageTypeField = value;
+                this.RaisePropertyChanged("MileageType");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString MileageComment {
+            get {
+                return this.mileageCommentField;
+            }
+            set {
+                this.mileageCommentField = value;
+                this.RaisePropertyChanged("MileageComment");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString4000 SalesDescription {
+            get {
+                return this.salesDescriptionField;
+            }
+            set {
+                this.salesDescriptionField = value;
+                this.RaisePropertyChanged("SalesDescription");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 VehicleTypeName {
+            get {
+                return this.vehicleTypeNameField;
+            }
+            set {
+                this.vehicleTypeNameField = value;
+                this.RaisePropertyChanged("VehicleTypeName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 VehicleTypeNameN {
+            get {
+                return this.vehicleTypeNameNField;
+            }
+            set {
+                this.vehicleTypeNameNField = value;
+                this.RaisePropertyChanged("VehicleTypeNameN");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 DatVehicleTypeNameN {
+            get {
+                return this.datVehicleTypeNameNField;
+            }
+            set {
+                this.datVehicleTypeNameNField = value;
+                this.RaisePropertyChanged("DatVehicleTypeNameN");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 ManufacturerName {
+            get {
+                return this.manufacturerNameField;
+            }
+            set {
+                this.manufacturerNameField = value;
+                this.RaisePropertyChanged("ManufacturerName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 DatManufacturerName {
+            get {
+                return this.datManufacturerNameField;
+            }
+            set {
+                this.datManufacturerNameField = value;
+                this.RaisePropertyChanged("DatManufacturerName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 BaseModelName {
+            get {
+                return this.baseModelNameField;
+            }
+            set {
+                this.baseModelNameField = value;
+                this.RaisePropertyChanged("BaseModelName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 DatBaseModelName {
+            get {
+                return this.datBaseModelNameField;
+            }
+            set {
+                this.datBaseModelNameField = value;
+                this.RaisePropertyChanged("DatBaseModelName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 SubModelName {
+            get {
+                return this.subModelNameField;
+            }
+            set {
+                this.subModelNameField = value;
+                this.RaisePropertyChanged("SubModelName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 DatSubModelName {
+            get {
+                return this.datSubModelNameField;
+            }
+            set {
+                this.datSubModelNameField = value;
+                this.RaisePropertyChanged("DatSubModelName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 EngineNameManual {
+            get {
+                return this.engineNameManualField;
+            }
+            set {
+                this.engineNameManualField = value;
+                this.RaisePropertyChanged("EngineNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 BodyNameManual {
+            get {
+                return this.bodyNameManualField;
+            }
+            set {
+                this.bodyNameManualField = value;
+                this.RaisePropertyChanged("BodyNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 WheelbaseNameManual {
+            get {
+                return this.wheelbaseNameManualField;
+            }
+            set {
+                this.wheelbaseNameManualField = value;
+                this.RaisePropertyChanged("WheelbaseNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 PropulsionNameManual {
+            get {
+                return this.propulsionNameManualField;
+            }
+            set {
+                this.propulsionNameManualField = value;
+                this.RaisePropertyChanged("PropulsionNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 DrivingCabNameManual {
+            get {
+                return this.drivingCabNameManualField;
+            }
+            set {
+                this.drivingCabNameManualField = value;
+                this.RaisePropertyChanged("DrivingCabNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 TonnageNameManual {
+            get {
+                return this.tonnageNameManualField;
+            }
+            set {
+                this.tonnageNameManualField = value;
+                this.RaisePropertyChanged("TonnageNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 ConstructionNameManual {
+            get {
+                return this.constructionNameManualField;
+            }
+            set {
+                this.constructionNameManualField = value;
+                this.RaisePropertyChanged("ConstructionNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 SuspensionNameManual {
+            get {
+                return this.suspensionNameManualField;
+            }
+            set {
+                this.suspensionNameManualField = value;
+                this.RaisePropertyChanged("SuspensionNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 AxleCountNameManual {
+            get {
+                return this.axleCountNameManualField;
+            }
+            set {
+                this.axleCountNameManualField = value;
+                this.RaisePropertyChanged("AxleCountNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 EquipmentLineNameManual {
+            get {
+                return this.equipmentLineNameManualField;
+            }
+            set {
+                this.equipmentLineNameManualField = value;
+                this.RaisePropertyChanged("EquipmentLineNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 GearboxNameManual {
+            get {
+                return this.gearboxNameManualField;
+            }
+            set {
+                this.gearboxNameManualField = value;
+                this.RaisePropertyChanged("GearboxNameManual");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString ContainerName {
+            get {
+                return this.containerNameField;
+            }
+            set {
+                this.containerNameField = value;
+                this.RaisePropertyChanged("ContainerName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 ContainerNameN {
+            get {
+                return this.containerNameNField;
+            }
+            set {
+                this.containerNameNField = value;
+                this.RaisePropertyChanged("ContainerNameN");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString80 DatContainerNameN {
+            get {
+                return this.datContainerNameNField;
+            }
+            set {
+                this.datContainerNameNField = value;
+                this.RaisePropertyChanged("DatContainerNameN");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldString MainTypeGroupName {
+            get {
+                return this.mainTypeGroupNameField;
+            }
+            set {
+                this.mainTypeGroupNameField = value;
+                this.RaisePropertyChanged("MainTypeGroupName");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger VehicleType {
+            get {
+                return this.vehicleTypeField;
+            }
+            set {
+                this.vehicleTypeField = value;
+                this.RaisePropertyChanged("VehicleType");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger Manufacturer {
+            get {
+                return this.manufacturerField;
+            }
+            set {
+                this.manufacturerField = value;
+                this.RaisePropertyChanged("Manufacturer");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger BaseModel {
+            get {
+                return this.baseModelField;
+            }
+            set {
+                this.baseModelField = value;
+                this.RaisePropertyChanged("BaseModel");
+            }
+        }
+        
+        /// <remarks/>
+        public fieldInteger AlternativeVehicleType {
+            get {
+                return this.alternativeVehicleTypeField;
+            }
+            set {
+                this.alternativeVehicleTypeField = value;
+                this.RaisePropertyChanged("AlternativeVehicleType");
+            }
+        }
+        
         /// <remarks/>
-        public fieldDecimal OwnerCorrectionPerc {
+        public fieldInteger AlternativeManufacturer {
             get {
-                return this.ownerCorrectionPercField;
+                return this.alternativeManufacturerField;
             }
             set {
-                this.ownerCorrectionPercField = value;
-                this.RaisePropertyChanged("OwnerCorrectionPerc");
+                this.alternativeManufacturerField = value;
+                this.RaisePropertyChanged("AlternativeManufacturer");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatOwnerCorrectionPerc {
+        public fieldInteger AlternativeBaseModel {
             get {
-                return this.datOwnerCorrectionPercField;
+                return this.alternativeBaseModelField;
             }
             set {
-                this.datOwnerCorrectionPercField = value;
-                this.RaisePropertyChanged("DatOwnerCorrectionPerc");
+                this.alternativeBaseModelField = value;
+                this.RaisePropertyChanged("AlternativeBaseModel");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal OwnerCorrectionAmount {
+        public fieldInteger SubModel {
             get {
-                return this.ownerCorrectionAmountField;
+                return this.subModelField;
             }
             set {
-                this.ownerCorrectionAmountField = value;
-                this.RaisePropertyChanged("OwnerCorrectionAmount");
+                this.subModelField = value;
+                this.RaisePropertyChanged("SubModel");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal OwnerCorrectionAmountGross {
+        public fieldInteger AlternativeSubModel {
             get {
-                return this.ownerCorrectionAmountGrossField;
+                return this.alternativeSubModelField;
             }
             set {
-                this.ownerCorrectionAmountGrossField = value;
-                this.RaisePropertyChanged("OwnerCorrectionAmountGross");
+                this.alternativeSubModelField = value;
+                this.RaisePropertyChanged("AlternativeSubModel");
             }
         }
-
+        
         /// <remarks/>
-        public fieldDecimal ConditionCorrectionFactorPerc {
+        public fieldString MainTypeGroup {
             get {
-                return this.conditionCorrectionFactorPercField;
+                return this.mainTypeGroupField;
             }
             set {
-                this.conditionCorrectionFactorPercField = value;
-                this.RaisePropertyChanged("ConditionCorrectionFactorPerc");
+                this.mainTypeGroupField = value;
+                this.RaisePropertyChanged("MainTypeGroup");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatConditionCorrectionFactorPerc {
+        public string IdentificationSource {
             get {
-                return this.datConditionCorrectionFactorPercField;
+                return this.identificationSourceField;
             }
             set {
-                this.datConditionCorrectionFactorPercField = value;
-                this.RaisePropertyChanged("DatConditionCorrectionFactorPerc");
+                this.identificationSourceField = value;
+                this.RaisePropertyChanged("IdentificationSource");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal ConditionCorrectionAmount {
+        public string Country {
             get {
-                return this.conditionCorrectionAmountField;
+                return this.countryField;
             }
             set {
-                this.conditionCorrectionAmountField = value;
-                this.RaisePropertyChanged("ConditionCorrectionAmount");
+                this.countryField = value;
+                this.RaisePropertyChanged("Country");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal ConditionCorrectionAmountGross {
+        public fieldString3 CountryTarget {
             get {
-                return this.conditionCorrectionAmountGrossField;
+                return this.countryTargetField;
             }
             set {
-                this.conditionCorrectionAmountGrossField = value;
-                this.RaisePropertyChanged("ConditionCorrectionAmountGross");
+                this.countryTargetField = value;
+                this.RaisePropertyChanged("CountryTarget");
             }
         }
         
         /// <remarks/>
-        public fieldString40 ConditionCorrectionDescription {
+        public fieldBoolean IsWithManualTypeNames {
             get {
-                return this.conditionCorrectionDescriptionField;
+                return this.isWithManualTypeNamesField;
             }
             set {
-                this.conditionCorrectionDescriptionField = value;
-                this.RaisePropertyChanged("ConditionCorrectionDescription");
+                this.isWithManualTypeNamesField = value;
+                this.RaisePropertyChanged("IsWithManualTypeNames");
             }
         }
         
         /// <remarks/>
-        public fieldInteger NumberOfOwners {
+        public fieldBoolean IsDisengagedN {
             get {
-                return this.numberOfOwnersField;
+                return this.isDisengagedNField;
             }
             set {
-                this.numberOfOwnersField = value;
-                this.RaisePropertyChanged("NumberOfOwners");
+                this.isDisengagedNField = value;
+                this.RaisePropertyChanged("IsDisengagedN");
             }
         }
         
         /// <remarks/>
-        public fieldString NumberOfOwnersN {
+        public fieldBoolean WithoutDistinctionEquStandardSpecialN {
             get {
-                return this.numberOfOwnersNField;
+                return this.withoutDistinctionEquStandardSpecialNField;
             }
             set {
-                this.numberOfOwnersNField = value;
-                this.RaisePropertyChanged("NumberOfOwnersN");
+                this.withoutDistinctionEquStandardSpecialNField = value;
+                this.RaisePropertyChanged("WithoutDistinctionEquStandardSpecialN");
             }
         }
         
         /// <remarks/>
-        public fieldString NumberOfProprietors {
+        public fieldBoolean IsUniversalSubModel {
             get {
-                return this.numberOfProprietorsField;
+                return this.isUniversalSubModelField;
             }
             set {
-                this.numberOfProprietorsField = value;
-                this.RaisePropertyChanged("NumberOfProprietors");
+                this.isUniversalSubModelField = value;
+                this.RaisePropertyChanged("IsUniversalSubModel");
             }
         }
         
         /// <remarks/>
-        public fieldString AccidentDamage {
+        public fieldInteger VinAccuracy {
             get {
-                return this.accidentDamageField;
+                return this.vinAccuracyField;
             }
             set {
-                this.accidentDamageField = value;
-                this.RaisePropertyChanged("AccidentDamage");
+                this.vinAccuracyField = value;
+                this.RaisePropertyChanged("VinAccuracy");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal IncreaseInValue {
+        public fieldBoolean VinEquipmentChanged {
             get {
-                return this.increaseInValueField;
+                return this.vinEquipmentChangedField;
             }
             set {
-                this.increaseInValueField = value;
-                this.RaisePropertyChanged("IncreaseInValue");
+                this.vinEquipmentChangedField = value;
+                this.RaisePropertyChanged("VinEquipmentChanged");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatIncreaseInValue {
+        public fieldCharacter VinChecksum {
             get {
-                return this.datIncreaseInValueField;
+                return this.vinChecksumField;
             }
             set {
-                this.datIncreaseInValueField = value;
-                this.RaisePropertyChanged("DatIncreaseInValue");
+                this.vinChecksumField = value;
+                this.RaisePropertyChanged("VinChecksum");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal IncreaseInValueGross {
+        public fieldBoolean IsConnectedCarSupported {
             get {
-                return this.increaseInValueGrossField;
+                return this.isConnectedCarSupportedField;
             }
             set {
-                this.increaseInValueGrossField = value;
-                this.RaisePropertyChanged("IncreaseInValueGross");
+                this.isConnectedCarSupportedField = value;
+                this.RaisePropertyChanged("IsConnectedCarSupported");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatIncreaseInValueGross {
+        public fieldBoolean IsConnectedCarEligible {
             get {
-                return this.datIncreaseInValueGrossField;
+                return this.isConnectedCarEligibleField;
             }
             set {
-                this.datIncreaseInValueGrossField = value;
-                this.RaisePropertyChanged("DatIncreaseInValueGross");
+                this.isConnectedCarEligibleField = value;
+                this.RaisePropertyChanged("IsConnectedCarEligible");
             }
         }
         
         /// <remarks/>
-        public fieldString CommentIncreaseInValue {
+        public fieldBoolean IsConnectedCarDataDeliveryPush {
             get {
-                return this.commentIncreaseInValueField;
+                return this.isConnectedCarDataDeliveryPushField;
             }
             set {
-                this.commentIncreaseInValueField = value;
-                this.RaisePropertyChanged("CommentIncreaseInValue");
+                this.isConnectedCarDataDeliveryPushField = value;
+                this.RaisePropertyChanged("IsConnectedCarDataDeliveryPush");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DecreaseInValue {
+        public fieldBoolean IsConnectedCarDataDeliveryPull {
             get {
-                return this.decreaseInValueField;
+                return this.isConnectedCarDataDeliveryPullField;
             }
             set {
-                this.decreaseInValueField = value;
-                this.RaisePropertyChanged("DecreaseInValue");
+                this.isConnectedCarDataDeliveryPullField = value;
+                this.RaisePropertyChanged("IsConnectedCarDataDeliveryPull");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatDecreaseInValue {
+        public string ReleaseIndicator {
             get {
-                return this.datDecreaseInValueField;
+                return this.releaseIndicatorField;
             }
             set {
-                this.datDecreaseInValueField = value;
-                this.RaisePropertyChanged("DatDecreaseInValue");
+                this.releaseIndicatorField = value;
+                this.RaisePropertyChanged("ReleaseIndicator");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DecreaseInValueGross {
+        [System.Xml.Serialization.XmlArrayItemAttribute("KbaNumber", IsNullable=false)]
+        public string[] KbaNumbersN {
             get {
-                return this.decreaseInValueGrossField;
+                return this.kbaNumbersNField;
             }
             set {
-                this.decreaseInValueGrossField = value;
-                this.RaisePropertyChanged("DecreaseInValueGross");
+                this.kbaNumbersNField = value;
+                this.RaisePropertyChanged("KbaNumbersN");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatDecreaseInValueGross {
+        [System.Xml.Serialization.XmlArrayItemAttribute("NationalCodeAustria", IsNullable=false)]
+        public fieldString6[] NationalCodeAustria {
             get {
-                return this.datDecreaseInValueGrossField;
+                return this.nationalCodeAustriaField;
             }
             set {
-                this.datDecreaseInValueGrossField = value;
-                this.RaisePropertyChanged("DatDecreaseInValueGross");
+                this.nationalCodeAustriaField = value;
+                this.RaisePropertyChanged("NationalCodeAustria");
             }
         }
         
         /// <remarks/>
-        public fieldString CommentDecreaseInValue {
+        public fieldString40 TypeOfConstruction {
             get {
-                return this.commentDecreaseInValueField;
+                return this.typeOfConstructionField;
             }
             set {
-                this.commentDecreaseInValueField = value;
-                this.RaisePropertyChanged("CommentDecreaseInValue");
+                this.typeOfConstructionField = value;
+                this.RaisePropertyChanged("TypeOfConstruction");
             }
         }
-
+        
         /// <remarks/>
-        public fieldDecimal TiresMountedValue {
+        public fieldString40 ConstructionYearManual {
             get {
-                return this.tiresMountedValueField;
+                return this.constructionYearManualField;
             }
             set {
-                this.tiresMountedValueField = value;
-                this.RaisePropertyChanged("TiresMountedValue");
+                this.constructionYearManualField = value;
+                this.RaisePropertyChanged("ConstructionYearManual");
             }
         }
-
+        
         /// <remarks/>
-        public fieldDecimal DatTiresMountedValue {
+        public fieldString3 ColorScheme {
             get {
-                return this.datTiresMountedValueField;
+                return this.colorSchemeField;
             }
             set {
-                this.datTiresMountedValueField = value;
-                this.RaisePropertyChanged("DatTiresMountedValue");
+                this.colorSchemeField = value;
+                this.RaisePropertyChanged("ColorScheme");
             }
         }
-
+        
         /// <remarks/>
-        public fieldDecimal TiresMountedValueGross {
+        public fieldString30 ColorSchemeManual {
             get {
-                return this.tiresMountedValueGrossField;
+                return this.colorSchemeManualField;
             }
             set {
-                this.tiresMountedValueGrossField = value;
-                this.RaisePropertyChanged("TiresMountedValueGross");
+                this.colorSchemeManualField = value;
+                this.RaisePropertyChanged("ColorSchemeManual");
             }
         }
-
+        
         /// <remarks/>
-        public fieldDecimal DatTiresMountedValueGross {
+        public fieldString ColorVariant {
             get {
-                return this.datTiresMountedValueGrossField;
+                return this.colorVariantField;
             }
             set {
-                this.datTiresMountedValueGrossField = value;
-                this.RaisePropertyChanged("DatTiresMountedValueGross");
+                this.colorVariantField = value;
+                this.RaisePropertyChanged("ColorVariant");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal TiresUnmountedValue {
+        [System.Xml.Serialization.XmlArrayItemAttribute("PaintType", IsNullable=false)]
+        public fieldString2[] PaintTypes {
             get {
-                return this.tiresUnmountedValueField;
+                return this.paintTypesField;
             }
             set {
-                this.tiresUnmountedValueField = value;
-                this.RaisePropertyChanged("TiresUnmountedValue");
+                this.paintTypesField = value;
+                this.RaisePropertyChanged("PaintTypes");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatTiresUnmountedValue {
+        public string GeneralInspectionDate {
             get {
-                return this.datTiresUnmountedValueField;
+                return this.generalInspectionDateField;
             }
             set {
-                this.datTiresUnmountedValueField = value;
-                this.RaisePropertyChanged("DatTiresUnmountedValue");
+                this.generalInspectionDateField = value;
+                this.RaisePropertyChanged("GeneralInspectionDate");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal TiresUnmountedValueGross {
+        public fieldDate LastRegistration {
             get {
-                return this.tiresUnmountedValueGrossField;
+                return this.lastRegistrationField;
             }
             set {
-                this.tiresUnmountedValueGrossField = value;
-                this.RaisePropertyChanged("TiresUnmountedValueGross");
+                this.lastRegistrationField = value;
+                this.RaisePropertyChanged("LastRegistration");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatTiresUnmountedValueGross {
+        public fieldString30 ManufacturerOrderKey {
             get {
-                return this.datTiresUnmountedValueGrossField;
+                return this.manufacturerOrderKeyField;
             }
             set {
-                this.datTiresUnmountedValueGrossField = value;
-                this.RaisePropertyChanged("DatTiresUnmountedValueGross");
+                this.manufacturerOrderKeyField = value;
+                this.RaisePropertyChanged("ManufacturerOrderKey");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal RepairCosts {
+        public fieldDate MidTermReviewDate {
             get {
-                return this.repairCostsField;
+                return this.midTermReviewDateField;
             }
             set {
-                this.repairCostsField = value;
-                this.RaisePropertyChanged("RepairCosts");
+                this.midTermReviewDateField = value;
+                this.RaisePropertyChanged("MidTermReviewDate");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatRepairCosts {
+        public fieldInteger SubModelVariant {
             get {
-                return this.datRepairCostsField;
+                return this.subModelVariantField;
             }
             set {
-                this.datRepairCostsField = value;
-                this.RaisePropertyChanged("DatRepairCosts");
+                this.subModelVariantField = value;
+                this.RaisePropertyChanged("SubModelVariant");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal RepairCostsGross {
+        public fieldString3 TokenColorScheme {
             get {
-                return this.repairCostsGrossField;
+                return this.tokenColorSchemeField;
             }
             set {
-                this.repairCostsGrossField = value;
-                this.RaisePropertyChanged("RepairCostsGross");
+                this.tokenColorSchemeField = value;
+                this.RaisePropertyChanged("TokenColorScheme");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatRepairCostsGross {
+        public fieldString50 VehicleTypeAUFromKba {
             get {
-                return this.datRepairCostsGrossField;
+                return this.vehicleTypeAUFromKbaField;
             }
             set {
-                this.datRepairCostsGrossField = value;
-                this.RaisePropertyChanged("DatRepairCostsGross");
+                this.vehicleTypeAUFromKbaField = value;
+                this.RaisePropertyChanged("VehicleTypeAUFromKba");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal ConditionSubTotal1 {
+        public fieldString50 VehicleTypeFromKba {
             get {
-                return this.conditionSubTotal1Field;
+                return this.vehicleTypeFromKbaField;
             }
             set {
-                this.conditionSubTotal1Field = value;
-                this.RaisePropertyChanged("ConditionSubTotal1");
+                this.vehicleTypeFromKbaField = value;
+                this.RaisePropertyChanged("VehicleTypeFromKba");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal ConditionSubTotal1Gross {
+        public fieldString50 VehicleTypeFromManufacturer {
             get {
-                return this.conditionSubTotal1GrossField;
+                return this.vehicleTypeFromManufacturerField;
             }
             set {
-                this.conditionSubTotal1GrossField = value;
-                this.RaisePropertyChanged("ConditionSubTotal1Gross");
+                this.vehicleTypeFromManufacturerField = value;
+                this.RaisePropertyChanged("VehicleTypeFromManufacturer");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal ConditionSubTotal2 {
+        public fieldInteger Colorcode {
             get {
-                return this.conditionSubTotal2Field;
+                return this.colorcodeField;
             }
             set {
-                this.conditionSubTotal2Field = value;
-                this.RaisePropertyChanged("ConditionSubTotal2");
+                this.colorcodeField = value;
+                this.RaisePropertyChanged("Colorcode");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal ConditionSubTotal2Gross {
+        public fieldDecimal MainTypeSubstitution {
             get {
-                return this.conditionSubTotal2GrossField;
+                return this.mainTypeSubstitutionField;
             }
             set {
-                this.conditionSubTotal2GrossField = value;
-                this.RaisePropertyChanged("ConditionSubTotal2Gross");
+                this.mainTypeSubstitutionField = value;
+                this.RaisePropertyChanged("MainTypeSubstitution");
             }
         }
         
         /// <remarks/>
-        public fieldBoolean ConditionDataAvailable {
+        public fieldInteger SubTypeSubstitution {
             get {
-                return this.conditionDataAvailableField;
+                return this.subTypeSubstitutionField;
             }
             set {
-                this.conditionDataAvailableField = value;
-                this.RaisePropertyChanged("ConditionDataAvailable");
+                this.subTypeSubstitutionField = value;
+                this.RaisePropertyChanged("SubTypeSubstitution");
             }
         }
         
         /// <remarks/>
-        public fieldDate NextGeneralInspection {
+        public fieldDate NextVehicleInspection {
             get {
-                return this.nextGeneralInspectionField;
+                return this.nextVehicleInspectionField;
             }
             set {
-                this.nextGeneralInspectionField = value;
-                this.RaisePropertyChanged("NextGeneralInspection");
+                this.nextVehicleInspectionField = value;
+                this.RaisePropertyChanged("NextVehicleInspection");
             }
         }
         
         /// <remarks/>
-        public fieldDate NextExhaustInspection {
+        public fieldDecimal OriginalPrice {
             get {
-                return this.nextExhaustInspectionField;
+                return this.originalPriceField;
             }
             set {
-                this.nextExhaustInspectionField = value;
-                this.RaisePropertyChanged("NextExhaustInspection");
+                this.originalPriceField = value;
+                this.RaisePropertyChanged("OriginalPrice");
             }
         }
         
         /// <remarks/>
-        public fieldDate NextServiceDate {
+        public fieldDecimal DatOriginalPrice {
             get {
-                return this.nextServiceDateField;
+                return this.datOriginalPriceField;
             }
             set {
-                this.nextServiceDateField = value;
-                this.RaisePropertyChanged("NextServiceDate");
+                this.datOriginalPriceField = value;
+                this.RaisePropertyChanged("DatOriginalPrice");
             }
         }
         
         /// <remarks/>
-        public fieldDate LastServiceDate {
+        public fieldDecimal OriginalPriceGross {
             get {
-                return this.lastServiceDateField;
+                return this.originalPriceGrossField;
             }
             set {
-                this.lastServiceDateField = value;
-                this.RaisePropertyChanged("LastServiceDate");
+                this.originalPriceGrossField = value;
+                this.RaisePropertyChanged("OriginalPriceGross");
             }
         }
         
         /// <remarks/>
-        public fieldInteger NextServiceMileage {
+        public fieldDecimal DatOriginalPriceGross {
             get {
-                return this.nextServiceMileageField;
+                return this.datOriginalPriceGrossField;
             }
             set {
-                this.nextServiceMileageField = value;
-                this.RaisePropertyChanged("NextServiceMileage");
+                this.datOriginalPriceGrossField = value;
+                this.RaisePropertyChanged("DatOriginalPriceGross");
             }
         }
         
         /// <remarks/>
-        public fieldInteger LastServiceMileage {
+        public fieldInteger RentalCarClass {
             get {
-                return this.lastServiceMileageField;
+                return this.rentalCarClassField;
             }
             set {
-                this.lastServiceMileageField = value;
-                this.RaisePropertyChanged("LastServiceMileage");
+                this.rentalCarClassField = value;
+                this.RaisePropertyChanged("RentalCarClass");
             }
         }
         
         /// <remarks/>
-        public fieldBoolean RepairCostsInTradeMargin {
+        public RegistrationData RegistrationData {
             get {
-                return this.repairCostsInTradeMarginField;
+                return this.registrationDataField;
             }
             set {
-                this.repairCostsInTradeMarginField = value;
-                this.RaisePropertyChanged("RepairCostsInTradeMargin");
+                this.registrationDataField = value;
+                this.RaisePropertyChanged("RegistrationData");
             }
         }
         
         /// <remarks/>
-        public fieldString ConditionComment {
+        public OriginalPriceInfo OriginalPriceInfo {
             get {
-                return this.conditionCommentField;
+                return this.originalPriceInfoField;
             }
             set {
-                this.conditionCommentField = value;
-                this.RaisePropertyChanged("ConditionComment");
+                this.originalPriceInfoField = value;
+                this.RaisePropertyChanged("OriginalPriceInfo");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DamageAmount {
+        public Engine Engine {
             get {
-                return this.damageAmountField;
+                return this.engineField;
             }
             set {
-                this.damageAmountField = value;
-                this.RaisePropertyChanged("DamageAmount");
+                this.engineField = value;
+                this.RaisePropertyChanged("Engine");
             }
         }
         
         /// <remarks/>
-        public fieldString Damage {
+        public Maintenance Maintenance {
             get {
-                return this.damageField;
+                return this.maintenanceField;
             }
             set {
-                this.damageField = value;
-                this.RaisePropertyChanged("Damage");
+                this.maintenanceField = value;
+                this.RaisePropertyChanged("Maintenance");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DamageExtent {
+        public RunningExpenses RunningExpenses {
             get {
-                return this.damageExtentField;
+                return this.runningExpensesField;
             }
             set {
-                this.damageExtentField = value;
-                this.RaisePropertyChanged("DamageExtent");
+                this.runningExpensesField = value;
+                this.RaisePropertyChanged("RunningExpenses");
             }
         }
         
         /// <remarks/>
-        public fieldDate ConditionRegistrationDate {
+        public TechInfo TechInfo {
             get {
-                return this.conditionRegistrationDateField;
+                return this.techInfoField;
             }
             set {
-                this.conditionRegistrationDateField = value;
-                this.RaisePropertyChanged("ConditionRegistrationDate");
+                this.techInfoField = value;
+                this.RaisePropertyChanged("TechInfo");
             }
         }
         
         /// <remarks/>
-        public fieldDate ConditionDeregistrationDate {
+        public Equipment Equipment {
             get {
-                return this.conditionDeregistrationDateField;
+                return this.equipmentField;
             }
             set {
-                this.conditionDeregistrationDateField = value;
-                this.RaisePropertyChanged("ConditionDeregistrationDate");
+                this.equipmentField = value;
+                this.RaisePropertyChanged("Equipment");
             }
         }
         
         /// <remarks/>
-        public fieldString IdentificationProcedureStateOfHealth {
+        public Tires Tires {
             get {
-                return this.identificationProcedureStateOfHealthField;
+                return this.tiresField;
             }
             set {
-                this.identificationProcedureStateOfHealthField = value;
-                this.RaisePropertyChanged("IdentificationProcedureStateOfHealth");
+                this.tiresField = value;
+                this.RaisePropertyChanged("Tires");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatBatteryStateOfHealth {
+        [System.Xml.Serialization.XmlArrayItemAttribute("EquipmentPosition", IsNullable=false)]
+        public EquipmentPosition[] DATECodeEquipment {
             get {
-                return this.datBatteryStateOfHealthField;
+                return this.dATECodeEquipmentField;
             }
             set {
-                this.datBatteryStateOfHealthField = value;
-                this.RaisePropertyChanged("DatBatteryStateOfHealth");
+                this.dATECodeEquipmentField = value;
+                this.RaisePropertyChanged("DATECodeEquipment");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal BatteryStateOfHealth {
+        public VINResult VINResult {
             get {
-                return this.batteryStateOfHealthField;
+                return this.vINResultField;
             }
             set {
-                this.batteryStateOfHealthField = value;
-                this.RaisePropertyChanged("BatteryStateOfHealth");
+                this.vINResultField = value;
+                this.RaisePropertyChanged("VINResult");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatBatteryCorr {
+        public fieldString TokenOfVinResult {
             get {
-                return this.datBatteryCorrField;
+                return this.tokenOfVinResultField;
             }
             set {
-                this.datBatteryCorrField = value;
-                this.RaisePropertyChanged("DatBatteryCorr");
+                this.tokenOfVinResultField = value;
+                this.RaisePropertyChanged("TokenOfVinResult");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal DatBatteryCorrGross {
+        [System.Xml.Serialization.XmlArrayItemAttribute("UpperBody", IsNullable=false)]
+        public UpperBody[] UpperBodies {
             get {
-                return this.datBatteryCorrGrossField;
+                return this.upperBodiesField;
             }
             set {
-                this.datBatteryCorrGrossField = value;
-                this.RaisePropertyChanged("DatBatteryCorrGross");
+                this.upperBodiesField = value;
+                this.RaisePropertyChanged("UpperBodies");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal BatteryCorr {
+        public DomusVehicleData DomusVehicleData {
             get {
-                return this.batteryCorrField;
+                return this.domusVehicleDataField;
             }
             set {
-                this.batteryCorrField = value;
-                this.RaisePropertyChanged("BatteryCorr");
+                this.domusVehicleDataField = value;
+                this.RaisePropertyChanged("DomusVehicleData");
             }
         }
         
         /// <remarks/>
-        public fieldDecimal BatteryCorrGross {
+        public VehicleDataItaly VehicleDataItaly {
             get {
-                return this.batteryCorrGrossField;
+                return this.vehicleDataItalyField;
             }
             set {
-                this.batteryCorrGrossField = value;
-                this.RaisePropertyChanged("BatteryCorrGross");
+                this.vehicleDataItalyField = value;
+                this.RaisePropertyChanged("VehicleDataItaly");
             }
         }
         
         /// <remarks/>
-        public ValueIncreaseList ValueIncreaseList {
+        [System.Xml.Serialization.XmlArrayItemAttribute("MetaPosition", IsNullable=false)]
+        public MetaPosition[] MetaPositions {
             get {
-                return this.valueIncreaseListField;
+                return this.metaPositionsField;
             }
             set {
-                this.valueIncreaseListField = value;
-                this.RaisePropertyChanged("ValueIncreaseList");
+                this.metaPositionsField = value;
+                this.RaisePropertyChanged("MetaPositions");
             }
         }
         
         /// <remarks/>
-        public ValueDecreaseList ValueDecreaseList {
+        public fieldInteger BuildYear {
             get {
-                return this.valueDecreaseListField;
+                return this.buildYearField;
             }
             set {
-                this.valueDecreaseListField = value;
-                this.RaisePropertyChanged("ValueDecreaseList");
+                this.buildYearField = value;
+                this.RaisePropertyChanged("BuildYear");
             }
         }
         
         /// <remarks/>
-        public RepairCostList RepairCostList {
+        public fieldInteger OperatingHours {
             get {
-                return this.repairCostListField;
+                return this.operatingHoursField;
             }
             set {
-                this.repairCostListField = value;
-                this.RaisePropertyChanged("RepairCostList");
+                this.operatingHoursField = value;
+                this.RaisePropertyChanged("OperatingHours");
             }
         }
         
         /// <remarks/>
-        public fieldString CommentRepairCosts {
+        public fieldInteger MileageInMiles {
             get {
-                return this.commentRepairCostsField;
+                return this.mileageInMilesField;
             }
             set {
-                this.commentRepairCostsField = value;
-                this.RaisePropertyChanged("CommentRepairCosts");
+                this.mileageInMilesField = value;
+                this.RaisePropertyChanged("MileageInMiles");
             }
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("Document", IsNullable=false)]
-        public Document[] BatteryCertificate {
+        public fieldDate LastVehicleInspection {
             get {
-                return this.batteryCertificateField;
+                return this.lastVehicleInspectionField;
             }
             set {
-                this.batteryCertificateField = value;
-                this.RaisePropertyChanged("BatteryCertificate");
+                this.lastVehicleInspectionField = value;
+                this.RaisePropertyChanged("LastVehicleInspection");
             }
         }
-
+        
         /// <remarks/>
+        public fieldString VehicleCondition {
+            get {
+                return this.vehicleConditionField;
+            }
+            set {
+                this.vehicleConditionField = value;
+                this.RaisePropertyChanged("VehicleCondition");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
-    public partial class ValueIncreaseList : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private DetailPosition[] detailPositionListField;
-        
-        private fieldDecimal valueIncreaseSumField;
-        
-        private fieldDecimal valueIncreaseSumGrossField;
-        
-        private fieldDecimal datValueIncreaseSumField;
-        
-        private fieldDecimal datValueIncreaseSumGrossField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("DetailPosition", IsNullable=false)]
-        public DetailPosition[] DetailPositionList {
-            get {
-                return this.detailPositionListField;
-            }
-            set {
-                this.detailPositionListField = value;
-                this.RaisePropertyChanged("DetailPositionList");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal ValueIncreaseSum {
-            get {
-                return this.valueIncreaseSumField;
-            }
-            set {
-                this.valueIncreaseSumField = value;
-                this.RaisePropertyChanged("ValueIncreaseSum");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal ValueIncreaseSumGross {
-            get {
-                return this.valueIncreaseSumGrossField;
-            }
-            set {
-                this.valueIncreaseSumGrossField = value;
-                this.RaisePropertyChanged("ValueIncreaseSumGross");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal DatValueIncreaseSum {
-            get {
-                return this.datValueIncreaseSumField;
-            }
-            set {
-                this.datValueIncreaseSumField = value;
-                this.RaisePropertyChanged("DatValueIncreaseSum");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal DatValueIncreaseSumGross {
-            get {
-                return this.datValueIncreaseSumGrossField;
-            }
-            set {
-                this.datValueIncreaseSumGrossField = value;
-                this.RaisePropertyChanged("DatValueIncreaseSumGross");
-            }
-        }
-        
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
-    public partial class DetailPosition : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private fieldString idField;
-        
-        private fieldString descriptionField;
-
-        private fieldDecimal valueNetField;
-
-        private fieldDecimal valueGrossField;
-
-        private fieldDecimal baseValuePercentageField;
-
-        /// <remarks/>
-        public fieldString Id {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-                this.RaisePropertyChanged("Id");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldString Description {
-            get {
-                return this.descriptionField;
-            }
-            set {
-                this.descriptionField = value;
-                this.RaisePropertyChanged("Description");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal ValueNet {
-            get {
-                return this.valueNetField;
-            }
-            set {
-                this.valueNetField = value;
-                this.RaisePropertyChanged("ValueNet");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal ValueGross {
-            get {
-                return this.valueGrossField;
-            }
-            set {
-                this.valueGrossField = value;
-                this.RaisePropertyChanged("ValueGross");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal BaseValuePercentage {
-            get {
-                return this.baseValuePercentageField;
-            }
-            set {
-                this.baseValuePercentageField = value;
-                this.RaisePropertyChanged("BaseValuePercentage");
-            }
-        }
-        
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
-    public partial class ValueDecreaseList : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private DetailPosition[] detailPositionListField;
-        
-        private fieldDecimal valueDecreaseSumField;
-        
-        private fieldDecimal valueDecreaseSumGrossField;
-        
-        private fieldDecimal datValueDecreaseSumField;
-        
-        private fieldDecimal datValueDecreaseSumGrossField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("DetailPosition", IsNullable=false)]
-        public DetailPosition[] DetailPositionList {
-            get {
-                return this.detailPositionListField;
-            }
-            set {
-                this.detailPositionListField = value;
-                this.RaisePropertyChanged("DetailPositionList");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal ValueDecreaseSum {
-            get {
-                return this.valueDecreaseSumField;
-            }
-            set {
-                this.valueDecreaseSumField = value;
-                this.RaisePropertyChanged("ValueDecreaseSum");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal ValueDecreaseSumGross {
-            get {
-                return this.valueDecreaseSumGrossField;
-            }
-            set {
-                this.valueDecreaseSumGrossField = value;
-                this.RaisePropertyChanged("ValueDecreaseSumGross");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal DatValueDecreaseSum {
-            get {
-                return this.datValueDecreaseSumField;
-            }
-            set {
-                this.datValueDecreaseSumField = value;
-                this.RaisePropertyChanged("DatValueDecreaseSum");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal DatValueDecreaseSumGross {
-            get {
-                return this.datValueDecreaseSumGrossField;
-            }
-            set {
-                this.datValueDecreaseSumGrossField = value;
-                this.RaisePropertyChanged("DatValueDecreaseSumGross");
-            }
-        }
-        
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
-    public partial class RepairCostList : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private DetailPosition[] detailPositionListField;
-        
-        private fieldDecimal repairCostSumField;
-        
-        private fieldDecimal repairCostSumGrossField;
-        
-        private fieldDecimal datRepairCostSumField;
-        
-        private fieldDecimal datRepairCostSumGrossField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("DetailPosition", IsNullable=false)]
-        public DetailPosition[] DetailPositionList {
-            get {
-                return this.detailPositionListField;
-            }
-            set {
-                this.detailPositionListField = value;
-                this.RaisePropertyChanged("DetailPositionList");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal RepairCostSum {
-            get {
-                return this.repairCostSumField;
-            }
-            set {
-                this.repairCostSumField = value;
-                this.RaisePropertyChanged("RepairCostSum");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal RepairCostSumGross {
-            get {
-                return this.repairCostSumGrossField;
-            }
-            set {
-                this.repairCostSumGrossField = value;
-                this.RaisePropertyChanged("RepairCostSumGross");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal DatRepairCostSum {
-            get {
-                return this.datRepairCostSumField;
-            }
-            set {
-                this.datRepairCostSumField = value;
-                this.RaisePropertyChanged("DatRepairCostSum");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDecimal DatRepairCostSumGross {
-            get {
-                return this.datRepairCostSumGrossField;
-            }
-            set {
-                this.datRepairCostSumGrossField = value;
-                this.RaisePropertyChanged("DatRepairCostSumGross");
-            }
-        }
-        
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dat.de/vxs")]
-    public partial class Document : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private fieldString descriptionField;
-        
-        private fieldBinary document1Field;
-        
-        private fieldBoolean forValuationField;
-        
-        private fieldBoolean forRepairCalculationField;
-
-        private fieldBoolean forMarketplaceField;
-
-        private fieldString documentTypeField;
-        
-        private fieldString originField;
-        
-        private fieldDateTime lastModificationField;
-        
-        private fieldInteger documentNumberField;
-        
-        private fieldString realFilenameField;
-        
-        private fieldString documentIdField;
-        
-        private fieldString relativePathField;
-        
-        /// <remarks/>
-        public fieldString Description {
-            get {
-                return this.descriptionField;
-            }
-            set {
-                this.descriptionField = value;
-                this.RaisePropertyChanged("Description");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Document")]
-        public fieldBinary Document1 {
-            get {
-                return this.document1Field;
-            }
-            set {
-                this.document1Field = value;
-                this.RaisePropertyChanged("Document1");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldBoolean ForValuation {
-            get {
-                return this.forValuationField;
-            }
-            set {
-                this.forValuationField = value;
-                this.RaisePropertyChanged("ForValuation");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldBoolean ForRepairCalculation {
-            get {
-                return this.forRepairCalculationField;
-            }
-            set {
-                this.forRepairCalculationField = value;
-                this.RaisePropertyChanged("ForRepairCalculation");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldBoolean ForMarketplace {
-            get {
-                return this.forMarketplaceField;
-            }
-            set {
-                this.forMarketplaceField = value;
-                this.RaisePropertyChanged("ForMarketplace");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldString DocumentType {
-            get {
-                return this.documentTypeField;
-            }
-            set {
-                this.documentTypeField = value;
-                this.RaisePropertyChanged("DocumentType");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldString Origin {
-            get {
-                return this.originField;
-            }
-            set {
-                this.originField = value;
-                this.RaisePropertyChanged("Origin");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldDateTime LastModification {
-            get {
-                return this.lastModificationField;
-            }
-            set {
-                this.lastModificationField = value;
-                this.RaisePropertyChanged("LastModification");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldInteger DocumentNumber {
-            get {
-                return this.documentNumberField;
-            }
-            set {
-                this.documentNumberField = value;
-                this.RaisePropertyChanged("DocumentNumber");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldString RealFilename {
-            get {
-                return this.realFilenameField;
-            }
-            set {
-                this.realFilenameField = value;
-                this.RaisePropertyChanged("RealFilename");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldString DocumentId {
-            get {
-                return this.documentIdField;
-            }
-            set {
-                this.documentIdField = value;
-                this.RaisePropertyChanged("DocumentId");
-            }
-        }
-        
-        /// <remarks/>
-        public fieldString RelativePath {
-            get {
-                return this.relativePathField;
-            }
-            set {
-                this.relativePathField = value;
-                this.RaisePropertyChanged("RelativePath");
-            }
-        }
-        
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <remarks/>
         protected void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
