@@ -64,7 +64,7 @@ namespace CombiPlusRestwertBoerseBasis.VonBoerse
         /// Element wird nur serialisiert, wenn ein Wert vorhanden ist.
         /// </summary>
         /// <returns>true = Element wird serialisiert (sofern nicht null)</returns>
-        public bool ShouldSerializeLokalePreis()
+        public bool ShouldSerializePreis()
         {
             return (Preis.HasValue);
         }
