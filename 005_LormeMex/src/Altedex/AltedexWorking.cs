@@ -246,7 +246,7 @@ namespace LormeMex.Altedex
                         out List<string> mwstPositionListe
                     ))
                 {
-                    ((datRepairCalculation)case2Write.@case.calculation).procedure_related_parameters = null;
+                    case2Write.@case.calculation.procedure_related_parameters = null;
 
                     datRepairWages altedexLabourCost = new datRepairWages();
                     altedexAdditionalParameters altedexAdditionalParameters = new altedexAdditionalParameters();
@@ -383,9 +383,9 @@ namespace LormeMex.Altedex
                         }
                     }
 
-                    ((datRepairCalculation)case2Write.@case.calculation).repair_wages = altedexLabourCost;
-                    ((datRepairCalculation)case2Write.@case.calculation).repair_parameters = altedexRepairParameters;
-                    ((datRepairCalculation)case2Write.@case.calculation).additional_parameters = altedexAdditionalParameters;
+                    case2Write.@case.calculation.repair_wages = altedexLabourCost;
+                    case2Write.@case.calculation.repair_parameters = altedexRepairParameters;
+                    case2Write.@case.calculation.additional_parameters = altedexAdditionalParameters;
                 }
 
                 // docType als XML erstellen
