@@ -1340,13 +1340,13 @@ namespace LormeMex.Altedex
                 switch (result.valuation.replacement_value_tax_type)
                 {
                     case RensaFen.Altedex.taxationType.fullValue:
-                        ergebnis.Wwertm = Math.Round((decimal)((decimal)ergebnis.Wwertb * mwstSatz) / ((decimal)Decimal.One + mwstSatz), 2, MidpointRounding.AwayFromZero);
+                        ergebnis.Wwertm = Math.Round(((decimal)ergebnis.Wwertb * mwstSatz) / (Decimal.One + mwstSatz), 2, MidpointRounding.AwayFromZero);
                         break;
                     case RensaFen.Altedex.taxationType.maringValueRateTaxation:
                     case RensaFen.Altedex.taxationType.maringValueTaxation:
                         if (ergebnisSettings.ErgebnisDifferenzsteuerBerechnung)
                         {
-                            ergebnis.Wwertm = Math.Round((decimal)((decimal)ergebnis.Wwertb * diffstSatz) / (decimal.One + diffstSatz), 2, MidpointRounding.AwayFromZero);
+                            ergebnis.Wwertm = Math.Round(((decimal)ergebnis.Wwertb * diffstSatz) / (decimal.One + diffstSatz), 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
