@@ -3,6 +3,7 @@ using CombiPlusCore;
 using CombiPlusCore.Authentication;
 using CombiPlusCore.XmlManipulation;
 using DorleRix.Basis;
+using DorleRix.Constants;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
@@ -888,7 +889,7 @@ namespace LormeMex.Altedex
                 if (SaveKalkulationDate(altedexCase, ergebnis))
                 {
                     SaveKalkulationText(altedexCase, gutachtenId, kalkulationText);
-                    GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, 226);
+                    GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, HistorieIdConstants.KalkulationEingelesenAltedex);
 
                     new GutachtenDatenquelleDataAccess(_dbEngine).SetKalkulationAltedex(gutachtenId, FilenameCaseXml);
                 }
@@ -924,7 +925,7 @@ namespace LormeMex.Altedex
                         return false;
                     }
 
-                    GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, 227);
+                    GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachtenId, HistorieIdConstants.BewertungEingelesenAltedex);
                 }
 
                 // Anhänge mit Datum der Erstellung und der PDFs im Verzeichnis sichern
