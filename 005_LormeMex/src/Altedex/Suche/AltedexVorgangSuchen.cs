@@ -41,11 +41,11 @@ namespace LormeMex.Altedex.Suche
             _dbEngine.Disconnect();
 
             var altedexWorking = new AltedexWorking(_dbEngine.ConnectionParams.DatabaseName, _userId);
-            var point = new CaseSearchForm(fahrzeug.Fnr, fahrzeug.Fkz, gutachten.GuDatum, altedexWorking, "SilverDAT 3 Expert Partner", pr, true);
+            var caseSearchForm = new CaseSearchForm(fahrzeug.Fnr, fahrzeug.Fkz, gutachten.GuDatum, altedexWorking, "SilverDAT 3 Expert Partner", pr, true);
 
-            point.ItemSelectionEvent += Form_ItemSelectionEvent;
+            caseSearchForm.ItemSelectionEvent += Form_ItemSelectionEvent;
 
-            point.ShowDialog();
+            caseSearchForm.ShowDialog();
             return true;
         }
 
