@@ -191,9 +191,9 @@ namespace LormeMex.Archivierung.NachStatus
             _archivierungDa.Connect();
             // A null folder name becomes an empty string, so the logs then go to whatever folder
             // an empty start path resolves to.
-            string fotoVerzeichnis = _archivierungDa.GetVerzeichnisNamePdfs() ?? "";
+            string pdfVerzeichnis = _archivierungDa.GetVerzeichnisNamePdfs() ?? "";
             _archivierungDa.Disconnect();
-            return fotoVerzeichnis;
+            return pdfVerzeichnis;
         }
 
         private void ErrorTextStartParameter(string startProgramName)
