@@ -354,12 +354,12 @@ namespace LormeMex.ClassicData {
         }
 
         public string GetToken(int gutachtenId) {
-            // connected is true only when this call opens the connection, so it closes only what
-            // it opened. A caller that is already connected stays connected.
-            var connected = !_dbEngine.IsConnected;
-            if (connected) _dbEngine.Connect();
+            // opensConnection is true only when this call opens the connection, so it closes only
+            // what it opened. A caller that is already connected stays connected.
+            var opensConnection = !_dbEngine.IsConnected;
+            if (opensConnection) _dbEngine.Connect();
             var classicData = new ClassicDataDataAccess(_dbEngine).Load(gutachtenId);
-            if (connected) _dbEngine.Disconnect();
+            if (opensConnection) _dbEngine.Disconnect();
 
             return string.IsNullOrEmpty(classicData?.Token) ? string.Empty : classicData.Token;
         }
@@ -437,8 +437,8 @@ namespace LormeMex.ClassicData {
         private bool LoadSettings() {
             // Same ownership rule as in GetToken. CreateExportXmlFile calls this while connected,
             // so the connection must not be closed here in that case.
-            var connected = !_dbEngine.IsConnected;
-            if (connected) _dbEngine.Connect();
+            var opensConnection = !_dbEngine.IsConnected;
+            if (opensConnection) _dbEngine.Connect();
             try {
                 _settings = new SettingsFactory(_dbEngine).GetClassicDataSettings();
                 var schnittstelle = UserPasswordSchnittstellen.ClassicData;
@@ -461,7 +461,7 @@ namespace LormeMex.ClassicData {
             } catch {
                 return false;
             } finally {
-                if (connected) _dbEngine.Disconnect();
+                if (opensConnection) _dbEngine.Disconnect();
             }
         }
 
@@ -480,12 +480,12 @@ namespace LormeMex.ClassicData {
             // this step's result.
             ErrorText = string.Empty;
 
-            var connected = !_dbEngine.IsConnected;
-            if (connected) {
+            var opensConnection = !_dbEngine.IsConnected;
+            if (opensConnection) {
                 _dbEngine.Connect();
             }
             var gutachten = new GutachtenDataAccess(_dbEngine).Load(gutachtenId);
-            if (connected) {
+            if (opensConnection) {
                 _dbEngine.Disconnect();
             }
 
