@@ -639,10 +639,10 @@ namespace LormeMex.Copart.PriceFinder
 
             CopartMarktwerteData data = GetMarktwerteData(gutachtenId);
 
-            // The name is inverted: true means this call opened the connection and must close it
-            // again, so an already open connection from a caller stays open.
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected)
+            // True means this call opened the connection and must close it again, so an already
+            // open connection from a caller stays open.
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection)
             {
                 _dbEngine.Connect();
             }
@@ -675,7 +675,7 @@ namespace LormeMex.Copart.PriceFinder
                 "Verbindung gelöscht.");
 
             // Verbindung trennen
-            if (isConnected)
+            if (opensConnection)
             {
                 _dbEngine.Disconnect();
             }
@@ -688,8 +688,8 @@ namespace LormeMex.Copart.PriceFinder
 
         private bool LoadCommonData(int gutachtenId)
         {
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected)
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection)
             {
                 _dbEngine.Connect();
             }
@@ -720,7 +720,7 @@ namespace LormeMex.Copart.PriceFinder
             finally
             {
                 // Verbindung trennen
-                if (isConnected)
+                if (opensConnection)
                 {
                     _dbEngine.Disconnect();
                 }
@@ -732,8 +732,8 @@ namespace LormeMex.Copart.PriceFinder
         /// </summary>
         private bool LoadLoginData()
         {
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected) _dbEngine.Connect();
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection) _dbEngine.Connect();
 
             try
             {
@@ -759,7 +759,7 @@ namespace LormeMex.Copart.PriceFinder
             }
             finally
             {
-                if (isConnected) _dbEngine.Disconnect();
+                if (opensConnection) _dbEngine.Disconnect();
             }
         }
 
@@ -793,8 +793,8 @@ namespace LormeMex.Copart.PriceFinder
 
         private CopartMarktwerteData GetMarktwerteData(int gutachtenId)
         {
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected) _dbEngine.Connect();
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection) _dbEngine.Connect();
 
             try
             {
@@ -803,14 +803,14 @@ namespace LormeMex.Copart.PriceFinder
             }
             finally
             {
-                if (isConnected) _dbEngine.Disconnect();
+                if (opensConnection) _dbEngine.Disconnect();
             }
         }
 
         private void SaveMarktwerteData(CopartMarktwerteData marktwerteData)
         {
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected) _dbEngine.Connect();
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection) _dbEngine.Connect();
 
             try
             {
@@ -818,14 +818,14 @@ namespace LormeMex.Copart.PriceFinder
             }
             finally
             {
-                if (isConnected) _dbEngine.Disconnect();
+                if (opensConnection) _dbEngine.Disconnect();
             }
         }
 
         private string GetPlz(int gutachtenId)
         {
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected) _dbEngine.Connect();
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection) _dbEngine.Connect();
 
             try
             {
@@ -842,7 +842,7 @@ namespace LormeMex.Copart.PriceFinder
             }
             finally
             {
-                if (isConnected) _dbEngine.Disconnect();
+                if (opensConnection) _dbEngine.Disconnect();
             }
         }
 
@@ -891,8 +891,8 @@ namespace LormeMex.Copart.PriceFinder
 
         private void SaveResultAsRestwertboerse(int gutachtenId, string result)
         {
-            bool isConnected = _dbEngine.IsConnected == false;
-            if (isConnected)
+            bool opensConnection = _dbEngine.IsConnected == false;
+            if (opensConnection)
             {
                 _dbEngine.Connect();
             }
@@ -982,7 +982,7 @@ namespace LormeMex.Copart.PriceFinder
             }
             finally
             {
-                if (isConnected)
+                if (opensConnection)
                 {
                     _dbEngine.Disconnect();
                 }
