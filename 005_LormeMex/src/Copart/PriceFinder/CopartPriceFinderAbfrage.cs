@@ -320,7 +320,7 @@ namespace LormeMex.Copart.PriceFinder
             {
                 // DAT VXS-Datei ermitteln 
                 // Pfad je nach Client-, Server-Installation
-                string datVsxFilename = new DatFileLoader(_dbEngine).GetDatDateinameCopart(gutachtenId, out int datenstandId);
+                string datVxsFilename = new DatFileLoader(_dbEngine).GetDatDateinameCopart(gutachtenId, out int datenstandId);
                 // Only DAT data sources produce a usable VXS file; for any other source the name
                 // is cleared so the existence check below fails with -4.
                 switch (datenstandId)
@@ -331,45 +331,45 @@ namespace LormeMex.Copart.PriceFinder
                         // ok
                         break;
                     default:
-                        datVsxFilename = string.Empty;
+                        datVxsFilename = string.Empty;
                         break;
                 }
 
-                if (!FileManipulation.FileExists(datVsxFilename))
+                if (!FileManipulation.FileExists(datVxsFilename))
                 {
                     base.ErrorText = "DAT VXS-Datei konnte nicht gefunden werden." + Environment.NewLine +
-                                     datVsxFilename + Environment.NewLine +
+                                     datVxsFilename + Environment.NewLine +
                                      "Vorgang kann nicht erstellt werdern.";
                     return -4;
                 }
 
                 // Url mit Argumenten
                 string url = _settings.UrlWebService + _settings.AdditionalUrlCase + "/" + _settings.AdditionalUrlCreateCaseVsx;
-                string parameterDistance = string.Empty;
+                string queryParameters = string.Empty;
                 // Query parameters are appended in a fixed order, each joined with "&" only when
                 // something precedes it; the "?" is added only when at least one exists.
                 if (distance.HasValue)
                 {
-                    parameterDistance += $"distance={distance.Value}&postCode={plz}";
+                    queryParameters += $"distance={distance.Value}&postCode={plz}";
                 }
 
                 if (!string.IsNullOrEmpty(_fahrzeug.Fkz))
                 {
-                    if (!string.IsNullOrEmpty(parameterDistance))
+                    if (!string.IsNullOrEmpty(queryParameters))
                     {
-                        parameterDistance += "&";
+                        queryParameters += "&";
                     }
-                    parameterDistance += "licensePlateNumber=" + _fahrzeug.Fkz;
+                    queryParameters += "licensePlateNumber=" + _fahrzeug.Fkz;
                 }
 
                 // Versicherung
                 if (this._versicherung != null)
                 {
-                    string sshsnr = string.Empty;
+                    string insurance = string.Empty;
                     if (_gutachten.Ssh > 0)
                     {
-                        sshsnr = _versicherung.GetVuNummer(_gutachten.Vunr_dual > 0); // Lieferung VUNummer + SSH
-                        sshsnr += "-SSH";
+                        insurance = _versicherung.GetVuNummer(_gutachten.Vunr_dual > 0); // Lieferung VUNummer + SSH
+                        insurance += "-SSH";
                     }
                     else
                     {
@@ -377,32 +377,32 @@ namespace LormeMex.Copart.PriceFinder
                             _adressen.Find(match => match.Adr_id == (int)DorleRix.Enums.GutachtenAdressArten.Versicherung);
                         if (currentAddress != null && currentAddress.Gutaadr == 1)
                         {
-                            sshsnr = _versicherung.GetVuNummer(_gutachten.Vunr_dual > 0); // Lieferung VUNummer
+                            insurance = _versicherung.GetVuNummer(_gutachten.Vunr_dual > 0); // Lieferung VUNummer
                         }
                     }
-                    if (!string.IsNullOrEmpty(sshsnr))
+                    if (!string.IsNullOrEmpty(insurance))
                     {
-                        if (!string.IsNullOrEmpty(parameterDistance))
+                        if (!string.IsNullOrEmpty(queryParameters))
                         {
-                            parameterDistance += "&";
+                            queryParameters += "&";
                         }
-                        parameterDistance += "insurance=" + sshsnr;
+                        queryParameters += "insurance=" + insurance;
                     }
                 }
 
                 // Restwert
                 if (withResidualValue)
                 {
-                    if (!string.IsNullOrEmpty(parameterDistance))
+                    if (!string.IsNullOrEmpty(queryParameters))
                     {
-                        parameterDistance += "&";
+                        queryParameters += "&";
                     }
-                    parameterDistance += $"{nameof(withResidualValue)}=true&repairCostNet={Convert.ToInt32(_ergebnis.Repkon.Value)}";
+                    queryParameters += $"{nameof(withResidualValue)}=true&repairCostNet={Convert.ToInt32(_ergebnis.Repkon.Value)}";
                 }
 
-                if (!string.IsNullOrEmpty(parameterDistance))
+                if (!string.IsNullOrEmpty(queryParameters))
                 {
-                    url += "?" + parameterDistance;
+                    url += "?" + queryParameters;
                 }
 
                 // Authentication
@@ -413,7 +413,7 @@ namespace LormeMex.Copart.PriceFinder
                 // WebService-Abfrage
                 JsonWebServiceBasis service = new JsonWebServiceBasis();
                 service.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
-                string results = service.UploadFile(datVsxFilename, url, dictionary);
+                string results = service.UploadFile(datVxsFilename, url, dictionary);
 
                 // prüfen ob Ergebnis vorhanden ist
                 if (string.IsNullOrEmpty(results))
