@@ -392,13 +392,13 @@ namespace LormeMex.Debitoren.Persaldo24
         {
             rechnungPersaldo24 = new RechnungPersaldo24Data();
 
-            string urlCombiPlusRestwertbox = _settings.UrlWebService + "api/case";
+            string urlPersaldo24 = _settings.UrlWebService + "api/case";
             JsonWebServiceBasis jsonAbfrage = new JsonWebServiceBasis();
             jsonAbfrage.ProcessLoggingEvent += JsonAbfrage_ProcessLoggingEvent;
 
 
             string jsonRequestString = JsonTransformation.Serialize(persaldo24Structur);
-            string jsonReturnString = jsonAbfrage.CreatePostRequest(jsonRequestString, urlCombiPlusRestwertbox, _settings.Authentication);
+            string jsonReturnString = jsonAbfrage.CreatePostRequest(jsonRequestString, urlPersaldo24, _settings.Authentication);
 
             if (!string.IsNullOrEmpty(jsonReturnString))
             {
@@ -435,17 +435,17 @@ namespace LormeMex.Debitoren.Persaldo24
             if (rechnungPersaldo24?.PersaldoId == null)
                 return false;
 
-            string urlCombiPlusRestwertbox = _settings.UrlWebService + "api/case/{id}/state/{state}";
+            string urlPersaldo24 = _settings.UrlWebService + "api/case/{id}/state/{state}";
             // Placeholders are filled by plain text replacement; the state is inserted as its enum
             // name via the "G" format.
-            urlCombiPlusRestwertbox = urlCombiPlusRestwertbox.Replace("{id}", rechnungPersaldo24.PersaldoId.ToString());
-            urlCombiPlusRestwertbox = urlCombiPlusRestwertbox.Replace("{state}", status.ToString("G"));
+            urlPersaldo24 = urlPersaldo24.Replace("{id}", rechnungPersaldo24.PersaldoId.ToString());
+            urlPersaldo24 = urlPersaldo24.Replace("{state}", status.ToString("G"));
 
             JsonWebServiceBasis jsonAbfrage = new JsonWebServiceBasis();
             jsonAbfrage.ProcessLoggingEvent += JsonAbfrage_ProcessLoggingEvent;
 
 
-            string jsonReturnString = jsonAbfrage.CreatePutRequest(string.Empty, urlCombiPlusRestwertbox, _settings.Authentication);
+            string jsonReturnString = jsonAbfrage.CreatePutRequest(string.Empty, urlPersaldo24, _settings.Authentication);
 
             if (!string.IsNullOrEmpty(jsonReturnString))
             {
@@ -479,14 +479,14 @@ namespace LormeMex.Debitoren.Persaldo24
             if (rechnungPersaldo24?.PersaldoId == null)
                 return false;
 
-            string urlCombiPlusRestwertbox = _settings.UrlWebService + "api/case/{id}/Attachment?category={categoryAttachment}";
-            urlCombiPlusRestwertbox = urlCombiPlusRestwertbox.Replace("{id}", rechnungPersaldo24.PersaldoId.ToString());
-            urlCombiPlusRestwertbox = urlCombiPlusRestwertbox.Replace("{categoryAttachment}", categoryAttachment);
+            string urlPersaldo24 = _settings.UrlWebService + "api/case/{id}/Attachment?category={categoryAttachment}";
+            urlPersaldo24 = urlPersaldo24.Replace("{id}", rechnungPersaldo24.PersaldoId.ToString());
+            urlPersaldo24 = urlPersaldo24.Replace("{categoryAttachment}", categoryAttachment);
 
             JsonWebServiceBasis jsonAbfrage = new JsonWebServiceBasis();
             jsonAbfrage.ProcessLoggingEvent += JsonAbfrage_ProcessLoggingEvent;
 
-            string jsonReturnString = jsonAbfrage.UploadFile(filename, urlCombiPlusRestwertbox, _settings.Authentication, false, "file");
+            string jsonReturnString = jsonAbfrage.UploadFile(filename, urlPersaldo24, _settings.Authentication, false, "file");
 
             if (!string.IsNullOrEmpty(jsonReturnString))
             {
