@@ -230,12 +230,12 @@ namespace LormeMex.Debitoren.Persaldo24
             _dbEngine.Disconnect();
 
             bool success = true;
-            foreach (KeyValuePair<string, string> o in listAttachments)
+            foreach (KeyValuePair<string, string> attachment in listAttachments)
             {
                 // Once one upload fails, the && short-circuits and the remaining attachments are
                 // not sent at all, so the order of the dictionary decides which files reach the
                 // case.
-                success = success && SendFileToPersaldo24(rechnungPersaldo24, o.Value, o.Key);
+                success = success && SendFileToPersaldo24(rechnungPersaldo24, attachment.Value, attachment.Key);
             }
 
             SaveRechnungPersaldo24Data(rechnungPersaldo24);
