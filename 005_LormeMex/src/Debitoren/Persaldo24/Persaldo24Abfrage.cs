@@ -2,6 +2,7 @@ using CombiPlusBasis.Common;
 using CombiPlusCore;
 using CombiPlusCore.JsonManipulation;
 using DorleRix.Basis;
+using DorleRix.Constants;
 using DorleRix.Data;
 using DorleRix.DataAccess;
 using DorleRix.Enums;
@@ -302,10 +303,10 @@ namespace LormeMex.Debitoren.Persaldo24
                 {
                     // The policyholder is only taken when an address with Adr_id 2 and Fguta
                     // greater than 0 exists.
-                    GutachtenAdresseData auftragsadresse = listGutachtenAdressen.Find(match => match.Adr_id == 2 && match.Fguta > 0);
+                    GutachtenAdresseData auftragsadresse = listGutachtenAdressen.Find(match => match.Adr_id == GutachtenAdressArtConstants.Anspruchsteller && match.Fguta > 0);
                     if (auftragsadresse != null)
                     {
-                        versicherungsnehmer = listGutachtenAdressen.Find(match => match.Adr_id == 1);
+                        versicherungsnehmer = listGutachtenAdressen.Find(match => match.Adr_id == GutachtenAdressArtConstants.Versicherungsnehmer);
                     }
                 }
             }
