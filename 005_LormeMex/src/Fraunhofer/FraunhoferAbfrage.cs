@@ -64,7 +64,7 @@ namespace LormeMex.Fraunhofer
                     webRequest.ContentType = "text/xml";
                     UTF8Encoding encoding = new UTF8Encoding();
                     // The request is sent as UTF-8, matching how the file was read.
-                    byte[] bytes = encoding.GetBytes(request.ToString());
+                    byte[] bytes = encoding.GetBytes(request);
                     webRequest.GetRequestStream().Write(bytes, 0, bytes.Length);
 
                     try
