@@ -205,9 +205,7 @@ namespace LormeMex.Debitoren.Persaldo24
 
             // Only the status call is repeated here; no data is revalidated or re-sent, and
             // nothing is saved, so the returned status code and message stay in memory only.
-            bool success = SetStatusPersaldo24(rechnungPersaldo24, Persaldo24Status.New);
-
-            return success;
+            return SetStatusPersaldo24(rechnungPersaldo24, Persaldo24Status.New);
         }
 
 
