@@ -1227,7 +1227,7 @@ namespace LormeMex.Altedex
         {
             if (axle.tread_depth_left_outerSpecified)
             {
-                var reifen = new ReifenData
+                return new ReifenData
                 {
                     Rprof = axle.tread_depth_left_outer,
                     Rpos = "Res.",
@@ -1235,8 +1235,6 @@ namespace LormeMex.Altedex
                     Rfabr = axle.manufacturer,
                     Rart = axle.tire_type,
                 };
-
-                return reifen;
             }
 
             return null;
