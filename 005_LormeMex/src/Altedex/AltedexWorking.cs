@@ -1020,7 +1020,7 @@ namespace LormeMex.Altedex
         /// <returns>true-> Daten wurden erfolgreich in die Datenbank geschrieben, sonst false</returns>
         private bool SaveKalkulationDate(caseType altedexCase, ErgebnisData ergebnis)
         {
-            int mwst = -1;
+            int abzugVorzeichen = -1;
             if (altedexCase == null)
             {
                 return false;
@@ -1087,7 +1087,7 @@ namespace LormeMex.Altedex
                     endBetrag = endBetrag - previousDamage;
                 }
 
-                ergebnis.Abzug1n = endBetrag * mwst;
+                ergebnis.Abzug1n = endBetrag * abzugVorzeichen;
                 ergebnis.Abzug1b = Math.Round((decimal)ergebnis.Abzug1n * (Decimal.One + mwstSatz), 2);
                 ergebnis.Abzug1m = ergebnis.Abzug1b - ergebnis.Abzug1n;
             }
@@ -1100,7 +1100,7 @@ namespace LormeMex.Altedex
 
             if (previousDamage != null)
             {
-                ergebnis.Abzug2n = previousDamage * mwst;
+                ergebnis.Abzug2n = previousDamage * abzugVorzeichen;
                 ergebnis.Abzug2b = Math.Round((decimal)ergebnis.Abzug2n * (Decimal.One + mwstSatz), 2);
                 ergebnis.Abzug2m = ergebnis.Abzug2b - ergebnis.Abzug2n;
             }
