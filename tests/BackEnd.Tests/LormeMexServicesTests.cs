@@ -13,7 +13,7 @@ using static BackEnd.Tests.TestDb;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The service folders of 005 (issue 15) that need no outside server, through the interop classes
+    /// The service folders of 005 that need no outside server, through the interop classes
     /// of 010 as the host calls them (else the 005 classes) against the test database. The PDF folder
     /// (setting 106) is a temp folder, report folders (FPVERZ) lie below it; needs MONO_IOMAP=all (the
     /// code joins paths with "\"). ArchivTests sets 106 too: both run in its collection, one after the other.

@@ -10,7 +10,7 @@ using static BackEnd.Tests.TestDb;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The portal jobs of issue 26 (Persaldo24, status tracking, SOLLEREN) through the interop classes of 010 as
+    /// The portal jobs (Persaldo24, status tracking, SOLLEREN) through the interop classes of 010 as
     /// the example host calls them, against the stand-ins and their settings (settings.sql): each on a report of
     /// its own (insurer 5501 in T_VUNR, a branch with the claims network login T_SNETZ 2601), with the PDF folder
     /// (setting 106) in a temp folder for the run.

@@ -10,7 +10,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The vehicle service jobs of 010 (issue 25: ClassicData, BVSK, car.tv check, Copart PriceFinder, CARDETEKTIV,
+    /// The vehicle service jobs of 010 (ClassicData, BVSK, car.tv check, Copart PriceFinder, CARDETEKTIV,
     /// registration certificate scanner, Fraunhofer, WinValue, GTÜ EGUB, download, reachability) as the example host
     /// calls them, against the service stand-ins and their settings (StandIns.Start), each on a report of its own.
     /// The report folders lie under the PDF folder of the settings (106), which the test points at a temp folder.
