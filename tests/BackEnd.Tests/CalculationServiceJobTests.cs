@@ -14,7 +14,7 @@ namespace BackEnd.Tests
     public class CalculationServiceJobTests : IDisposable
     {
         private static readonly Random Ids = new Random();
-        private readonly string _root = Path.Combine(Path.GetTempPath(), "i24-" + Ids.Next(1000000)) + "/";
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "calc-" + Ids.Next(1000000)) + "/";
         private readonly object _pdfFolder;
 
         public CalculationServiceJobTests()
@@ -38,7 +38,7 @@ namespace BackEnd.Tests
         private static void OnGutachten(string vin, string plate, Action<int> steps)
         {
             int id = 700000000 + Ids.Next(90000000);
-            TestDb.Run("insert into T_GU_GD (ID, GNR, GDATUM, SCDATUM) values (:p0, :p1, :p2, :p2)", id, "I24-" + id, DateTime.Today);
+            TestDb.Run("insert into T_GU_GD (ID, GNR, GDATUM, SCDATUM) values (:p0, :p1, :p2, :p2)", id, "CALC-" + id, DateTime.Today);
             TestDb.Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
             TestDb.Run("insert into T_GU_FZ (ID, GKZ, FNR, FKZ, KM_GELESEN_WERT) values (:p0, 0, :p1, :p2, 48000)", id, vin, plate);
             try
@@ -84,7 +84,7 @@ namespace BackEnd.Tests
                     "GetTask", "QAPTER/qapter.xml");
                 Assert.Contains("<ItemId>" + taskId + "</ItemId>", task);
                 Assert.Contains("<ManufacturerName>Volkswagen</ManufacturerName>", task);
-                Assert.Contains("<ForeignCaseId>I24-" + id + "</ForeignCaseId>", task);
+                Assert.Contains("<ForeignCaseId>CALC-" + id + "</ForeignCaseId>", task);
             });
         }
 
@@ -143,7 +143,7 @@ namespace BackEnd.Tests
                 string document = CreateThenGet(id, "Altedex.Altedex", "CreateVorgang", "select CASE_ID from T_GU_ALTEDEX where GU_ID = :p0", out string caseId,
                     "GetVorgang", "ALTEDEX/altedexCase.xml");
                 Assert.Contains("<id>" + caseId + "</id>", document);
-                Assert.Contains("<order_id>I24-" + id + "</order_id>", document);
+                Assert.Contains("<order_id>CALC-" + id + "</order_id>", document);
                 Assert.Contains("<result_costs_repair_net>2450.80</result_costs_repair_net>", document);
                 Assert.Contains("<document_type>CALCULATION_PROTOCOL</document_type>", document);
             });

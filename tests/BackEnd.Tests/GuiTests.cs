@@ -166,7 +166,7 @@ namespace BackEnd.Tests
         public void GutachtenSuchenFormListsTheReportsOfTheSearchTerm()
         {
             int id = 910000000 + new Random().Next(80000000);
-            string stem = "I10G" + id;
+            string stem = "GUI" + id;
             using (var engine = Connect())
             {
                 for (int i = 0; i < 2; i++)

@@ -25,7 +25,7 @@ namespace BackEnd.Tests
         private static int NewGutachten(string verzeichnis = null)
         {
             int id = 700000000 + Ids.Next(90000000);
-            Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I14-" + id);
+            Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "COMMON-" + id);
             Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, verzeichnis ?? string.Empty);
             return id;
         }
@@ -41,7 +41,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ManuelleKalkulationExportAndImportBack()
         {
-            string name = "I14-" + Ids.Next(1000000);
+            string name = "COMMON-" + Ids.Next(1000000);
             var items = new ManKalkEinstItems();
             items.Items.Add(new ManKalkEinstItem { Titel = "Tür " + name, Untertitel = "vorn", Name = "Scharnier", Preis = 12.5M, Zeit = 3M });
             items.Items.Add(new ManKalkEinstItem { Titel = "Tür " + name, Untertitel = "vorn", Name = "Dichtung", Anzahl = 2M });
@@ -158,7 +158,7 @@ namespace BackEnd.Tests
         [Fact]
         public void FotoCompressesOneImageAndKeepsTheOriginal()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "i14foto" + Ids.Next(1000000)) + "/";
+            string dir = Path.Combine(Path.GetTempPath(), "commonfoto" + Ids.Next(1000000)) + "/";
             Directory.CreateDirectory(dir);
             using (var bitmap = new Bitmap(800, 600))
                 bitmap.Save(dir + "bild.jpg", ImageFormat.Jpeg);
@@ -181,7 +181,7 @@ namespace BackEnd.Tests
         public void FotoMaskeCompressesJpgOfBothSpellings()
         {
             // The report's folder (FPVERZ) is rooted, so it wins over the photo folder of the settings.
-            string dir = Path.Combine(Path.GetTempPath(), "i30foto" + Ids.Next(1000000)) + "/";
+            string dir = Path.Combine(Path.GetTempPath(), "commonfoto" + Ids.Next(1000000)) + "/";
             Directory.CreateDirectory(dir);
             foreach (var name in new[] { "foto1.jpg", "FOTO3.JPG" })
                 using (var bitmap = new Bitmap(800, 600))

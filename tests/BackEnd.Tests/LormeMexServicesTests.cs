@@ -23,7 +23,7 @@ namespace BackEnd.Tests
     {
         private static readonly Random Ids = new Random();
         private readonly List<int> _reports = new List<int>();
-        private readonly string _root = Path.Combine(Path.GetTempPath(), "i15-" + Ids.Next(1000000)) + "/";
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "services-" + Ids.Next(1000000)) + "/";
         private readonly string _pdfFolder;
         private readonly int _user = 900000 + Ids.Next(90000);
 
@@ -64,7 +64,7 @@ namespace BackEnd.Tests
             int id = 600000000 + Ids.Next(90000000);
             _reports.Add(id);
             Directory.CreateDirectory(_root + id);
-            Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I15-" + id);
+            Run("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "SERVICES-" + id);
             Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, id.ToString());
             return id;
         }
@@ -117,8 +117,8 @@ namespace BackEnd.Tests
             Assert.Equal("Gutachten", Scalar("select TEXT from T_GU_RGPOS where RG_ID = (select ID from T_GU_RG where GU_ID = :p0) and POS = 1", b));
             Assert.Equal("Stk.", Scalar("select BEZ from T_GU_RGPOS where RG_ID = (select ID from T_GU_RG where GU_ID = :p0) and POS = 1", b));
             Assert.Equal("Muster GmbH", Scalar("select NAME1 from T_GU_ADR where GU_ID = :p0 and ADR_ID = 10 and RECHADR = 1", b));
-            Assert.True(File.Exists(Path.Combine(_root, b.ToString(), "I15-" + b + "r.pdf")));
-            Assert.Equal("I15-" + b + "r.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'Rechnung'", b));
+            Assert.True(File.Exists(Path.Combine(_root, b.ToString(), "SERVICES-" + b + "r.pdf")));
+            Assert.Equal("SERVICES-" + b + "r.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'Rechnung'", b));
         }
 
         [Fact]
@@ -149,7 +149,7 @@ namespace BackEnd.Tests
 
             var import = new ZugferdWorking(TestDb.Name, 1);
             Assert.False(import.ImportXml(b, xml));
-            Assert.Contains("Rechnung-Nr. " + nr + " ist beim Gutachten I15-" + a + " vorhanden.", import.ErrorText);
+            Assert.Contains("Rechnung-Nr. " + nr + " ist beim Gutachten SERVICES-" + a + " vorhanden.", import.ErrorText);
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from T_GU_RG where GU_ID = :p0", b)));
         }
 
@@ -175,7 +175,7 @@ namespace BackEnd.Tests
             var working = new ZugferdWorking(TestDb.Name, 1);
             Assert.False(working.CreateXml(a, false, out string xml));
             Assert.Equal(string.Empty, xml);
-            Assert.Contains("Für das Gutachten I15-" + a + " ist keine Rechnung vorhanden.", working.ErrorText);
+            Assert.Contains("Für das Gutachten SERVICES-" + a + " ist keine Rechnung vorhanden.", working.ErrorText);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace BackEnd.Tests
     {
         private static readonly Random Ids = new Random();
         private readonly int _id = 1260000000 + Ids.Next(10000000);
-        private readonly string _root = Path.Combine(Path.GetTempPath(), "i26-" + Guid.NewGuid().ToString("N")) + "/";
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "portal-" + Guid.NewGuid().ToString("N")) + "/";
         private readonly object _pdfFolder = Scalar("select WERT from T_EINST_STR where ID = 106");
 
         public PortalServiceJobTests()

@@ -34,7 +34,7 @@ namespace BackEnd.Tests
         private static object Sql(string sql, params object[] values) =>
             sql.StartsWith("select") ? TestDb.Scalar(sql, values) : TestDb.Run(sql, values);
 
-        private readonly string _root = Path.Combine(Path.GetTempPath(), "i17-" + Ids.Next(1000000)) + "/";
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "import-" + Ids.Next(1000000)) + "/";
         private readonly object _pdfFolder;
 
         /// <summary>The PDF folder of the settings (106) points at a temp folder for the test; Dispose restores it.</summary>
@@ -58,7 +58,7 @@ namespace BackEnd.Tests
         private int NewGutachten(int userId, int schnittstelle, string sub, out string folder)
         {
             int id = 600000000 + Ids.Next(90000000);
-            Sql("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "I17-" + id);
+            Sql("insert into T_GU_GD (ID, GNR) values (:p0, :p1)", id, "IMPORT-" + id);
             Sql("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
             Sql("insert into T_GU_FZ (ID, GKZ) values (:p0, 0)", id);
             var login = new UserPasswordData { Pw1 = "user", Pw2 = "geheim", Pw3 = "4711" };
@@ -234,7 +234,7 @@ namespace BackEnd.Tests
             {
                 var ere = new Estimation
                 {
-                    UID = "ERE-I17-" + id,
+                    UID = "ERE-IMPORT-" + id,
                     Calculation = new EstimationCalculation
                     {
                         Result = new EstimationCalculationResult
@@ -262,7 +262,7 @@ namespace BackEnd.Tests
                 Assert.Equal("WSN17000000000001", Sql("select FNR from T_GU_FZ where ID = :p0", id));
                 Assert.Equal(1000M, Convert.ToDecimal(Sql("select REPKON from T_GU_ERGEBNIS where ID = :p0", id)));
                 // xsltproc, wkhtmltopdf and pdftotext made the calculation text of the ERE XML.
-                Assert.Contains("ERE-I17-" + id, File.ReadAllText(folder + SchwackeWorking.SchwackeKalkulationTextDateiname));
+                Assert.Contains("ERE-IMPORT-" + id, File.ReadAllText(folder + SchwackeWorking.SchwackeKalkulationTextDateiname));
             }
             finally
             {
@@ -276,7 +276,7 @@ namespace BackEnd.Tests
         {
             int userId = 9000 + Ids.Next(900000);
             int id = NewGutachten(userId, 13, "gtmotive", out _);
-            string calculationId = "CALC-I17-" + id;
+            string calculationId = "CALC-IMPORT-" + id;
             try
             {
                 var gtmotive = new CombiPlusInterop.Gtmotive.Gtmotive(TestDb.Name, userId);
@@ -306,7 +306,7 @@ namespace BackEnd.Tests
         {
             int userId = 9000 + Ids.Next(900000);
             int from = NewGutachten(userId, 15, "ALTEDEX", out _), to = NewGutachten(userId + 1, 1, "ALTEDEX", out _);
-            string caseId = "CASE-I17-" + from;
+            string caseId = "CASE-IMPORT-" + from;
             try
             {
                 var altedex = new CombiPlusInterop.Altedex.Altedex(TestDb.Name, userId);

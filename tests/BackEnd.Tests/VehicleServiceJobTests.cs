@@ -20,7 +20,7 @@ namespace BackEnd.Tests
     {
         private const string Golf = "WVWZZZ1KZ6W000001", Pagode = "WDB1130441F004711";
         private static readonly Random Ids = new Random();
-        private readonly string _root = Path.Combine(Path.GetTempPath(), "i25-" + Ids.Next(1000000)) + "/";
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "vehicle-" + Ids.Next(1000000)) + "/";
         private readonly object _pdfFolder;
         private readonly List<int> _reports = new List<int>();
 
@@ -73,7 +73,7 @@ namespace BackEnd.Tests
         {
             int id = 250000000 + Ids.Next(10000000);
             _reports.Add(id);
-            TestDb.Run("insert into T_GU_GD (ID, GNR, GDATUM) values (:p0, :p1, :p2)", id, "I25-" + id, new DateTime(2024, 5, 2));
+            TestDb.Run("insert into T_GU_GD (ID, GNR, GDATUM) values (:p0, :p1, :p2)", id, "VEHICLE-" + id, new DateTime(2024, 5, 2));
             TestDb.Run("insert into T_GU_GD2 (ID, FPVERZ) values (:p0, :p1)", id, "G" + id);
             TestDb.Run("insert into T_GU_FZ (ID, GKZ, FNR, FFABRIKAT, FTYP, FUNTERTYP, FKZ, EZULASS1, KM_GELESEN_WERT) values (:p0, 0, :p1, :p2, :p3, :p4, 'B-MG 123', :p5, 120000)",
                 id, vin, vin == Golf ? "VW" : "Mercedes-Benz", vin == Golf ? "Golf" : "280 SL", vin == Golf ? "Golf V" : "W113", new DateTime(2006, 3, 14));
