@@ -46,7 +46,7 @@ delete from t_einst_str where id in (359, 360, 368);
 insert into t_einst_str (id, bezeichnung, wert) values
   (359, 'DQuelle_Schwacke_WS_URL', 'http://127.0.0.1:8090/schwacke/SNWebService'),
   (360, 'DQuelle_Schwacke_Namespace', 'urn:schwackenet:SNWebService'),
-  (368, 'DQuelle_Schwacke_DMSID', 'dms-i24');
+  (368, 'DQuelle_Schwacke_DMSID', 'dms-standin');
 delete from t_einst_int where id = 365;
 insert into t_einst_int (id, bezeichnung, wert) values (365, 'DQuelle_Schwacke_online', 1);
 delete from t_user_pw where user_id = 1 and schnittstelle = 2;
@@ -59,7 +59,7 @@ insert into t_user_pw (user_id, schnittstelle, pw1, pw2, pw3, pw4) values (1, 2,
 delete from t_einst_str where id in (1481, 1482);
 insert into t_einst_str (id, bezeichnung, wert) values
   (1481, 'DQuelle_Altedex_Webservice_Test', 'http://127.0.0.1:8090/altedex/'),
-  (1482, 'DQuelle_Altedex_Interface_Test', 'altedex-partner-i24');
+  (1482, 'DQuelle_Altedex_Interface_Test', 'altedex-partner-standin');
 delete from t_einst_int where id in (1570, 1574);
 insert into t_einst_int (id, bezeichnung, wert) values (1570, 'DQuelle_Altedex_Aktiv', 1), (1574, 'DQuelle_Altedex_ProduktiveEinstellungen', 0);
 delete from t_user_pw where user_id = 1 and schnittstelle = 15;
