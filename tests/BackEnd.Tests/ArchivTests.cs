@@ -36,7 +36,7 @@ namespace BackEnd.Tests
                 for (int i = 0; i < 2; i++)
                 {
                     engine.ClearParameters();
-                    engine.AddParamter("p0", 105 + i);
+                    engine.AddParameter("p0", 105 + i);
                     _settings[i] = engine.ExecuteSingleQuery("select WERT from T_EINST_STR where ID = :p0");
                     Sql(engine, "delete from T_EINST_STR where ID = :p0", 105 + i);
                     Sql(engine, "insert into T_EINST_STR (ID, WERT) values (:p0, :p1)", 105 + i, _root + (i == 0 ? "FOTOS" : "PDFS"));
@@ -99,7 +99,7 @@ namespace BackEnd.Tests
             using (var engine = Connect())
             {
                 engine.ClearParameters();
-                engine.AddParamter("p0", id);
+                engine.AddParameter("p0", id);
                 return Convert.ToInt32(engine.ExecuteSingleQuery($"select count(*) from {table} where {column} = :p0"));
             }
         }

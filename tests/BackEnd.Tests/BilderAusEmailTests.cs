@@ -49,7 +49,7 @@ namespace BackEnd.Tests
                     RunJob(form, "StartDeleteBilderAusEmail", null);
 
                     engine.ClearParameters();
-                    engine.AddParamter("pID", guId);
+                    engine.AddParameter("pID", guId);
                     string text = engine.ExecuteSingleQuery("select M_TEXT from T_MAILCOMLS where GU_ID = :pID");
                     Assert.Equal(RtfTextBildEntfernen.Prozess(Rtf), text);
                     string log = LogText(form);
@@ -170,9 +170,9 @@ namespace BackEnd.Tests
         {
             int id = 910000000 + Ids.Next(80000000);
             engine.ClearParameters();
-            engine.AddParamter("pID", id);
-            engine.AddParamter("pGNR", "T13-" + id);
-            engine.AddParamter("pGDATUM", datum);
+            engine.AddParameter("pID", id);
+            engine.AddParameter("pGNR", "T13-" + id);
+            engine.AddParameter("pGDATUM", datum);
             engine.Command.CommandText = "insert into T_GU_GD (ID, GNR, GDATUM) values (:pID, :pGNR, :pGDATUM)";
             engine.ExecuteNonQuery();
             return id;
@@ -181,10 +181,10 @@ namespace BackEnd.Tests
         private static void Sql(DatabaseEngine engine, string sql, int id, string text)
         {
             engine.ClearParameters();
-            engine.AddParamter("pID", id);
+            engine.AddParameter("pID", id);
             if (text != null)
             {
-                engine.AddParamter("pTEXT", text);
+                engine.AddParameter("pTEXT", text);
             }
             engine.Command.CommandText = sql;
             engine.ExecuteNonQuery();
@@ -193,8 +193,8 @@ namespace BackEnd.Tests
         private static int Count(DatabaseEngine engine, int guId, string gkz)
         {
             engine.ClearParameters();
-            engine.AddParamter("pID", guId);
-            engine.AddParamter("pGKZ", gkz);
+            engine.AddParameter("pID", guId);
+            engine.AddParameter("pGKZ", gkz);
             return engine.ExecuteSingleQuery<int>("select count(*) from T_GU_LT where GU_ID = :pID and GKZ = :pGKZ");
         }
 

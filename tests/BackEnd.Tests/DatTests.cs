@@ -63,7 +63,7 @@ namespace BackEnd.Tests
             using (var engine = Connect())
             {
                 engine.ClearParameters();
-                engine.AddParamter("p0", _guId);
+                engine.AddParameter("p0", _guId);
                 return engine.ExecuteSingleQuery(sql);
             }
         }

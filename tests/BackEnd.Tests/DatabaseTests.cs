@@ -23,7 +23,7 @@ namespace BackEnd.Tests
             int id = 900000000 + Ids.Next(90000000);
             engine.Command.CommandText = "insert into T_GU_GD (ID) values (:pID)";
             engine.ClearParameters();
-            engine.AddParamter("pID", id);
+            engine.AddParameter("pID", id);
             engine.ExecuteNonQuery();
             return id;
         }
@@ -32,7 +32,7 @@ namespace BackEnd.Tests
         {
             engine.Command.CommandText = "delete from T_GU_GD where ID = :pID";
             engine.ClearParameters();
-            engine.AddParamter("pID", id);
+            engine.AddParameter("pID", id);
             engine.ExecuteNonQuery();
         }
 
@@ -112,8 +112,8 @@ namespace BackEnd.Tests
                 string table = "T_TEST_" + Ids.Next(1000000);
                 engine.Command.CommandText = "insert into T_PKEY (TAB_NAME, PKEY) values (:pTAB, :pKEY)";
                 engine.ClearParameters();
-                engine.AddParamter("pTAB", table);
-                engine.AddParamter("pKEY", 41);
+                engine.AddParameter("pTAB", table);
+                engine.AddParameter("pKEY", 41);
                 engine.ExecuteNonQuery();
                 try
                 {
@@ -124,7 +124,7 @@ namespace BackEnd.Tests
                 {
                     engine.Command.CommandText = "delete from T_PKEY where TAB_NAME = :pTAB";
                     engine.ClearParameters();
-                    engine.AddParamter("pTAB", table);
+                    engine.AddParameter("pTAB", table);
                     engine.ExecuteNonQuery();
                 }
 

@@ -76,9 +76,9 @@ namespace BackEnd.Tests
         {
             engine.Command.CommandText = sql;
             engine.ClearParameters();
-            engine.AddParamter("pID", id);
+            engine.AddParameter("pID", id);
             if (text != null)
-                engine.AddParamter("pTEXT", text);
+                engine.AddParameter("pTEXT", text);
             engine.ExecuteNonQuery();
         }
 

@@ -127,9 +127,9 @@ namespace BackEnd.Tests
                 engine.Connect();
                 engine.Command.CommandText = "insert into T_SSHTEXTE (TINR, TENR, TITEL, TEXT, RTF) values (:p0, 1, :p1, :p2, '')";
                 engine.ClearParameters();
-                engine.AddParamter("p0", tinr);
-                engine.AddParamter("p1", "Titel " + tinr);
-                engine.AddParamter("p2", "Text " + tinr);
+                engine.AddParameter("p0", tinr);
+                engine.AddParameter("p1", "Titel " + tinr);
+                engine.AddParameter("p2", "Text " + tinr);
                 engine.ExecuteNonQuery();
                 try
                 {
@@ -142,7 +142,7 @@ namespace BackEnd.Tests
                 {
                     engine.Command.CommandText = "delete from T_SSHTEXTE where TINR = :p0";
                     engine.ClearParameters();
-                    engine.AddParamter("p0", tinr);
+                    engine.AddParameter("p0", tinr);
                     engine.ExecuteNonQuery();
                 }
             }

@@ -42,9 +42,9 @@ namespace BackEnd.Tests
             using (var engine = Connect())
             {
                 engine.ClearParameters();
-                engine.AddParamter("p0", _id);
+                engine.AddParameter("p0", _id);
                 for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + (i + 1), values[i]);
+                    engine.AddParameter("p" + (i + 1), values[i]);
                 return engine.ExecuteSingleQuery(sql);
             }
         }

@@ -35,7 +35,7 @@ namespace BackEnd.Tests
         {
             engine.ClearParameters();
             for (int i = 0; i < values.Length; i++)
-                engine.AddParamter("p" + i, values[i]);
+                engine.AddParameter("p" + i, values[i]);
             engine.Command.CommandText = sql;
             engine.ExecuteNonQuery();
         }

@@ -37,7 +37,7 @@ namespace BackEnd.Tests
             engine.Command.CommandText = sql;
             engine.ClearParameters();
             for (int i = 0; i < values.Length; i++)
-                engine.AddParamter("p" + i, values[i]);
+                engine.AddParameter("p" + i, values[i]);
         }
 
         private static object Execute(string sql, object[] values, bool scalar)

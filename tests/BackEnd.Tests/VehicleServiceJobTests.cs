@@ -59,7 +59,7 @@ namespace BackEnd.Tests
                 engine.Command.CommandText = sql;
                 engine.ClearParameters();
                 for (int i = 0; i < values.Length; i++)
-                    engine.AddParamter("p" + i, values[i]);
+                    engine.AddParameter("p" + i, values[i]);
                 var result = new List<object>();
                 using (var reader = engine.Command.ExecuteReader())
                     while (reader.Read())

@@ -48,7 +48,7 @@ namespace LormeMex.DataAccess
             sb.AppendLine("ORDER BY  ");
             sb.AppendLine("        T_GU_GD.ID DESC ");
             Engine.ClearParameters();
-            Engine.AddParamter("pGDATUM", gutachtenDatumBis);
+            Engine.AddParameter("pGDATUM", gutachtenDatumBis);
             return Engine.ExecuteQuery<ArchivierungData>(sb.ToString());
         }
 
@@ -77,8 +77,8 @@ namespace LormeMex.DataAccess
             sb.AppendLine("ORDER BY  ");
             sb.AppendLine("        T_GU_GD.ID DESC ");
             Engine.ClearParameters();
-            Engine.AddParamter("pGDATUM", gutachtenDatumBis);
-            Engine.AddParamter("pSTAT_ID", gutachtenStatus);
+            Engine.AddParameter("pGDATUM", gutachtenDatumBis);
+            Engine.AddParameter("pSTAT_ID", gutachtenStatus);
             return Engine.ExecuteQuery<ArchivierungData>(sb.ToString());
         }
 
@@ -104,7 +104,7 @@ namespace LormeMex.DataAccess
             sb.AppendLine("ORDER BY  ");
             sb.AppendLine("        T_GU_GD.ID DESC ");
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", guId);
+            Engine.AddParameter("pGUID", guId);
             var result = Engine.ExecuteQuery<ArchivierungData>(sb.ToString());
 
             if (result != null && result.Count > 0)
@@ -165,9 +165,9 @@ namespace LormeMex.DataAccess
             // values; otherwise no row is affected.
             CommandText = "DELETE FROM T_GU_GD WHERE ID = :pGUID AND GDATUM = :pGDATUM AND GNR = :pGNR ";
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", value.GuId);
-            Engine.AddParamter("pGDATUM", value.GuDatum);
-            Engine.AddParamter("pGNR", value.GuNummer);
+            Engine.AddParameter("pGUID", value.GuId);
+            Engine.AddParameter("pGDATUM", value.GuDatum);
+            Engine.AddParameter("pGNR", value.GuNummer);
             Engine.ExecuteNonQuery();
         }
 

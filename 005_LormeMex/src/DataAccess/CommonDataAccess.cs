@@ -36,7 +36,7 @@ namespace LormeMex.DataAccess
             _commandText = "SELECT FPVERZ FROM T_GU_GD2 WHERE ID = :pGU_ID ";
             _engine.ClearParameters();
 
-            _engine.AddParamter("pGU_ID", gutachtenId);
+            _engine.AddParameter("pGU_ID", gutachtenId);
             var result = _engine.ExecuteReader();
             if (result != null)
             {
@@ -67,7 +67,7 @@ namespace LormeMex.DataAccess
                 _commandText = "select SCHADNR from T_GU_GD2 where ID = :pGU_ID ";
             }
             _engine.ClearParameters();
-            _engine.AddParamter("pGU_ID", gutachtenId);
+            _engine.AddParameter("pGU_ID", gutachtenId);
 
             var result = _engine.ExecuteReader();
             if (result != null)
@@ -94,7 +94,7 @@ namespace LormeMex.DataAccess
             {
                 _commandText = "select WINVALUE_MARKTWERTE_APIKEY from T_USER where ID = :pUSER_ID ";
                 _engine.ClearParameters();
-                _engine.AddParamter("pUSER_ID", userId);
+                _engine.AddParameter("pUSER_ID", userId);
 
                 var result = _engine.ExecuteReader();
                 if (result != null)
@@ -132,7 +132,7 @@ namespace LormeMex.DataAccess
             sb.AppendLine("and ADR_ID = 6 ");
 
             _engine.ClearParameters();
-            _engine.AddParamter("pGU_ID", gutachtenId);
+            _engine.AddParameter("pGU_ID", gutachtenId);
             var retVal = _engine.ExecuteQuery<PlzLandData>(sb.ToString());
 
             if (retVal != null && retVal.Count > 0)
@@ -148,7 +148,7 @@ namespace LormeMex.DataAccess
                 return string.Empty;
 
             _engine.ClearParameters();
-            _engine.AddParamter("pAKZ", landesKennzeichen);
+            _engine.AddParameter("pAKZ", landesKennzeichen);
             var retVal = _engine.ExecuteQuery<PlzLandData>("select AKZISO as LANDESKENNZEICHEN from T_AUSLANDKZ where AKZ = :pAKZ ");
 
             if (retVal == null || retVal.Count == 0)

@@ -512,7 +512,7 @@ namespace DorleRix.Basis
     /// </summary>
     /// <param name="parameterName">Name des hinzuzufügenden Parameters.</param>
     /// <param name="value">Für den Parameter zu setzender Wert.</param>
-    public void AddParamter(string parameterName, object value)
+    public void AddParameter(string parameterName, object value)
     {
       SetValue(parameterName, value);
     }

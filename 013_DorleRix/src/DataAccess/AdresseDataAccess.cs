@@ -77,7 +77,7 @@ namespace DorleRix.DataAccess
             // FirstOrDefault keeps the first and the rest are ignored.
             sb.AppendLine("WHERE ID = :nID ");
             Engine.ClearParameters();
-            Engine.AddParamter("nID", adresseId);
+            Engine.AddParameter("nID", adresseId);
             return Engine.ExecuteQuery<AdresseData>(sb.ToString()).FirstOrDefault();
         }
         #endregion

@@ -28,7 +28,7 @@ namespace DorleRix.DataAccess
             builder.Append("select ID, ANWENDUNG, ANMELDER, SEIT from T_ANMELDE where ID = :pID ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pID", id);
+            this.Engine.AddParameter("pID", id);
 
             List<AnmeldeData> allEntries = Engine.ExecuteQuery<AnmeldeData>(builder.ToString());
             // ExecuteQuery may return null or an empty list, and both give a new empty object. The
@@ -50,7 +50,7 @@ namespace DorleRix.DataAccess
             this.CommandText = "delete from T_ANMELDE where ID = :pID ";
 
             Engine.ClearParameters();
-            this.Engine.AddParamter("pID", value.Id);
+            this.Engine.AddParameter("pID", value.Id);
             Engine.ExecuteNonQuery();
         }
 

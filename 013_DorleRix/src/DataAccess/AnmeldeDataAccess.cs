@@ -17,7 +17,7 @@ public class AnmeldeDataAccess : DataAccessBase<AnmeldeData>
         var query = new StringBuilder();
         query.Append("select ID, ANWENDUNG, ANMELDER, SEIT from T_ANMELDE where ID = :pID ");
         Engine.ClearParameters();
-        Engine.AddParamter("pID", id);
+        Engine.AddParameter("pID", id);
         var list = Engine.ExecuteQuery<AnmeldeData>(query.ToString());
         if ((list != null) && (list.Count > 0))
         {
@@ -39,7 +39,7 @@ public class AnmeldeDataAccess : DataAccessBase<AnmeldeData>
 
         CommandText = "delete from T_ANMELDE where ID = :pID ";
         Engine.ClearParameters();
-        Engine.AddParamter("pID", value.Id);
+        Engine.AddParameter("pID", value.Id);
         Engine.ExecuteNonQuery();
     }
 

@@ -30,7 +30,7 @@ namespace DorleRix.DataAccess
             stmtQuery.AppendLine("WHERE   ID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", bankkontoId);
+            Engine.AddParameter("pID", bankkontoId);
 
             var result = Engine.ExecuteQuery<BankkontoData>(stmtQuery.ToString());
             return result.FirstOrDefault() ?? new BankkontoData();

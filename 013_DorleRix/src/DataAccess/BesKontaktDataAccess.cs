@@ -37,7 +37,7 @@ namespace DorleRix.DataAccess
             stmtQuery.Append("select ID, NAME, TEXT1, TEXT2 from T_BESKONTAKT where ID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", id);
+            Engine.AddParameter("pID", id);
 
             var result = Engine.ExecuteQuery<BesKontaktData>(stmtQuery.ToString());
 

@@ -23,7 +23,7 @@ namespace DorleRix.DataAccess
             stmtQuery.Append("select ID, ANMELDER, ZEIT from T_CHECK_AKT where ID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", (int)checkAktion);
+            Engine.AddParameter("pID", (int)checkAktion);
 
             var result = Engine.ExecuteQuery<CheckAktionData>(stmtQuery.ToString());
             if (result != null && result.Count > 0)
@@ -41,7 +41,7 @@ namespace DorleRix.DataAccess
             CommandText = "delete from T_CHECK_AKT where ID = :pID ";
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", value.Id);
+            Engine.AddParameter("pID", value.Id);
             Engine.ExecuteNonQuery();
         }
 

@@ -22,7 +22,7 @@ namespace DorleRix.DataAccess
             stmtQuery.Append("select GU_ID, ANMELDER, ZEIT from T_CHECK_GU where GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
 
             var result = Engine.ExecuteQuery<CheckGutachtenData>(stmtQuery.ToString());
             if (result != null && result.Count > 0)
@@ -40,7 +40,7 @@ namespace DorleRix.DataAccess
             CommandText = "delete from T_CHECK_GU where GU_ID = :pGU_ID ";
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", value.Gu_id);
+            Engine.AddParameter("pGU_ID", value.Gu_id);
             Engine.ExecuteNonQuery();
         }
 

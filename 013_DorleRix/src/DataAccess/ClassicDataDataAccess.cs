@@ -36,7 +36,7 @@ namespace DorleRix.DataAccess
             // Parameters are shared on the engine, so leftovers from an earlier command are
             // cleared before binding.
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pGU_ID", gutachtenId);
+            this.Engine.AddParameter("pGU_ID", gutachtenId);
 
             var result = this.Engine.ExecuteQuery<ClassicDataData>(sbCommand.ToString());
 

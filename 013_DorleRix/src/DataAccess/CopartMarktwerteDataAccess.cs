@@ -41,7 +41,7 @@ namespace DorleRix.DataAccess
             sbCommand.AppendLine("WHERE   GU_ID = :pGU_ID ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pGU_ID", gutachtenId);
+            this.Engine.AddParameter("pGU_ID", gutachtenId);
 
             // FirstOrDefault takes the first row and yields null on no match, which the check
             // below turns into a fresh object.
@@ -65,9 +65,9 @@ namespace DorleRix.DataAccess
             sbCommand.AppendLine("where   GU_ID = :pGU_ID ");
 
             this.Engine.ClearParameters();
-            // AddParamter is used here while the other methods use SetValue; both bind pGU_ID
+            // AddParameter is used here while the other methods use SetValue; both bind pGU_ID
             // after the parameters are cleared.
-            this.Engine.AddParamter("pGU_ID", value.Gu_Id);
+            this.Engine.AddParameter("pGU_ID", value.Gu_Id);
 
             this.CommandText = sbCommand.ToString();
             this.Engine.ExecuteNonQuery();

@@ -88,7 +88,7 @@ namespace DorleRix.DataAccess
             // command are removed before this one is bound.
             Engine.ClearParameters();
             // The name must match the :pGUID placeholder, without the colon.
-            Engine.AddParamter("pGUID", gutachtenId);
+            Engine.AddParameter("pGUID", gutachtenId);
             List<DatBewertung> list = Engine.ExecuteQuery<DatBewertung>(sb.ToString());
             // Only the first row is used; if several rows share the gutachten id, the rest are
             // ignored.

@@ -55,9 +55,9 @@ namespace DorleRix.DataAccess
             stb.AppendLine("from T_GU_DOKUMENTE ");
             stb.AppendLine("where GU_ID = :pGU_ID ");
             stb.AppendLine("order by GKZ ");
-            // Must come before AddParamter so that only pGU_ID is bound for this statement.
+            // Must come before AddParameter so that only pGU_ID is bound for this statement.
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pGU_ID", gutachtenId);
+            this.Engine.AddParameter("pGU_ID", gutachtenId);
             return this.Engine.ExecuteQuery<DokumenteData>(stb.ToString());
         }
 
@@ -75,7 +75,7 @@ namespace DorleRix.DataAccess
             // that begins with it.
             stb.AppendLine(string.Format("and GKZ like '{0}%' ", "BVSK"));
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             List<DokumenteData> lst = Engine.ExecuteQuery<DokumenteData>(stb.ToString());
             if (lst != null && lst.Count > 0)
             {

@@ -54,7 +54,7 @@ namespace DorleRix.DataAccess
             sbCommand.AppendLine("order by    NAME  ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pZONE_ID", zoneId);
+            this.Engine.AddParameter("pZONE_ID", zoneId);
 
             return this.Engine.ExecuteQuery<EinstellungManKalkTeilData>(sbCommand.ToString());
         }

@@ -32,7 +32,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("order by NAME  ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pART_ID", artId);
+            Engine.AddParameter("pART_ID", artId);
 
             return Engine.ExecuteQuery<EinstellungManKalkZoneData>(sql.ToString());
         }

@@ -38,7 +38,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("order by NAME  ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pART_ID", artId);
+            Engine.AddParameter("pART_ID", artId);
             return Engine.ExecuteQuery<EinstellungManKalkZoneData>(sbSql.ToString());
         }
 

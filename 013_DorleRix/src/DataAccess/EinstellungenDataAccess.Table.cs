@@ -157,7 +157,7 @@ namespace DorleRix.DataAccess
         public decimal GetMwstCurrent()
         {
             Engine.ClearParameters();
-            Engine.AddParamter("pDATE", DateTime.Now.Date);
+            Engine.AddParameter("pDATE", DateTime.Now.Date);
             return Engine.ExecuteSingleQuery<decimal>("select WERT from T_MWST where SEIT <= :pDATE order by SEIT desc ");
 
         }
@@ -175,7 +175,7 @@ namespace DorleRix.DataAccess
 
             Engine.Command.CommandText = "select PKEY from T_PKEY where TAB_NAME = :pTABNAME ";
             Engine.ClearParameters();
-            Engine.AddParamter("pTABNAME", tableName);
+            Engine.AddParameter("pTABNAME", tableName);
             var reader = Engine.ExecuteReader();
             var found = reader != null && reader.Read();
             if (found)
@@ -186,8 +186,8 @@ namespace DorleRix.DataAccess
                 newKey++;
                 Engine.Command.CommandText = "update T_PKEY set PKEY = :pPKEY where TAB_NAME = :pTABNAME ";
                 Engine.ClearParameters();
-                Engine.AddParamter("pTABNAME", tableName);
-                Engine.AddParamter("pPKEY", newKey);
+                Engine.AddParameter("pTABNAME", tableName);
+                Engine.AddParameter("pPKEY", newKey);
                 Engine.ExecuteNonQuery();
             }
 
@@ -245,8 +245,8 @@ namespace DorleRix.DataAccess
             sb.AppendLine("AND NAME = :pNAME ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pTBNAME", tableName);
-            Engine.AddParamter("pNAME", columnName);
+            Engine.AddParameter("pTBNAME", tableName);
+            Engine.AddParameter("pNAME", columnName);
 
             var count = Engine.ExecuteSingleQuery<int>(sb.ToString());
 

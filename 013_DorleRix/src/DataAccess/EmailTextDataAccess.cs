@@ -62,8 +62,8 @@ namespace DorleRix.DataAccess
             sb.AppendLine("AND GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCOM_ID", comId);
-            Engine.AddParamter("pGU_ID", guId);
+            Engine.AddParameter("pCOM_ID", comId);
+            Engine.AddParameter("pGU_ID", guId);
 
             var list = Engine.ExecuteQuery<EmailTextData>(sb.ToString());
 
@@ -99,9 +99,9 @@ namespace DorleRix.DataAccess
             sb.AppendLine(") ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCOM_ID", value.Com_Id);
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
-            Engine.AddParamter("pM_TEXT", value.M_Text);
+            Engine.AddParameter("pCOM_ID", value.Com_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pM_TEXT", value.M_Text);
             CommandText = sb.ToString();
             Engine.ExecuteNonQuery();
         }
@@ -119,9 +119,9 @@ namespace DorleRix.DataAccess
             sb.AppendLine("AND GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCOM_ID", value.Com_Id);
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
-            Engine.AddParamter("pM_TEXT", value.M_Text);
+            Engine.AddParameter("pCOM_ID", value.Com_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pM_TEXT", value.M_Text);
             CommandText = sb.ToString();
             Engine.ExecuteNonQuery();
         }

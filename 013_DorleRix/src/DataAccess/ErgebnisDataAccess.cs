@@ -248,7 +248,7 @@ namespace DorleRix.DataAccess
             // Parameters from a previous statement on the shared engine are removed first, so no
             // stale value is bound to this query.
             Engine.ClearParameters();
-            Engine.AddParamter("pID", gutachtenId);
+            Engine.AddParameter("pID", gutachtenId);
 
             // The column aliases above must match the property names of ErgebnisData, because the
             // rows are mapped onto the object by name; a renamed property without a matching alias

@@ -25,7 +25,7 @@ public class ErgebnisPlausibilitaetDataAccess : DataAccessBase<ErgebnisPlausibil
         sqlCommand.AppendLine("from    T_GU_ERGEBNIS_PLAUSIBILITAET ");
         sqlCommand.AppendLine("where   GU_ID = :pGU_ID ");
         Engine.ClearParameters();
-        Engine.AddParamter("pGU_ID", gutachtenId);
+        Engine.AddParameter("pGU_ID", gutachtenId);
         var result = Engine.ExecuteQuery<ErgebnisPlausibilitaetData>(sqlCommand.ToString());
         if ((result != null) && (result.Count > 0))
         {

@@ -114,7 +114,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("WHERE FNR = :sFNR ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("sFNR", vin);
+            Engine.AddParameter("sFNR", vin);
 
             return Engine.ExecuteQuery<ExportVorgangData>(sql.ToString());
         }
@@ -134,8 +134,8 @@ namespace DorleRix.DataAccess
             sql.AppendLine("OR FKZ_S = :sFKZ_S ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("sFKZ", registrationNumber);
-            Engine.AddParamter("sFKZ_S", registrationNumerWithoutSpecialCharacters);
+            Engine.AddParameter("sFKZ", registrationNumber);
+            Engine.AddParameter("sFKZ_S", registrationNumerWithoutSpecialCharacters);
 
             return Engine.ExecuteQuery<ExportVorgangData>(sql.ToString());
         }

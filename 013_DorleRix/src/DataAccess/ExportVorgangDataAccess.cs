@@ -148,7 +148,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("WHERE FNR = :sFNR ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("sFNR", vin);
+            Engine.AddParameter("sFNR", vin);
             return Engine.ExecuteQuery<ExportVorgangData>(sbSql.ToString());
         }
 
@@ -169,8 +169,8 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("OR FKZ_S = :sFKZ_S ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("sFKZ", registrationNumber);
-            Engine.AddParamter("sFKZ_S", registrationNumerWithoutSpecialCharacters);
+            Engine.AddParameter("sFKZ", registrationNumber);
+            Engine.AddParameter("sFKZ_S", registrationNumerWithoutSpecialCharacters);
             return Engine.ExecuteQuery<ExportVorgangData>(sbSql.ToString());
         }
     }

@@ -50,7 +50,7 @@ namespace DorleRix.DataAccess
 			// Parameters from an earlier statement on the shared engine must be cleared first, or
 			// they would be bound to this query as well.
 			this.Engine.ClearParameters();
-			this.Engine.AddParamter("pGU_ID", gutachtenId);
+			this.Engine.AddParameter("pGU_ID", gutachtenId);
 
 			// Rows come back sorted by GKZ, so list order follows the index and not insertion
 			// order.

@@ -124,7 +124,7 @@ namespace DorleRix.DataAccess
             // Parameters are cleared first so that none left over from an earlier statement on the
             // shared engine are sent with this query.
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("nGU_ID", gutachtenId);
+            this.Engine.AddParameter("nGU_ID", gutachtenId);
 
             return this.Engine.ExecuteQuery<FahrzeugData>(sql.ToString());
         }
@@ -155,28 +155,28 @@ namespace DorleRix.DataAccess
                 sql.AppendLine(", EC = :pEC ");
                 // Unlike SetSqlParameters, this method does not shorten the values. The text is
                 // sent at its full length.
-                this.Engine.AddParamter("pEC", value.Ec);
+                this.Engine.AddParameter("pEC", value.Ec);
             }
             if (!string.IsNullOrEmpty(value.Fart))
             {
                 sql.AppendLine(", FART = :pFART ");
-                this.Engine.AddParamter("pFART", value.Fart);
+                this.Engine.AddParameter("pFART", value.Fart);
             }
             if (!string.IsNullOrEmpty(value.Ffabrikat))
             {
                 sql.AppendLine(", FFABRIKAT = :pFFABRIKAT ");
-                this.Engine.AddParamter("pFFABRIKAT", value.Ffabrikat);
+                this.Engine.AddParameter("pFFABRIKAT", value.Ffabrikat);
             }
             if (!string.IsNullOrEmpty(value.Ftyp))
             {
                 sql.AppendLine(", FTYP = :pFTYP ");
-                this.Engine.AddParamter("pFTYP", value.Ftyp);
+                this.Engine.AddParameter("pFTYP", value.Ftyp);
             }
 
             if (!string.IsNullOrEmpty(value.Funtertyp))
             {
                 sql.AppendLine(", FUNTERTYP = :pFUNTERTYP ");
-                this.Engine.AddParamter("pFUNTERTYP", value.Funtertyp);
+                this.Engine.AddParameter("pFUNTERTYP", value.Funtertyp);
             }
 
             // ID and GKZ together address one row. Without GKZ, every row of the report would get
@@ -184,8 +184,8 @@ namespace DorleRix.DataAccess
             sql.AppendLine("WHERE ID = :pID ");
             sql.AppendLine("AND GKZ = :pGKZ ");
 
-            this.Engine.AddParamter("pID", value.Id);
-            this.Engine.AddParamter("pGKZ", value.Gkz);
+            this.Engine.AddParameter("pID", value.Id);
+            this.Engine.AddParameter("pGKZ", value.Gkz);
 
             // The statement runs through CommandText, so the returned count is the number of rows
             // the engine reports as changed. A count of 0 means no row with this ID and GKZ
@@ -216,7 +216,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("ORDER BY ID, GKZ ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("sFNR", vin);
+            this.Engine.AddParameter("sFNR", vin);
 
             return this.Engine.ExecuteQuery<FahrzeugData>(sql.ToString());
         }
@@ -244,8 +244,8 @@ namespace DorleRix.DataAccess
             sql.AppendLine("ORDER BY ID, GKZ ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("sFKZ", registrationNumber);
-            this.Engine.AddParamter("sFKZ_S", registrationNumerWithoutSpecialCharacters);
+            this.Engine.AddParameter("sFKZ", registrationNumber);
+            this.Engine.AddParameter("sFKZ_S", registrationNumerWithoutSpecialCharacters);
 
             return this.Engine.ExecuteQuery<FahrzeugData>(sql.ToString());
         }

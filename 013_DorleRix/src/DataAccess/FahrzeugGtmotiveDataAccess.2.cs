@@ -65,7 +65,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("order by GKZ ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
 
             return Engine.ExecuteQuery<FahrzeugGtmotiveData>(sql.ToString());
         }
@@ -80,7 +80,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("where   CALCULATION_ID = :pCALCULATION_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCALCULATION_ID", calculationId);
+            Engine.AddParameter("pCALCULATION_ID", calculationId);
 
             var dataTmp = Engine.ExecuteQuery<FahrzeugGtmotiveData>(sql.ToString());
 

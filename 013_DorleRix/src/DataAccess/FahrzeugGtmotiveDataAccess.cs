@@ -77,7 +77,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("order by GKZ ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             return Engine.ExecuteQuery<FahrzeugGtmotiveData>(sbSql.ToString());
         }
 
@@ -95,7 +95,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("where   CALCULATION_ID = :pCALCULATION_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCALCULATION_ID", calculationId);
+            Engine.AddParameter("pCALCULATION_ID", calculationId);
             var result = Engine.ExecuteQuery<FahrzeugGtmotiveData>(sbSql.ToString());
             return (result != null) && (result.Count != 0);
         }

@@ -52,7 +52,7 @@ namespace DorleRix.DataAccess
 			// Clears parameters left on the shared engine so that only pGU_ID is bound to this
 			// query.
 			this.Engine.ClearParameters();
-			this.Engine.AddParamter("pGU_ID", gutachtenId);
+			this.Engine.AddParameter("pGU_ID", gutachtenId);
 
 			// Results are ordered by GKZ.
 			return this.Engine.ExecuteQuery<FahrzeugSchwackeData>(sb.ToString());

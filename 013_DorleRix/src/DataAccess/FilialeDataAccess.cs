@@ -57,7 +57,7 @@ namespace DorleRix.DataAccess
             // Parameters are shared on the engine, so they must be cleared before adding new ones.
             // Otherwise values left over from an earlier command would still be bound.
             Engine.ClearParameters();
-            Engine.AddParamter("nID", filialeId);
+            Engine.AddParameter("nID", filialeId);
 
             var result = Engine.ExecuteQuery<FilialeData>(sb.ToString());
             if (result != null && result.Count > 0)
@@ -108,7 +108,7 @@ namespace DorleRix.DataAccess
             CommandText = "update T_FILIALE set GALFD = :pGALFD ";
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGALFD", startwert);
+            Engine.AddParameter("pGALFD", startwert);
             // This runs CommandText as set above, not a query text passed in, so CommandText must
             // be assigned before ExecuteNonQuery.
             Engine.ExecuteNonQuery();
@@ -126,7 +126,7 @@ namespace DorleRix.DataAccess
                 // This clears the parameters of the main Load query, which is fine only because
                 // that query has already run.
                 Engine.ClearParameters();
-                Engine.AddParamter("pID", value.Mail_id);
+                Engine.AddParameter("pID", value.Mail_id);
 
                 string email = Engine.ExecuteSingleQuery("select NAME from T_MAIL where ID = :pID ");
                 // An empty or missing T_MAIL name leaves EmailAdresse untouched rather than

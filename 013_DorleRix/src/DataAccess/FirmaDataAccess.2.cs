@@ -49,7 +49,7 @@ namespace DorleRix.DataAccess
             commandText.AppendLine("WHERE ID = :nID ");
             ////
             Engine.ClearParameters();
-            Engine.AddParamter("nID", firmaId);
+            Engine.AddParameter("nID", firmaId);
             ////
             var lst = Engine.ExecuteQuery<FirmaData>(commandText.ToString());
             if (lst != null && lst.Count > 0)
@@ -87,11 +87,11 @@ namespace DorleRix.DataAccess
         /// </summary>
         public void ResetGuNrForAll(int startwert)
         {
-            // CommandText is set before ClearParameters and AddParamter, and ExecuteNonQuery runs
+            // CommandText is set before ClearParameters and AddParameter, and ExecuteNonQuery runs
             // whatever CommandText holds at that point.
             CommandText = "update T_FIRMA set GALFD = :pGALFD ";
             Engine.ClearParameters();
-            Engine.AddParamter("pGALFD", startwert);
+            Engine.AddParameter("pGALFD", startwert);
             Engine.ExecuteNonQuery();
         }
 

@@ -41,7 +41,7 @@ namespace DorleRix.DataAccess
             // Parameters are cleared first so that values bound by an earlier call on the same
             // Engine do not carry into this query.
             Engine.ClearParameters();
-            Engine.AddParamter("nID", firmaId);
+            Engine.AddParameter("nID", firmaId);
 
             List<FirmaData> items = Engine.ExecuteQuery<FirmaData>(sb.ToString());
             if (items != null && items.Count > 0)
@@ -75,7 +75,7 @@ namespace DorleRix.DataAccess
             // because the statement has no WHERE clause.
             CommandText = "update T_FIRMA set GALFD = :pGALFD ";
             Engine.ClearParameters();
-            Engine.AddParamter("pGALFD", startwert);
+            Engine.AddParameter("pGALFD", startwert);
             Engine.ExecuteNonQuery();
         }
 

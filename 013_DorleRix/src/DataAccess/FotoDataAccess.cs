@@ -32,7 +32,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("order by BNR ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
 
             return Engine.ExecuteQuery<FotoData>(sb.ToString());
         }
@@ -70,7 +70,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("delete from T_GU_FOTOS where GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
 
             CommandText = sb.ToString();
             Engine.ExecuteNonQuery();

@@ -53,7 +53,7 @@ namespace DorleRix.DataAccess
 			// Parameters are cleared first because the engine is shared between calls, and values
 			// left over from an earlier statement would otherwise still be bound.
 			Engine.ClearParameters();
-			Engine.AddParamter(@"nGU_ID", gutachtenId);
+			Engine.AddParameter(@"nGU_ID", gutachtenId);
 
 			List<GutachtenAdresseData> results = Engine.ExecuteQuery<GutachtenAdresseData>(sql.ToString());
 

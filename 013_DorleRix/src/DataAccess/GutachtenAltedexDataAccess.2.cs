@@ -21,7 +21,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("WHERE   GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
 
             // Never returns null. A report without a row yields an empty GutachtenAltedexData, so
             // callers cannot tell "none stored" from a blank row by a null check.
@@ -42,7 +42,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("where   CASE_ID = :pCASE_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCASE_ID", caseId);
+            Engine.AddParameter("pCASE_ID", caseId);
 
             var dataTmp = Engine.ExecuteQuery<GutachtenAltedexData>(sql.ToString()); 
 
@@ -58,7 +58,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("where   GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
 
             CommandText = sql.ToString();
             Engine.ExecuteNonQuery();

@@ -34,7 +34,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("WHERE   GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             return Engine.ExecuteQuery<GutachtenAltedexData>(sbSql.ToString()).FirstOrDefault()
                 ?? new GutachtenAltedexData();
         }
@@ -55,7 +55,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("where   CASE_ID = :pCASE_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCASE_ID", caseId);
+            Engine.AddParameter("pCASE_ID", caseId);
 
             var result = Engine.ExecuteQuery<GutachtenAltedexData>(sbSql.ToString());
 
@@ -73,7 +73,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("where   GU_ID = :pGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
 
             CommandText = sbSql.ToString();
             Engine.ExecuteNonQuery();

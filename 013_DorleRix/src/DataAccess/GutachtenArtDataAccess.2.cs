@@ -48,7 +48,7 @@ namespace DorleRix.DataAccess
             sqlSelect.AppendLine("WHERE   ID = :nID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nID", vorgangsArtId);
+            Engine.AddParameter("nID", vorgangsArtId);
 
             return Engine.ExecuteQuery<GutachtenArtData>(sqlSelect.ToString()).FirstOrDefault();
         }

@@ -28,7 +28,7 @@ namespace DorleRix.DataAccess
             sbSql.AppendLine("WHERE   ID = :nID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nID", vorgangsArtId);
+            Engine.AddParameter("nID", vorgangsArtId);
             return Engine.ExecuteQuery<GutachtenArtData>(sbSql.ToString()).FirstOrDefault();
         }
 

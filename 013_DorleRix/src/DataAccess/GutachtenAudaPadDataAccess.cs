@@ -69,7 +69,7 @@ namespace DorleRix.DataAccess
 			sql.AppendLine("where   GU_ID = :pGU_ID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pGU_ID", gutachtenId);
+			Engine.AddParameter("pGU_ID", gutachtenId);
 			List<GutachtenAudaPadData> results = Engine.ExecuteQuery<GutachtenAudaPadData>(sql.ToString());
 
 			// When there is no row, an empty new object is returned instead of null, so callers
@@ -94,7 +94,7 @@ namespace DorleRix.DataAccess
 			sql.AppendLine("where   TASKID = :pTASKID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pTASKID", taskId);
+			Engine.AddParameter("pTASKID", taskId);
 			List<GutachtenAudaPadData> results = Engine.ExecuteQuery<GutachtenAudaPadData>(sql.ToString());
 
 			// wenn irgedeine Zeile gefunden wurde, existiert der Aufgabensatz sicher in der Datenbank

@@ -237,7 +237,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tT_GU_GD.ID = :pGUID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", gutachtenId);
+            Engine.AddParameter("pGUID", gutachtenId);
 
             var result = Engine.ExecuteQuery<GutachtenData>(sb.ToString()).FirstOrDefault();
             return result ?? new GutachtenData();
@@ -250,7 +250,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tT_GU_GD.DATCONTRACT_ID = :pDATID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pDATID", datContractId);
+            Engine.AddParameter("pDATID", datContractId);
 
             var result = Engine.ExecuteQuery<GutachtenData>(sb.ToString()).FirstOrDefault();
             return result ?? new GutachtenData();
@@ -263,7 +263,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tT_GU_GD.DATBEWERTUNG_ID = :pDATID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pDATID", datBewertungId);
+            Engine.AddParameter("pDATID", datBewertungId);
 
             var result = Engine.ExecuteQuery<GutachtenData>(sb.ToString()).FirstOrDefault();
             return result ?? new GutachtenData();
@@ -276,7 +276,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tT_GU_GD.GNR = :pGNR ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGNR", gutachtenNummer);
+            Engine.AddParameter("pGNR", gutachtenNummer);
 
             var result = Engine.ExecuteQuery<GutachtenData>(sb.ToString()).FirstOrDefault();
             return result ?? new GutachtenData();
@@ -289,7 +289,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tT_GU_GD.CM_ID = :pCM_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pCM_ID", sollerenId);
+            Engine.AddParameter("pCM_ID", sollerenId);
 
             var result = Engine.ExecuteQuery<GutachtenData>(sb.ToString()).FirstOrDefault();
             return result ?? new GutachtenData();
@@ -302,8 +302,8 @@ namespace DorleRix.DataAccess
         public void DeleteOldSollerenJoin(int sollerenId, int currentGutachtenId)
         {
             Engine.ClearParameters();
-            Engine.AddParamter("pCM_ID", sollerenId);
-            Engine.AddParamter("pCurrentId", currentGutachtenId);
+            Engine.AddParameter("pCM_ID", sollerenId);
+            Engine.AddParameter("pCurrentId", currentGutachtenId);
             var gutachtenId = Engine.ExecuteSingleQuery<int>("select ID from T_GU_GD where CM_ID = :pCM_ID and ID != :pCurrentId ");
             if (gutachtenId == 0)
                 return;
@@ -319,14 +319,14 @@ namespace DorleRix.DataAccess
             sb.AppendLine("\tCM_QUELLE_ID = null ");
             sb.AppendLine("where ID = :pID ");
             Engine.ClearParameters();
-            Engine.AddParamter("pID", gutachtenId);
+            Engine.AddParameter("pID", gutachtenId);
             CommandText = sb.ToString();
             Engine.ExecuteNonQuery();
 
             sb = new StringBuilder();
             sb.AppendLine("update T_GU_GD2 set CMONLINENR = null where ID = :pID ");
             Engine.ClearParameters();
-            Engine.AddParamter("pID", gutachtenId);
+            Engine.AddParameter("pID", gutachtenId);
             CommandText = sb.ToString();
             Engine.ExecuteNonQuery();
 
@@ -374,10 +374,10 @@ namespace DorleRix.DataAccess
                 sb.AppendLine("and    T_GU_GD.BPERSON_ID = :pBPERSON_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pBDATUM_VON", besichtigungsdatum.Date);
-            Engine.AddParamter("pBDATUM_BIS", besichtigungsdatum.Date.AddDays(1));
+            Engine.AddParameter("pBDATUM_VON", besichtigungsdatum.Date);
+            Engine.AddParameter("pBDATUM_BIS", besichtigungsdatum.Date.AddDays(1));
             if (besichtigerId.HasValue)
-                Engine.AddParamter("pBPERSON_ID", besichtigerId.Value);
+                Engine.AddParameter("pBPERSON_ID", besichtigerId.Value);
 
             return LoadWithAdditionalWhere(sb.ToString(), "T_GU_GD.BDATUM, T_GU_GD.GNR", false);
         }
@@ -394,7 +394,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tDATCONTRACT_ID = :pDATID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pDATID", datContractId);
+            Engine.AddParameter("pDATID", datContractId);
 
             var n = Engine.ExecuteSingleQuery<int>(sb.ToString());
             return !n.Equals(0);
@@ -408,7 +408,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tDATBEWERTUNG_ID = :pDATID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pDATID", datBewertungId);
+            Engine.AddParameter("pDATID", datBewertungId);
 
             var n = Engine.ExecuteSingleQuery<int>(sb.ToString());
             return !n.Equals(0);
@@ -1116,7 +1116,7 @@ namespace DorleRix.DataAccess
 
         private void SetSqlParameters_T_GU_GD2(GutachtenData value)
         {
-            Engine.AddParamter("pID", value.GutachtenId);
+            Engine.AddParameter("pID", value.GutachtenId);
             Engine.SetValue("pFPVERZ", value.VerzeichnisGutachten);
             Engine.SetValue("pDATBEWTEXT", value.Datbewtext);
             Engine.SetValue("pDATBEWGUTA", value.Datbewguta);

@@ -88,7 +88,7 @@ namespace DorleRix.DataAccess
             commandText1.AppendLine("ORDER BY QUELLETYP_ID ");
             ////
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             //
             return Engine.ExecuteQuery<GutachtenDatenquelleData>(commandText1.ToString());
         }

@@ -74,7 +74,7 @@ namespace DorleRix.DataAccess
             commandText.AppendLine("ORDER BY GU_ID, AUFTRAG_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             return Engine.ExecuteQuery<GutachtenGdvAuftragData>(commandText.ToString());
         }
         #endregion

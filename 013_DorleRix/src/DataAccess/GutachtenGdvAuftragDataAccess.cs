@@ -60,7 +60,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("ORDER BY GU_ID, AUFTRAG_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             
             return Engine.ExecuteQuery<GutachtenGdvAuftragData>(sb.ToString());
         }

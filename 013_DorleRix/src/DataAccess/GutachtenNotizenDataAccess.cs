@@ -36,7 +36,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("ORDER BY DATUM ");
 
             Engine.ClearParameters();
-            Engine.AddParamter( "nGU_ID", gutachtenId );
+            Engine.AddParameter( "nGU_ID", gutachtenId );
 
             notizen = Engine.ExecuteQuery<GutachtenNotizenData>( sb.ToString() );
 

@@ -45,7 +45,7 @@ namespace DorleRix.DataAccess
             builder.AppendLine("WHERE   ID = :nID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nID", gTypId);
+            Engine.AddParameter("nID", gTypId);
             // FirstOrDefault assumes ExecuteQuery returns a list rather than null.
             return Engine.ExecuteQuery<GutachtenTypData>(builder.ToString()).FirstOrDefault();
         }

@@ -41,7 +41,7 @@ public class GutachtenTypDataAccess : DataAccessBase<GutachtenTypData>
         query.Append(SelectStatementWithFrom);
         query.AppendLine("WHERE   ID = :nID ");
         Engine.ClearParameters();
-        Engine.AddParamter("nID", gTypId);
+        Engine.AddParameter("nID", gTypId);
         var result = Engine.ExecuteQuery<GutachtenTypData>(query.ToString());
         return result.FirstOrDefault();
     }

@@ -42,7 +42,7 @@ namespace DorleRix.DataAccess
             sqlstring.AppendLine("where 	GU_ID = :pGU_ID");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pGU_ID", gutachtenId);
+            this.Engine.AddParameter("pGU_ID", gutachtenId);
 
             // When no row matches GU_ID, an empty GutachtenZertifikat1Data comes back and never
             // null, so callers must check its fields, not test for null.

@@ -35,7 +35,7 @@ public class GutachtenZertifikat1DataAccess : DataAccessBase<GutachtenZertifikat
         sqlCommand.AppendLine("from    T_GUZERTIFIKAT1 ");
         sqlCommand.AppendLine("where 	GU_ID = :pGU_ID");
         Engine.ClearParameters();
-        Engine.AddParamter("pGU_ID", gutachtenId);
+        Engine.AddParameter("pGU_ID", gutachtenId);
         // A report without a certificate row still gets a non-null object holding default values.
         return Engine.ExecuteQuery<GutachtenZertifikat1Data>(sqlCommand.ToString()).FirstOrDefault() ?? new();
     }

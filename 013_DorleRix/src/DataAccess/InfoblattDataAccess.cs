@@ -83,7 +83,7 @@ namespace DorleRix.DataAccess
             sqlstring.AppendLine("where   GU_ID = :pGU_ID ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pGU_ID", gutachtenId);
+            this.Engine.AddParameter("pGU_ID", gutachtenId);
 
             // Because of the fallback here, callers get an object even when no sheet exists.
             // HinwesZumGutachtenLeeren relies on Gu_id in that case to tell a missing row apart.
@@ -138,7 +138,7 @@ namespace DorleRix.DataAccess
             sqlstring.AppendLine("where 	GU_ID = :pGU_ID ");
 
             this.Engine.ClearParameters();
-            // This binds with SetValue, while the Load methods use AddParamter. ClearParameters
+            // This binds with SetValue, while the Load methods use AddParameter. ClearParameters
             // runs first so that no parameters from an earlier statement on the shared engine stay
             // bound.
             this.Engine.SetValue<int>("pGU_ID", value.Gu_id);

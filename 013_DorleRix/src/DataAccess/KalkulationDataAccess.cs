@@ -34,8 +34,8 @@ namespace DorleRix.DataAccess
             sqlCmd.AppendLine ( "order by ZEILE " );
 
             Engine.ClearParameters ( );
-            Engine.AddParamter ( "pGU_ID", gutachtenId );
-            Engine.AddParamter ( "pGKZ", kennzeichen.ToString ( "G" ) );
+            Engine.AddParameter ( "pGU_ID", gutachtenId );
+            Engine.AddParameter ( "pGKZ", kennzeichen.ToString ( "G" ) );
 
             return Engine.ExecuteQuery<KalkulationData> ( sqlCmd.ToString ( ) );
             }

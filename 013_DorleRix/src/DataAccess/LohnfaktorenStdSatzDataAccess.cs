@@ -78,7 +78,7 @@ namespace DorleRix.DataAccess
             sqlCmd.AppendLine ( "ORDER BY ID " );
 
             Engine.ClearParameters ( );
-            Engine.AddParamter ( "pGU_ID", gutachtenId );
+            Engine.AddParameter ( "pGU_ID", gutachtenId );
 
             var result = Engine.ExecuteQuery<LohnfaktorenStdSatzData> ( sqlCmd.ToString ( ) );
             if ( result != null && result.Count > 0 )

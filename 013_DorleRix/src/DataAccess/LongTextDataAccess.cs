@@ -209,14 +209,14 @@ namespace DorleRix.DataAccess
 
             Engine.ClearParameters();
             // gkz must not be null, since ToUpper is called on it directly.
-            Engine.AddParamter("sGKZ", gkz.ToUpper());
+            Engine.AddParameter("sGKZ", gkz.ToUpper());
             if (fromDate > DateTime.MinValue)
             {
-                Engine.AddParamter("pGDATUM_FROM", fromDate);
+                Engine.AddParameter("pGDATUM_FROM", fromDate);
             }
             if (toDate > DateTime.MinValue)
             {
-                Engine.AddParamter("pGDATUM_TO", toDate);
+                Engine.AddParameter("pGDATUM_TO", toDate);
             }
 
             List<LongTextData> list = Engine.ExecuteQuery<LongTextData>(sql.ToString());
@@ -276,8 +276,8 @@ namespace DorleRix.DataAccess
             sql.AppendLine("ORDER BY ZEILE ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nGU_ID", gutachtenId);
-            Engine.AddParamter("sGKZ", gkz.ToUpper());
+            Engine.AddParameter("nGU_ID", gutachtenId);
+            Engine.AddParameter("sGKZ", gkz.ToUpper());
 
             // Unlike the other loaders, the engine result is passed through unchanged, so null is
             // not turned into an empty list here.
@@ -362,9 +362,9 @@ namespace DorleRix.DataAccess
             sql.AppendLine("and     ZEILE = :pZEILE ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
-            Engine.AddParamter("pGKZ", value.Gkz);
-            Engine.AddParamter("pZEILE", value.Zeile);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pGKZ", value.Gkz);
+            Engine.AddParameter("pZEILE", value.Zeile);
 
             this.CommandText = sql.ToString();
             Engine.ExecuteNonQuery();
@@ -412,10 +412,10 @@ namespace DorleRix.DataAccess
         /// </summary>
         private void SetSqlParameters(LongTextData value)
         {
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
-            Engine.AddParamter("pGKZ", value.Gkz);
-            Engine.AddParamter("pZEILE", value.Zeile);
-            Engine.AddParamter("pLTEXT", value.Ltext);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pGKZ", value.Gkz);
+            Engine.AddParameter("pZEILE", value.Zeile);
+            Engine.AddParameter("pLTEXT", value.Ltext);
         }
         #endregion
     }

@@ -35,7 +35,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE ID = :nID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nID", mahncodeId);
+            Engine.AddParameter("nID", mahncodeId);
 
             List<MahnungData> daten = Engine.ExecuteQuery<MahnungData>(sb.ToString());
 

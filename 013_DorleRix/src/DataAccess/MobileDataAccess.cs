@@ -117,7 +117,7 @@ namespace DorleRix.DataAccess
             sqlString.AppendLine("where   CM_ID = :pCM_ID ");
 
             this.Engine.ClearParameters();
-            this.Engine.AddParamter("pCM_ID", value.Cm_id);
+            this.Engine.AddParameter("pCM_ID", value.Cm_id);
 
             this.CommandText = sqlString.ToString();
             this.Engine.ExecuteNonQuery();

@@ -39,8 +39,8 @@ namespace DorleRix.DataAccess
             commandText1.AppendLine("AND     FILIALE_ID = :pFILIALE_ID ");
             ////
             Engine.ClearParameters();
-            Engine.AddParamter("pFIRMA_ID", firmaId);
-            Engine.AddParamter("pFILIALE_ID", filialeId);
+            Engine.AddParameter("pFIRMA_ID", firmaId);
+            Engine.AddParameter("pFILIALE_ID", filialeId);
             ////
             var lst = Engine.ExecuteQuery<ObrilixEgubZugangsdatenData>(commandText1.ToString());
             if (lst != null && lst.Count > 0)

@@ -49,8 +49,8 @@ namespace DorleRix.DataAccess
       sb.AppendLine("AND     FILIALE_ID = :pFILIALE_ID ");
 
       Engine.ClearParameters();
-      Engine.AddParamter("pFIRMA_ID", firmaId);
-      Engine.AddParamter("pFILIALE_ID", filialeId);
+      Engine.AddParameter("pFIRMA_ID", firmaId);
+      Engine.AddParameter("pFILIALE_ID", filialeId);
 
       List<ObrilixEgubZugangsdatenData> items = Engine.ExecuteQuery<ObrilixEgubZugangsdatenData>(sb.ToString());
       if (items != null && items.Count > 0)

@@ -44,7 +44,7 @@ namespace DorleRix.DataAccess
             Engine.ClearParameters();
             if (!string.IsNullOrEmpty(comboboxName))
             {
-                Engine.AddParamter("pBOX", comboboxName);
+                Engine.AddParameter("pBOX", comboboxName);
             }
 
             List<PlusMinusData> list = Engine.ExecuteQuery<PlusMinusData>(sql.ToString());

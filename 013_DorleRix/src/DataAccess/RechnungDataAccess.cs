@@ -124,7 +124,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", rechnungId);
+            Engine.AddParameter("pID", rechnungId);
 
             // FirstOrDefault keeps only the first row. If no row matches, a new, empty
             // RechnungData is returned instead of null, so callers must check its validity, not
@@ -145,7 +145,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tGU_ID = :pGUID ");
             
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", gutachtenId);
+            Engine.AddParameter("pGUID", gutachtenId);
 
             // Returns every invoice of the report, in whatever order the database delivers them,
             // because the query has no ORDER BY.
@@ -165,7 +165,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tRENR = :pRENR ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pRENR", rechnungNr);
+            Engine.AddParameter("pRENR", rechnungNr);
 
             // RENR is not filtered by report or status, so if several rows share an invoice
             // number, only the first returned row is used. SetNeueRechnungNr can give one number
@@ -226,11 +226,11 @@ namespace DorleRix.DataAccess
             sb.AppendLine("AND \tSTATUS < :pSTATUS_BIS ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", gutachtenId);
+            Engine.AddParameter("pGUID", gutachtenId);
             // The lower bound is inclusive (>=) and the upper bound is exclusive (<). With 10 and
             // 90, status 10 counts and status 90 does not.
-            Engine.AddParamter("pSTATUS_AB", 10);
-            Engine.AddParamter("pSTATUS_BIS", 90);
+            Engine.AddParameter("pSTATUS_AB", 10);
+            Engine.AddParameter("pSTATUS_BIS", 90);
 
             return Engine.ExecuteSingleQuery<int>(sb.ToString()) > 0;
         }
@@ -250,9 +250,9 @@ namespace DorleRix.DataAccess
             sb.AppendLine("and \tSTATUS < :pSTATUS_BIS ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", gutachtenId);
-            Engine.AddParamter("pSTATUS_AB", 10);
-            Engine.AddParamter("pSTATUS_BIS", 100);
+            Engine.AddParameter("pGUID", gutachtenId);
+            Engine.AddParameter("pSTATUS_AB", 10);
+            Engine.AddParameter("pSTATUS_BIS", 100);
 
             return Engine.ExecuteSingleQuery<int>(sb.ToString()) > 0;
         }
@@ -273,10 +273,10 @@ namespace DorleRix.DataAccess
             sb.AppendLine("and \tSTATUS < :pSTATUS ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", gutachtenId);
+            Engine.AddParameter("pGUID", gutachtenId);
             // The threshold 10 must match the one in the update below. Otherwise the count and the
             // update would look at different rows.
-            Engine.AddParamter("pSTATUS", 10);
+            Engine.AddParameter("pSTATUS", 10);
 
             // The count and the update are separate statements. Rows that change status in between
             // are handled by the update's own WHERE clause, not by this count.
@@ -292,11 +292,11 @@ namespace DorleRix.DataAccess
                 // Parameters are cleared and set again because the update needs pRENR in addition
                 // to the two used by the count.
                 Engine.ClearParameters();
-                Engine.AddParamter("pGUID", gutachtenId);
-                Engine.AddParamter("pSTATUS", 10);
+                Engine.AddParameter("pGUID", gutachtenId);
+                Engine.AddParameter("pSTATUS", 10);
                 // Every prepared row of the report gets the same number. For example, with three
                 // rows below status 10, all three get rechnungsNr.
-                Engine.AddParamter("pRENR", rechnungsNr);
+                Engine.AddParameter("pRENR", rechnungsNr);
 
                 CommandText = sb.ToString();
                 // Returns false only if the rows counted above are gone by the time the update
@@ -323,8 +323,8 @@ namespace DorleRix.DataAccess
             sb.AppendLine("and \tSTATUS < :pSTATUS ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGUID", gutachtenId);
-            Engine.AddParamter("pSTATUS", 10);
+            Engine.AddParameter("pGUID", gutachtenId);
+            Engine.AddParameter("pSTATUS", 10);
 
             if (Engine.ExecuteSingleQuery<int>(sb.ToString()) > 0)
             {
@@ -334,8 +334,8 @@ namespace DorleRix.DataAccess
                 sb.AppendLine("and \tSTATUS < :pSTATUS ");
 
                 Engine.ClearParameters();
-                Engine.AddParamter("pGUID", gutachtenId);
-                Engine.AddParamter("pSTATUS", 10);
+                Engine.AddParameter("pGUID", gutachtenId);
+                Engine.AddParameter("pSTATUS", 10);
 
                 CommandText = sb.ToString();
                 // Deletes all prepared rows of the report in one statement and returns true if at

@@ -28,7 +28,7 @@ namespace DorleRix.DataAccess {
 			sb.AppendLine("where 	RG_ID = :pRG_ID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pRG_ID", rechnungId);
+			Engine.AddParameter("pRG_ID", rechnungId);
 
 			var resultObject = Engine.ExecuteQuery<RechnungPersaldo24Data>(sb.ToString());
 

@@ -54,9 +54,9 @@ namespace DorleRix.DataAccess {
 			sb.AppendLine("order by POS ");
 
 			Engine.ClearParameters();
-			// This uses AddParamter, while the save methods use SetValue after ClearParameters;
+			// This uses AddParameter, while the save methods use SetValue after ClearParameters;
 			// keep each method's choice when editing it.
-			Engine.AddParamter("pRG_ID", rechnungId);
+			Engine.AddParameter("pRG_ID", rechnungId);
 
 			return Engine.ExecuteQuery<RechnungsPositionData>(sb.ToString());
 		}

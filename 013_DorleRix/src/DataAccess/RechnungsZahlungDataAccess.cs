@@ -48,7 +48,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine( "order by ID desc " );
 
             Engine.ClearParameters();
-            Engine.AddParamter( "pRG_ID", rechnungId );
+            Engine.AddParameter( "pRG_ID", rechnungId );
 
             daten = Engine.ExecuteQuery<RechnungsZahlungData>(sb.ToString());
             return daten;

@@ -38,7 +38,7 @@ namespace DorleRix.DataAccess
 			// Parameters are cleared first so values left from an earlier command on the shared
 			// engine are not bound to this query.
 			Engine.ClearParameters();
-			Engine.AddParamter("nGU_ID", gutachtenId);
+			Engine.AddParameter("nGU_ID", gutachtenId);
 
 			return Engine.ExecuteQuery<ReifenData>(queryBuilder.ToString());
 		}

@@ -74,7 +74,7 @@ namespace DorleRix.DataAccess
 			s.AppendLine("WHERE   GU_ID = :pGU_ID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pGU_ID", gutachtenId);
+			Engine.AddParameter("pGU_ID", gutachtenId);
 
 			// If more than one row shared this GU_ID, only the first row returned would be used.
 			ReparaturRechnungspruefungData value = Engine.ExecuteQuery<ReparaturRechnungspruefungData>(s.ToString()).FirstOrDefault();
@@ -102,7 +102,7 @@ namespace DorleRix.DataAccess
 			s.AppendLine("where   GU_ID = :pGU_ID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pGU_ID", value.Gu_id);
+			Engine.AddParameter("pGU_ID", value.Gu_id);
 			CommandText = s.ToString();
 			Engine.ExecuteNonQuery();
 		}

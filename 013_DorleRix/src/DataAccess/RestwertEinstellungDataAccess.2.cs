@@ -46,7 +46,7 @@ namespace DorleRix.DataAccess
       sbSql.AppendLine("WHERE ID = :nID ");
 
       Engine.ClearParameters();
-      Engine.AddParamter("nID", restwertBoerseId);
+      Engine.AddParameter("nID", restwertBoerseId);
 
       List<RestwertEinstellungData> result = Engine.ExecuteQuery<RestwertEinstellungData>(sbSql.ToString());
       if ((result != null) && (result.Count > 0))
@@ -69,7 +69,7 @@ namespace DorleRix.DataAccess
       sbSql.AppendLine("WHERE RW_ID = :nRW_ID ");
 
       Engine.ClearParameters();
-      Engine.AddParamter("nRW_ID", (int)restwertBoerse);
+      Engine.AddParameter("nRW_ID", (int)restwertBoerse);
 
       List<RestwertEinstellungData> result = Engine.ExecuteQuery<RestwertEinstellungData>(sbSql.ToString());
       if ((result != null) && (result.Count > 0))

@@ -63,7 +63,7 @@ namespace DorleRix.DataAccess
 			sb.AppendLine("WHERE ID = :nID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("nID", restwertBoerseId);
+			Engine.AddParameter("nID", restwertBoerseId);
 
 			List<RestwertEinstellungData> erg = Engine.ExecuteQuery<RestwertEinstellungData>(sb.ToString());
 
@@ -82,7 +82,7 @@ namespace DorleRix.DataAccess
 			sb.AppendLine("WHERE RW_ID = :nRW_ID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("nRW_ID", (int)restwertBoerse);
+			Engine.AddParameter("nRW_ID", (int)restwertBoerse);
 
 			List<RestwertEinstellungData> erg = Engine.ExecuteQuery<RestwertEinstellungData>(sb.ToString());
 

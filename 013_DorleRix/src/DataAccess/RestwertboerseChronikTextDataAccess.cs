@@ -49,11 +49,11 @@ namespace DorleRix.DataAccess {
 			sb.AppendLine("	T_GU_RESTWERT_CHRONIK_LT.ZEILE ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pZEILE", zeilenNr);
+			Engine.AddParameter("pZEILE", zeilenNr);
 			if (fromDate > DateTime.MinValue)
-				Engine.AddParamter("pGDATUM_FROM", fromDate);
+				Engine.AddParameter("pGDATUM_FROM", fromDate);
 			if (toDate > DateTime.MinValue)
-				Engine.AddParamter("pGDATUM_TO", toDate);
+				Engine.AddParameter("pGDATUM_TO", toDate);
 
 			var resultList = Engine.ExecuteQuery<RestwertboerseChronikTextData>(sb.ToString());
 			// Never returns null; an empty or null result becomes an empty list.
@@ -79,14 +79,14 @@ namespace DorleRix.DataAccess {
 			sb.AppendLine("    GU_ID, RW_ID, BOERSEID, LOCALID, ZEILE, LTEXT ");
 			sb.AppendLine("FROM    T_GU_RESTWERT_CHRONIK_LT ");
 			// This parameter is named nGU_ID here, unlike pGU_ID in the save methods; the name
-			// must match the one passed to AddParamter below.
+			// must match the one passed to AddParameter below.
 			sb.AppendLine("WHERE   GU_ID = :nGU_ID ");
 			sb.AppendLine("AND     ZEILE = :pZEILE ");
 			sb.AppendLine("ORDER BY ZEILE ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("nGU_ID", gutachtenId);
-			Engine.AddParamter("pZEILE", zeilenNr);
+			Engine.AddParameter("nGU_ID", gutachtenId);
+			Engine.AddParameter("pZEILE", zeilenNr);
 
 			return Engine.ExecuteQuery<RestwertboerseChronikTextData>(sb.ToString());
 		}

@@ -38,7 +38,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("WHERE GU_ID = :nGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nGU_ID", gutachtenId);
+            Engine.AddParameter("nGU_ID", gutachtenId);
 
             return Engine.ExecuteQuery<RestwertboerseData>(sql.ToString());
         }
@@ -60,7 +60,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("AND GKZ not in (select NAME from T_RW where AUKTION = 1) ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nGU_ID", gutachtenId);
+            Engine.AddParameter("nGU_ID", gutachtenId);
 
             return Engine.ExecuteQuery<RestwertboerseData>(sql.ToString());
         }
@@ -120,11 +120,11 @@ namespace DorleRix.DataAccess
             sql.AppendLine("AND BOERSEID = :sBOERSEID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nGU_ID", gutachtenId);
+            Engine.AddParameter("nGU_ID", gutachtenId);
             // The exchange name is bound to GKZ and the id to BOERSEID; the parameter order of
             // this method is the reverse of the column order.
-            Engine.AddParamter("sGKZ", boerseName);
-            Engine.AddParamter("sBOERSEID", boerseId);
+            Engine.AddParameter("sGKZ", boerseName);
+            Engine.AddParameter("sBOERSEID", boerseId);
 
             return Engine.ExecuteQuery<RestwertboerseData>(sql.ToString()).FirstOrDefault();
         }

@@ -71,7 +71,7 @@ namespace DorleRix.DataAccess
             // The engine keeps parameters between calls. Clearing them first stops a leftover
             // parameter from an earlier query on the same engine being sent with this one.
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
 
             // FirstOrDefault takes the first row if several share a GU_ID. The null-coalescing
             // fallback gives the empty default object when there is none.

@@ -57,7 +57,7 @@ namespace DorleRix.DataAccess
             sql.AppendLine("WHERE GU_ID = :nGU_ID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nGU_ID", gutachtenId);
+            Engine.AddParameter("nGU_ID", gutachtenId);
 
             return Engine.ExecuteQuery<RestwertboerseGebotData>(sql.ToString());
         }

@@ -63,7 +63,7 @@ namespace DorleRix.DataAccess
       sbSql.AppendLine("WHERE GU_ID = :nGU_ID ");
 
       Engine.ClearParameters();
-      Engine.AddParamter("nGU_ID", gutachtenId);
+      Engine.AddParameter("nGU_ID", gutachtenId);
 
       return Engine.ExecuteQuery<RestwertboerseLokalData>(sbSql.ToString());
     }

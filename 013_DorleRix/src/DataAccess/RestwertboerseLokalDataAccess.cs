@@ -59,7 +59,7 @@ namespace DorleRix.DataAccess
 
 			Engine.ClearParameters();
 
-			Engine.AddParamter("nGU_ID", gutachtenId);
+			Engine.AddParameter("nGU_ID", gutachtenId);
 
 			return Engine.ExecuteQuery<RestwertboerseLokalData>(sb.ToString());
 		}

@@ -57,7 +57,7 @@ namespace DorleRix.DataAccess
             sqlS.Append(_selectStatementWithFrom);
             sqlS.AppendLine("WHERE 	ID = :pID ");
             Engine.ClearParameters();
-            Engine.AddParamter("pID", svId);
+            Engine.AddParameter("pID", svId);
             
             var lgu = Engine.ExecuteQuery<SachbearbeiterData>(sqlS.ToString());
             // The null check guards against ExecuteQuery returning no list. When several rows
@@ -78,7 +78,7 @@ namespace DorleRix.DataAccess
             sqlS.AppendLine("WHERE 	NAME = :pNAME ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pNAME", name);
+            Engine.AddParameter("pNAME", name);
 
             var lgu = Engine.ExecuteQuery<SachbearbeiterData>(sqlS.ToString());
             if (lgu != null && lgu.Count > 0) return lgu.First();
@@ -97,7 +97,7 @@ namespace DorleRix.DataAccess
             sqlS.AppendLine("WHERE 	SBCMNAME = :pSBCMNAME ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pSBCMNAME", sollerenName);
+            Engine.AddParameter("pSBCMNAME", sollerenName);
 
             var lgu = Engine.ExecuteQuery<SachbearbeiterData>(sqlS.ToString());
             if (lgu != null && lgu.Count > 0) return lgu.First();

@@ -65,7 +65,7 @@ namespace DorleRix.DataAccess
             sqlS.Append(_selectStatementWithFrom);
             sqlS.AppendLine("WHERE 	ID = :pID ");
             Engine.ClearParameters();
-            Engine.AddParamter("pID", svId);
+            Engine.AddParameter("pID", svId);
             
             var lgu = Engine.ExecuteQuery<SachverstaendigeData>(sqlS.ToString());
             if (lgu != null && lgu.Count > 0) return lgu.First();
@@ -84,7 +84,7 @@ namespace DorleRix.DataAccess
             sqlS.AppendLine("WHERE 	NAME = :pNAME ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pNAME", name);
+            Engine.AddParameter("pNAME", name);
 
             var lgu = Engine.ExecuteQuery<SachverstaendigeData>(sqlS.ToString());
             if (lgu != null && lgu.Count > 0) return lgu.First();
@@ -122,7 +122,7 @@ namespace DorleRix.DataAccess
             sqlS.AppendLine("WHERE 	SVCMNAME = :pSVCMNAME ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pSVCMNAME", sollerenName);
+            Engine.AddParameter("pSVCMNAME", sollerenName);
 
             var lgu = Engine.ExecuteQuery<SachverstaendigeData>(sqlS.ToString());
             if (lgu != null && lgu.Count > 0) return lgu.First();

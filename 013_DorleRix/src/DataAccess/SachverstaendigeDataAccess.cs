@@ -85,7 +85,7 @@ namespace DorleRix.DataAccess
             // Clears parameters left on the shared engine by an earlier statement before pID is
             // bound.
             Engine.ClearParameters();
-            Engine.AddParamter("pID", svId);
+            Engine.AddParameter("pID", svId);
             List<SachverstaendigeData> list = Engine.ExecuteQuery<SachverstaendigeData>(sb.ToString());
 
             if (list != null && list.Count > 0)
@@ -107,7 +107,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tNAME = :pNAME ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pNAME", name);
+            Engine.AddParameter("pNAME", name);
             List<SachverstaendigeData> list = Engine.ExecuteQuery<SachverstaendigeData>(sb.ToString());
 
             if (list != null && list.Count > 0)
@@ -151,7 +151,7 @@ namespace DorleRix.DataAccess
 			sb.AppendLine("WHERE \tSVCMNAME = :pSVCMNAME ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pSVCMNAME", sollerenName);
+			Engine.AddParameter("pSVCMNAME", sollerenName);
 			List<SachverstaendigeData> list = Engine.ExecuteQuery<SachverstaendigeData>(sb.ToString());
 
 			if (list != null && list.Count > 0)

@@ -40,7 +40,7 @@ namespace DorleRix.DataAccess
             sqlS.AppendLine("WHERE \tID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", schadenartId);
+            Engine.AddParameter("pID", schadenartId);
             return Engine.ExecuteQuery<SchadenartenData>(sqlS.ToString()).FirstOrDefault() ?? new SchadenartenData();
         }
     }

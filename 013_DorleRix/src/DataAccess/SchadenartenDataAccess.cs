@@ -44,7 +44,7 @@ namespace DorleRix.DataAccess
             sb.AppendLine("WHERE \tID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", schadenartId);
+            Engine.AddParameter("pID", schadenartId);
             // Returns an empty SchadenartenData, never null, when no row has this ID.
             return Engine.ExecuteQuery<SchadenartenData>(sb.ToString()).FirstOrDefault() ?? new SchadenartenData();
         }

@@ -291,7 +291,7 @@ namespace DorleRix.DataAccess
             // Clear first, because the engine is shared and still holds parameters from the
             // previous statement.
             Engine.ClearParameters();
-            Engine.AddParamter("pGNR", gutachtenNr);
+            Engine.AddParameter("pGNR", gutachtenNr);
 
             var result = Engine.ExecuteQuery<SshBereit1Data>(stmtQuery.ToString());
 

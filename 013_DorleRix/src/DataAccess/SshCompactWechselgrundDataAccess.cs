@@ -41,7 +41,7 @@ namespace DorleRix.DataAccess
             stmtQuery.AppendLine("delete from T_GGRUND where ID = :pID ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pID", value.Id);
+            Engine.AddParameter("pID", value.Id);
 
             CommandText = stmtQuery.ToString();
             Engine.ExecuteNonQuery();

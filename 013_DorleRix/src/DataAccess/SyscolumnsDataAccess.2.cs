@@ -51,7 +51,7 @@ namespace DorleRix.DataAccess
       sbSql.AppendLine("WHERE TBNAME = :sTBNAME ");
 
       Engine.ClearParameters();
-      Engine.AddParamter("sTBNAME", tableName);
+      Engine.AddParameter("sTBNAME", tableName);
 
       return Engine.ExecuteQuery<SyscolumnsData>(sbSql.ToString());
     }

@@ -54,7 +54,7 @@ namespace DorleRix.DataAccess {
 			sb.AppendLine("WHERE TBNAME = :sTBNAME ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("sTBNAME", tableName);
+			Engine.AddParameter("sTBNAME", tableName);
 
 			return Engine.ExecuteQuery<SyscolumnsData>(sb.ToString());
 		}

@@ -22,7 +22,7 @@ namespace DorleRix.DataAccess
         public UserData Load(int userId)
         {
             // Builds the single-user query; the parameter name pID in the WHERE clause must match
-            // the name passed to AddParamter below.
+            // the name passed to AddParameter below.
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("SELECT ");
             sb.AppendLine("    ID, NAME, ANMELDE_NAME,  ");
@@ -36,7 +36,7 @@ namespace DorleRix.DataAccess
             // Parameters are held on the shared engine, so earlier ones are cleared first to keep
             // them out of this query.
             Engine.ClearParameters();
-            Engine.AddParamter("pID", userId);
+            Engine.AddParameter("pID", userId);
 
             List<UserData> result = Engine.ExecuteQuery<UserData>(sb.ToString());
             // An unknown ID never yields null: callers receive an empty UserData and must check

@@ -76,7 +76,7 @@ namespace DorleRix.DataAccess
 
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pID", userId);
+			Engine.AddParameter("pID", userId);
 
 
 			var user = Engine.ExecuteQuery<UserData>(sb.ToString());

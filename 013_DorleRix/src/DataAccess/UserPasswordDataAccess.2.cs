@@ -34,7 +34,7 @@ namespace DorleRix.DataAccess
 			sb.AppendLine("WHERE \tUSER_ID = :pUSERID ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pUSERID", userId);
+			Engine.AddParameter("pUSERID", userId);
 
 			List<UserPasswordData> result = Engine.ExecuteQuery<UserPasswordData>(sb.ToString());
 			if (result != null && result.Count > 0)

@@ -110,7 +110,7 @@ namespace DorleRix.DataAccess
 
             Engine.ClearParameters();
 
-            Engine.AddParamter("pUSERID", userId);
+            Engine.AddParameter("pUSERID", userId);
 
             List<UserPasswordData> liste = null;
             liste = Engine.ExecuteQuery<UserPasswordData>(sqlStr.ToString());

@@ -57,14 +57,14 @@ namespace DorleRix.DataAccess
             // Parameters are kept on the shared engine, so values from an earlier call must be
             // cleared before this statement's are added.
             Engine.ClearParameters();
-            Engine.AddParamter("pZEILE", zeilenNr);
+            Engine.AddParameter("pZEILE", zeilenNr);
             if (fromDate > DateTime.MinValue)
             {
-                Engine.AddParamter("pGDATUM_FROM", fromDate);
+                Engine.AddParameter("pGDATUM_FROM", fromDate);
             }
             if (toDate > DateTime.MinValue)
             {
-                Engine.AddParamter("pGDATUM_TO", toDate);
+                Engine.AddParameter("pGDATUM_TO", toDate);
             }
             var result = Engine.ExecuteQuery<VermarktungChronikTexteData>(sb.ToString());
             if (result != null && result.Count > 0)
@@ -97,8 +97,8 @@ namespace DorleRix.DataAccess
             sb.AppendLine("ORDER BY ZEILE ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("nGU_ID", gutachtenId);
-            Engine.AddParamter("pZEILE", zeilenNr);
+            Engine.AddParameter("nGU_ID", gutachtenId);
+            Engine.AddParameter("pZEILE", zeilenNr);
             return Engine.ExecuteQuery<VermarktungChronikTexteData>(sb.ToString());
         }
         #endregion

@@ -53,8 +53,8 @@ namespace DorleRix.DataAccess
             // The engine keeps parameters between calls, so they are cleared first to keep values
             // from an earlier query out of this one.
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
-            Engine.AddParamter("pRW_ID", (int)restwertBoerse);
+            Engine.AddParameter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pRW_ID", (int)restwertBoerse);
 
             // Never returns null: with no matching row the result is a default object whose Gu_id
             // and Rw_id are int.MinValue, not the requested keys.

@@ -79,8 +79,8 @@ namespace DorleRix.DataAccess
         protected override void OnDelete(VermarktungTransferstatusData value)
         {
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
-            Engine.AddParamter("pRW_ID", value.Rw_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pRW_ID", value.Rw_Id);
             CommandText = "delete from T_GU_RW_VERMARKTUNG_TRANSFER where GU_ID = :pGU_ID and RW_ID = :pRW_ID ";
             Engine.ExecuteNonQuery();
         }

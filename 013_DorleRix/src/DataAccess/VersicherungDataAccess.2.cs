@@ -99,7 +99,7 @@ namespace DorleRix.DataAccess
 			// Clearing first keeps parameters from an earlier statement on the same engine out of
 			// this query.
 			Engine.ClearParameters();
-			Engine.AddParamter("nID", vuNrId);
+			Engine.AddParameter("nID", vuNrId);
 
 			List<VersicherungData> result = Engine.ExecuteQuery<VersicherungData>(sb.ToString());
 			// Only the first row is used; an unknown ID gives an empty VersicherungData, not null.
@@ -126,7 +126,7 @@ namespace DorleRix.DataAccess
 			sb.AppendLine("select ID from T_VUNR where NAME = :pNAME ");
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pNAME", vuNr);
+			Engine.AddParameter("pNAME", vuNr);
 
 			// The ID is looked up first and the full record is loaded in a second query by that
 			// ID.

@@ -102,7 +102,7 @@ namespace DorleRix.DataAccess
 
             Engine.ClearParameters();
 
-            Engine.AddParamter("nID", vuNrId);
+            Engine.AddParameter("nID", vuNrId);
 
             // This list is replaced by the query result on the next line.
             List<VersicherungData> vuNrDataList = new List<VersicherungData>();
@@ -138,7 +138,7 @@ namespace DorleRix.DataAccess
 
             Engine.ClearParameters();
 
-            Engine.AddParamter("pNAME", vuNr);
+            Engine.AddParameter("pNAME", vuNr);
 
             int vuNrId = Engine.ExecuteSingleQuery<int>(sqlStr.ToString());
 

@@ -34,8 +34,8 @@ namespace DorleRix.DataAccess
             sb.AppendLine("where	GU_ID = :pGU_ID ");
             sb.AppendLine("and     GKZ = :pGKZ ");
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", gutachtenId);
-            Engine.AddParamter("pGKZ", gkz);
+            Engine.AddParameter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGKZ", gkz);
             var result = Engine.ExecuteQuery<WieberschaffungswertData>(sb.ToString());
             if (result != null && result.Count > 0)
             {
@@ -62,8 +62,8 @@ namespace DorleRix.DataAccess
             sb.AppendLine("and     GKZ = :pGKZ ");
 
             Engine.ClearParameters();
-            Engine.AddParamter("pGU_ID", value.Gu_id);
-            Engine.AddParamter("pGKZ", value.Gkz);
+            Engine.AddParameter("pGU_ID", value.Gu_id);
+            Engine.AddParameter("pGKZ", value.Gkz);
             CommandText = sb.ToString();
             Engine.ExecuteNonQuery();
         }

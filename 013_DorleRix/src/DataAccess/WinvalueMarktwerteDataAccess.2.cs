@@ -38,7 +38,7 @@ namespace DorleRix.DataAccess
 			ErrorText = string.Empty;
 
 			Engine.ClearParameters();
-			Engine.AddParamter("pGU_ID", gutachtenId);
+			Engine.AddParameter("pGU_ID", gutachtenId);
 			List<WinvalueMarktwerteData> result = Engine.ExecuteQuery<WinvalueMarktwerteData>("select * from T_GU_WINVALUE_MARKTWERTE where GU_ID = :pGU_ID ");
 			
 			// A row whose Gu_Id is not positive is treated as missing; unlike the other loaders
@@ -63,7 +63,7 @@ namespace DorleRix.DataAccess
 			// key.
 			Engine.ClearParameters();
 			
-			Engine.AddParamter("pGU_ID", value.Gu_Id);
+			Engine.AddParameter("pGU_ID", value.Gu_Id);
 
 			CommandText = "delete from T_GU_WINVALUE_MARKTWERTE where GU_ID = :pGU_ID ";
 			Engine.ExecuteNonQuery();
@@ -150,30 +150,30 @@ namespace DorleRix.DataAccess
 		/// </summary>
 		private void SetSqlParameters(WinvalueMarktwerteData value)
 		{
-			Engine.AddParamter("pGU_ID", value.Gu_Id);
+			Engine.AddParameter("pGU_ID", value.Gu_Id);
 
 			if (value.Winvalue_Id.HasValue)
-				Engine.AddParamter("pWINVALUE_ID", value.Winvalue_Id.Value);
+				Engine.AddParameter("pWINVALUE_ID", value.Winvalue_Id.Value);
 			else
-				Engine.AddParamter("pWINVALUE_ID", DBNull.Value);
+				Engine.AddParameter("pWINVALUE_ID", DBNull.Value);
 
 			// Reference strings are passed through as they are, without the null handling used for
 			// the nullable numbers.
-			Engine.AddParamter("pAUTOLOGINURL", value.AutologinUrl);
-			Engine.AddParamter("pRESULTURL", value.ResultUrl);
+			Engine.AddParameter("pAUTOLOGINURL", value.AutologinUrl);
+			Engine.AddParameter("pRESULTURL", value.ResultUrl);
 
 			if (value.ErrorStatus.HasValue)
-				Engine.AddParamter("pERRORSTATUS", value.ErrorStatus.Value);
+				Engine.AddParameter("pERRORSTATUS", value.ErrorStatus.Value);
 			else
-				Engine.AddParamter("pERRORSTATUS", DBNull.Value);
+				Engine.AddParameter("pERRORSTATUS", DBNull.Value);
 
 			if (value.ErrorCode.HasValue)
-				Engine.AddParamter("pERRORCODE", value.ErrorCode.Value);
+				Engine.AddParameter("pERRORCODE", value.ErrorCode.Value);
 			else
-				Engine.AddParamter("pERRORCODE", DBNull.Value);
+				Engine.AddParameter("pERRORCODE", DBNull.Value);
 
-			Engine.AddParamter("pERRORREASON", value.ErrorReason);
-			Engine.AddParamter("pERRORMOREINFO", value.ErrorMoreInfo);
+			Engine.AddParameter("pERRORREASON", value.ErrorReason);
+			Engine.AddParameter("pERRORMOREINFO", value.ErrorMoreInfo);
 		}
 
 		#endregion

@@ -31,7 +31,7 @@ namespace DorleRix.DataAccess
 
             Engine.ClearParameters();
 
-            Engine.AddParamter("pGU_ID", gutachtenId);
+            Engine.AddParameter("pGU_ID", gutachtenId);
             List<WinvalueMarktwerteData> items = Engine.ExecuteQuery<WinvalueMarktwerteData>("select * from T_GU_WINVALUE_MARKTWERTE where GU_ID = :pGU_ID ");
             // Unlike the other loaders, this returns null when nothing is found. A row whose Gu_Id
             // is zero or less also counts as not found.
@@ -54,7 +54,7 @@ namespace DorleRix.DataAccess
             // Parameter setzen
             Engine.ClearParameters();
             // This deletes every row with this GU_ID, not just one record.
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
             CommandText = "delete from T_GU_WINVALUE_MARKTWERTE where GU_ID = :pGU_ID ";
             Engine.ExecuteNonQuery();
         }
@@ -144,26 +144,26 @@ namespace DorleRix.DataAccess
         /// <param name="value">Der Datensatz, der in die Datenbank geschrieben werden soll.</param>
         private void SetSqlParameters(WinvalueMarktwerteData value)
         {
-            Engine.AddParamter("pGU_ID", value.Gu_Id);
+            Engine.AddParameter("pGU_ID", value.Gu_Id);
             // Nullable IDs and codes without a value are passed as DBNull.Value, so the column is
             // stored as SQL NULL.
             if (value.Winvalue_Id != null)
-                Engine.AddParamter("pWINVALUE_ID", value.Winvalue_Id.Value);
+                Engine.AddParameter("pWINVALUE_ID", value.Winvalue_Id.Value);
             else
-                Engine.AddParamter("pWINVALUE_ID", System.DBNull.Value);
+                Engine.AddParameter("pWINVALUE_ID", System.DBNull.Value);
             // The string fields are passed as they are, without any null substitution.
-            Engine.AddParamter("pAUTOLOGINURL", value.AutologinUrl);
-            Engine.AddParamter("pRESULTURL", value.ResultUrl);
+            Engine.AddParameter("pAUTOLOGINURL", value.AutologinUrl);
+            Engine.AddParameter("pRESULTURL", value.ResultUrl);
             if (value.ErrorStatus != null)
-                Engine.AddParamter("pERRORSTATUS", value.ErrorStatus.Value);
+                Engine.AddParameter("pERRORSTATUS", value.ErrorStatus.Value);
             else
-                Engine.AddParamter("pERRORSTATUS", System.DBNull.Value);
+                Engine.AddParameter("pERRORSTATUS", System.DBNull.Value);
             if (value.ErrorCode != null)
-                Engine.AddParamter("pERRORCODE", value.ErrorCode.Value);
+                Engine.AddParameter("pERRORCODE", value.ErrorCode.Value);
             else
-                Engine.AddParamter("pERRORCODE", System.DBNull.Value);
-            Engine.AddParamter("pERRORREASON", value.ErrorReason);
-            Engine.AddParamter("pERRORMOREINFO", value.ErrorMoreInfo);
+                Engine.AddParameter("pERRORCODE", System.DBNull.Value);
+            Engine.AddParameter("pERRORREASON", value.ErrorReason);
+            Engine.AddParameter("pERRORMOREINFO", value.ErrorMoreInfo);
         }
 
         #endregion private Methoden
