@@ -644,7 +644,7 @@ namespace DorleRix.DataAccess
         }
 
         /// <summary>
-        /// Setzt die Sqlparamter aus der übergebenen RechnungData-Instanz
+        /// Setzt die Sqlparameter aus der übergebenen RechnungData-Instanz
         /// </summary>
         /// <param name="value">RechnungData-Instanz</param>
         private void SetSqlParameters(RechnungData value)

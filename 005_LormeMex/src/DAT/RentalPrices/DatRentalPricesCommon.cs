@@ -14,7 +14,7 @@ namespace LormeMex.DAT.RentalPrices
         public static string ErrorText { get; private set; }
 
         /// <summary>
-        /// Prüft die beiden Pflichtparamter auf Inhalt
+        /// Prüft die beiden Pflichtparameter auf Inhalt
         /// </summary>
         /// <param name="fahrzeug">Fahrzeugdaten</param>
         /// <param name="fahrzeugDatVin">Fahrzeugdaten aus VIN Vorgangs-Id</param>
