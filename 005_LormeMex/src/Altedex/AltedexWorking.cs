@@ -401,7 +401,7 @@ namespace LormeMex.Altedex
                         data,
                         System.IO.Path.Combine
                         (_settings.VerzeichnisLog,
-                            FileExtention.GetFilenameWithDateTime("createCase_Request.xml")
+                            FileExtension.GetFilenameWithDateTime("createCase_Request.xml")
                         ),
                         true
                     );
@@ -418,7 +418,7 @@ namespace LormeMex.Altedex
                         answerData,
                         System.IO.Path.Combine
                         (_settings.VerzeichnisLog,
-                            FileExtention.GetFilenameWithDateTime("createCase_Response.xml")
+                            FileExtension.GetFilenameWithDateTime("createCase_Response.xml")
                         ),
                         true
                     );
@@ -583,7 +583,7 @@ namespace LormeMex.Altedex
                         answerData,
                         System.IO.Path.Combine
                         (_settings.VerzeichnisLog,
-                            FileExtention.GetFilenameWithDateTime("getCase_Response.xml")
+                            FileExtension.GetFilenameWithDateTime("getCase_Response.xml")
                         ),
                         true
                     );

@@ -618,19 +618,19 @@ namespace LormeMex.ClassicData {
                 // HTML and XML error bodies are saved as separate files under the report's log
                 // subdirectory. Other bodies are appended to one log in the log root.
                 if (requestResult.ToUpper().Contains("DOCTYPE HTML")) {
-                    XmlFileManipulation.SaveAsXmlFile(requestResult, $@"{_settings.VerzeichnisLog}{gutachten.VerzeichnisClassicData}{FileExtention.GetFilenameWithDateTime("response.html")}");
+                    XmlFileManipulation.SaveAsXmlFile(requestResult, $@"{_settings.VerzeichnisLog}{gutachten.VerzeichnisClassicData}{FileExtension.GetFilenameWithDateTime("response.html")}");
                     return WebErrorHtmpResult;
                 }
                 if (requestResult.ToLower().StartsWith(@"<?xml")) {
-                    XmlFileManipulation.SaveAsXmlFile(requestResult, $@"{_settings.VerzeichnisLog}{gutachten.VerzeichnisClassicData}{FileExtention.GetFilenameWithDateTime("response.xml")}");
+                    XmlFileManipulation.SaveAsXmlFile(requestResult, $@"{_settings.VerzeichnisLog}{gutachten.VerzeichnisClassicData}{FileExtension.GetFilenameWithDateTime("response.xml")}");
                     return WebErrorXmlResult;
                 }
-                XmlFileManipulation.SaveAsXmlFile($"{Environment.NewLine}{ErrorText}{Environment.NewLine}{requestResult}", $@"{_settings.VerzeichnisLog}{FileExtention.GetFilenameWithDateTime("ClassicData_response.log")}");
+                XmlFileManipulation.SaveAsXmlFile($"{Environment.NewLine}{ErrorText}{Environment.NewLine}{requestResult}", $@"{_settings.VerzeichnisLog}{FileExtension.GetFilenameWithDateTime("ClassicData_response.log")}");
                 return WebErrorResult;
             }
             // The empty-body case is logged with the status line or the service's own error text
             // only.
-            XmlFileManipulation.SaveAsXmlFile(ErrorText, $@"{_settings.VerzeichnisLog}{FileExtention.GetFilenameWithDateTime("ClassicData_response.log")}");
+            XmlFileManipulation.SaveAsXmlFile(ErrorText, $@"{_settings.VerzeichnisLog}{FileExtension.GetFilenameWithDateTime("ClassicData_response.log")}");
             return WebErrorEmptyResult;
         }
 

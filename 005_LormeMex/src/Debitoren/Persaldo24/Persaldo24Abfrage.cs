@@ -559,7 +559,7 @@ namespace LormeMex.Debitoren.Persaldo24
         /// <param name="verzeichnis">Verzeichnisses</param>
         private void SaveStructurToFiles(int rechnungId, Persaldo24 persaldo24, string verzeichnis)
         {
-            string filenameString = verzeichnis + FileExtention.GetFilenameWithDateTime("GoyaMobility.xml");
+            string filenameString = verzeichnis + FileExtension.GetFilenameWithDateTime("GoyaMobility.xml");
 
             XmlFileManipulation.SaveAsXmlFile(persaldo24, filenameString, true);
         }

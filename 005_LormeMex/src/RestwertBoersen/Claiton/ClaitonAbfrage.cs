@@ -71,7 +71,7 @@ namespace LormeMex.RestwertBoersen.Claiton {
 
 				// Request speichern
 				XmlFileManipulation.SaveAsXmlFile(request, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung
-					                                         + FileExtention.GetFilenameWithDateTime("request.xml"), true);
+					                                         + FileExtension.GetFilenameWithDateTime("request.xml"), true);
 
 
 				// The API key goes into the URL by replacing the "{api_key}" placeholder, so a
@@ -102,7 +102,7 @@ namespace LormeMex.RestwertBoersen.Claiton {
 					// and returns -3; an XML answer returns -4.
 					if(response.ToUpper().Contains("DOCTYPE HTML")) {
 						XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung
-							                                          + FileExtention.GetFilenameWithDateTime("response.html"),
+							                                          + FileExtension.GetFilenameWithDateTime("response.html"),
 							                                  true);
 						return(-3);
 					}
@@ -110,7 +110,7 @@ namespace LormeMex.RestwertBoersen.Claiton {
 					if
 						(response.ToLower().StartsWith("<?xml")) {
 						XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung
-							                                          + FileExtention.GetFilenameWithDateTime("claitonResponse.xml"),
+							                                          + FileExtension.GetFilenameWithDateTime("claitonResponse.xml"),
 							                                  true);
 						return(-4);
 					}
@@ -120,7 +120,7 @@ namespace LormeMex.RestwertBoersen.Claiton {
 					// returns -5.
 					XmlFileManipulation.SaveAsXmlFile(
 					                                  String.Format("{0}{1}{0}{2}", Environment.NewLine, ErrorText, response),
-					                                  _settings.VerzeichnisLog + FileExtention
+					                                  _settings.VerzeichnisLog + FileExtension
 					                                     .GetFilenameWithDateTime("guid_" + _gutachten.GutachtenId + "_response.log"),
 					                                  true);
 					return(-2);
@@ -128,7 +128,7 @@ namespace LormeMex.RestwertBoersen.Claiton {
 
 				XmlFileManipulation.SaveAsXmlFile(
 				                                  ErrorText,
-				                                  _settings.VerzeichnisLog + FileExtention
+				                                  _settings.VerzeichnisLog + FileExtension
 				                                     .GetFilenameWithDateTime("guid_" + _gutachten.GutachtenId + "_response.log"),
 				                                  true);
 

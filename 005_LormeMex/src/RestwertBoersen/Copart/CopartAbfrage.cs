@@ -85,7 +85,7 @@ namespace LormeMex.RestwertBoersen.Copart
             var xmlText = CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(request, true);
             // The request file gets a date and time in its name, so repeated sends keep earlier
             // files; this same file is what gets uploaded.
-            string filename = _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtention.GetFilenameWithDateTime("request.xml");
+            string filename = _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtension.GetFilenameWithDateTime("request.xml");
 
             XmlFileManipulation.SaveAsXmlFile(xmlText, filename, true);
 
@@ -154,7 +154,7 @@ namespace LormeMex.RestwertBoersen.Copart
                 // text in front.
                 if (response.Contains("Fehlermeldung"))
                 {
-                    XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtention.GetFilenameWithDateTime(_boersenNameGkz + "_Response.xml"), true);
+                    XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtension.GetFilenameWithDateTime(_boersenNameGkz + "_Response.xml"), true);
 
                     var errorMessage = CombiPlusRestwertBoerseBasis.RestwertboerseConvertToData.ToFehlermeldung(response);
                     if (!string.IsNullOrEmpty(errorMessage.Information))
@@ -166,20 +166,20 @@ namespace LormeMex.RestwertBoersen.Copart
                 }
                 if (response.ToUpper().Contains("DOCTYPE HTML"))
                 {
-                    XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtention.GetFilenameWithDateTime(_boersenNameGkz + "_response.html"), true);
+                    XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtension.GetFilenameWithDateTime(_boersenNameGkz + "_response.html"), true);
                     return -3;
                 }
                 if (response.ToLower().StartsWith("<?xml"))
                 {
-                    XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtention.GetFilenameWithDateTime(_boersenNameGkz + "_Response.xml"), true);
+                    XmlFileManipulation.SaveAsXmlFile(response, _settings.VerzeichnisPdf + _gutachten.VerzeichnisVermarktung + CombiPlusCore.FileExtension.GetFilenameWithDateTime(_boersenNameGkz + "_Response.xml"), true);
                     return -4;
                 }
 
-                XmlFileManipulation.SaveAsXmlFile(Environment.NewLine + base.ErrorText + Environment.NewLine + response, _settings.VerzeichnisLog + CombiPlusCore.FileExtention.GetFilenameWithDateTime("guid_" + _gutachten.GutachtenId + "_response.log"), true);
+                XmlFileManipulation.SaveAsXmlFile(Environment.NewLine + base.ErrorText + Environment.NewLine + response, _settings.VerzeichnisLog + CombiPlusCore.FileExtension.GetFilenameWithDateTime("guid_" + _gutachten.GutachtenId + "_response.log"), true);
                 return -2;
             }
             // An empty response still gets a log file, holding only the collected error text.
-            XmlFileManipulation.SaveAsXmlFile(base.ErrorText, _settings.VerzeichnisLog + CombiPlusCore.FileExtention.GetFilenameWithDateTime("guid_" + _gutachten.GutachtenId + "_response.log"), true);
+            XmlFileManipulation.SaveAsXmlFile(base.ErrorText, _settings.VerzeichnisLog + CombiPlusCore.FileExtension.GetFilenameWithDateTime("guid_" + _gutachten.GutachtenId + "_response.log"), true);
             return -5;
         }
 

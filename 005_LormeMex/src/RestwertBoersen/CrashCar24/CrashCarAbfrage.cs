@@ -208,7 +208,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 			{
 				AnzeigeId = boerseId,
 				Login = new Login { Email = _crashCarLogin.Email, Passwort = "*****" }
-			}, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("requestStorno.xml"));
+			}, _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime("requestStorno.xml"));
 
 			try
 			{
@@ -299,7 +299,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 			{
 				AnzeigeId = boerseId,
 				Login = new Login { Email = _crashCarLogin.Email, Passwort = "*****" }
-			}, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("requestExport.xml"));
+			}, _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime("requestExport.xml"));
 
 			try
 			{
@@ -309,7 +309,7 @@ namespace LormeMex.RestwertBoersen.CrashCar24
 				var requestSuccessful = crashcar.Export(exportRequest, out antwortExport);
 				var result = MeldungBearbeiten(requestSuccessful, antwortExport.Meldung, crashcar.ErrorText);
 
-				XmlFileManipulation.SaveAsXmlFile(antwortExport, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("responseExport.xml"));
+				XmlFileManipulation.SaveAsXmlFile(antwortExport, _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime("responseExport.xml"));
 
 				if (requestSuccessful)
 				{

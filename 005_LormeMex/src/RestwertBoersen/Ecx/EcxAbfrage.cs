@@ -90,7 +90,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             url = url.Replace("{api_key}", _settings.ApiKey);
 
             string path = _settings.VerzeichnisLog +
-                          CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
+                          CombiPlusCore.FileExtension.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
             // The request is saved before sending, so it is logged even when the call fails.
             CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(restwertBoerse, path);
 
@@ -106,7 +106,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             string xmlAntwort = webService.CreatePostRequestTextXml(xmlRequest, url);
 
             path = _settings.VerzeichnisLog +
-                   CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
+                   CombiPlusCore.FileExtension.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
             CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(xmlAntwort, path);
 
             return WorkAntwortEinstellungBoerse(gutachtenId, restwertBoerse, xmlAntwort);
@@ -153,7 +153,7 @@ namespace LormeMex.RestwertBoersen.Ecx
                 {
                     ErrorText = xmlAntwort.Length > 200 ? xmlAntwort.Substring(0, 200) : xmlAntwort;
                     string path = _settings.VerzeichnisLog +
-                                  CombiPlusCore.FileExtention.GetFilenameWithDateTime("response.html");
+                                  CombiPlusCore.FileExtension.GetFilenameWithDateTime("response.html");
                     CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(xmlAntwort, path);
                     return -64;
                 }
@@ -480,7 +480,7 @@ namespace LormeMex.RestwertBoersen.Ecx
         {
             try
             {
-                string path = _settings.VerzeichnisLog + CombiPlusCore.FileExtention.GetFilenameWithDateTime($"{gutachten.GutachtenId}_{_filenameGebote}");
+                string path = _settings.VerzeichnisLog + CombiPlusCore.FileExtension.GetFilenameWithDateTime($"{gutachten.GutachtenId}_{_filenameGebote}");
                 CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(gebote, path);
 
                 GutachtenHistorieFunktionen.NeueEintrag(_dbEngine, _userId, gutachten.GutachtenId,

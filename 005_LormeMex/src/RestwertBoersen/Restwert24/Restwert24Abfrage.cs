@@ -63,7 +63,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
             var combiRestwertBoerse = GetRestwert24Boerse(gutachtenId, true);
             // The request is first written to a timestamped file in the appraisal's Restwert24
             // folder. UploadFile then sends that file, so the file path is the request.
-            var filenameRequest = _settings.VerzeichnisPdf + gutachten.VerzeichnisRestwert24 + FileExtention.GetFilenameWithDateTime(FilenameAnfrage);
+            var filenameRequest = _settings.VerzeichnisPdf + gutachten.VerzeichnisRestwert24 + FileExtension.GetFilenameWithDateTime(FilenameAnfrage);
             CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(combiRestwertBoerse, filenameRequest);
 
             var jsonWebServiceBasis = new RensaFenBasis.JsonWebServiceBasis();
@@ -103,10 +103,10 @@ namespace LormeMex.RestwertBoersen.Restwert24
 
             var salvageExchangeEinstellXml = CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(combiRestwertBoerse, true);
 
-            var filenameRequest = _settings.VerzeichnisPdf + gutachten.VerzeichnisRestwert24 + FileExtention.GetFilenameWithDateTime(FilenameAnfrageSammel);
+            var filenameRequest = _settings.VerzeichnisPdf + gutachten.VerzeichnisRestwert24 + FileExtension.GetFilenameWithDateTime(FilenameAnfrageSammel);
             CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(combiRestwertBoerse, filenameRequest);
 
-            filenameRequest = _settings.VerzeichnisLogZentraleSammel + FileExtention.GetFilenameWithDateTime(FilenameAnfrage);
+            filenameRequest = _settings.VerzeichnisLogZentraleSammel + FileExtension.GetFilenameWithDateTime(FilenameAnfrage);
             CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(salvageExchangeEinstellXml, filenameRequest);
 
             return salvageExchangeEinstellXml;
@@ -312,7 +312,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
                 UserRequestReference = $"{DateTime.Now:O}"
             };
 
-            var filenameResponse = _settings.VerzeichnisLogZentraleSammel + FileExtention.GetFilenameWithDateTime(_filenameZentraleSammelStornoResponse);
+            var filenameResponse = _settings.VerzeichnisLogZentraleSammel + FileExtension.GetFilenameWithDateTime(_filenameZentraleSammelStornoResponse);
             // The request is logged through SaveToLogFile so that both passwords it contains are
             // masked. Writing it with SaveAsXmlFile would keep them in plain text.
             SaveToLogFile(CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(salvageExchangeCancellationRequest, true));
@@ -448,7 +448,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
                 UserRequestReference = $"{DateTime.Now:O}"
             };
 
-            var filenameResponse = _settings.VerzeichnisLogZentraleSammel + FileExtention.GetFilenameWithDateTime(_filenameZentraleSammelGetBidResponse);
+            var filenameResponse = _settings.VerzeichnisLogZentraleSammel + FileExtension.GetFilenameWithDateTime(_filenameZentraleSammelGetBidResponse);
             SaveToLogFile(CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToXmlText(salvageExchangeBidRequest, true));
 
             var salvageExchangeService = new CombiPlusExternalServices.SalvageExchangeService(_settings.UrlZentraleSammel);
@@ -486,7 +486,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
                 // is added, then the answer, the individual bids and the PDF documents are stored.
                 // If parsing fails, nothing is written.
                 var angebote = CombiPlusCore.XmlManipulation.XmlTransformation.TransformationToObject<CombiPlusRestwertBoerseBasis.VonBoerse.Angebote>(responseString);
-                CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(angebote, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime(FilenameGebote));
+                CombiPlusBasis.Common.XmlFileManipulation.SaveAsXmlFile(angebote, _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime(FilenameGebote));
 
                 LormeMex.Gutachten.GutachtenHistorieFunktionen.NeueEintrag(dbEngine, _userId, gutachten.GutachtenId, (int)StandardHistorieArten.BoerseninformationenAbrufen);
 

@@ -148,7 +148,7 @@ namespace LormeMex.RestwertBoersen.Rw40
             // The request is written to the log folder before sending, so it can be traced even if
             // the response never arrives.
             string xmlRequest = SoapFactory.ToSoapString(combiRestwertBoerse, _settings.NamaspaceWebservice);
-            string filenameLog = _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
+            string filenameLog = _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
             XmlFileManipulation.SaveAsXmlFile(xmlRequest, filenameLog, true);
 
             Dictionary<string, string> headers = new Dictionary<string, string>
@@ -163,7 +163,7 @@ namespace LormeMex.RestwertBoersen.Rw40
 
             // The response is logged unchanged, before any error check, so HTML pages and SOAP
             // faults are kept too.
-            filenameLog = _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
+            filenameLog = _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAntwort}");
             XmlFileManipulation.SaveAsXmlFile(xmlResponse, filenameLog, true);
 
             return WorkAntwortEinstellungBoerse(gutachtenId, combiRestwertBoerse, xmlResponse);
@@ -509,7 +509,7 @@ namespace LormeMex.RestwertBoersen.Rw40
             {
                 // The raw bids are logged before saving to the database, so they are kept even if
                 // the database step fails.
-                XmlFileManipulation.SaveAsXmlFile(gebote, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime($"{gutachten.GutachtenId}_{_filenameGebote}"), true);
+                XmlFileManipulation.SaveAsXmlFile(gebote, _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime($"{gutachten.GutachtenId}_{_filenameGebote}"), true);
 
                 GutachtenHistorieFunktionen.NeueEintrag(DbEngine, UserId, gutachten.GutachtenId, (int)GutachtenHistorieEmun.RestwertboersenGebotUebertragen);
 
@@ -667,7 +667,7 @@ namespace LormeMex.RestwertBoersen.Rw40
                 // Only the first 200 characters of the HTML go into ErrorText; the full page is
                 // saved to the log folder.
                 AddToErrorText(xmlResponse.Length > 200 ? xmlResponse.Substring(0, 200) : xmlResponse);
-                XmlFileManipulation.SaveAsXmlFile(xmlResponse, _settings.VerzeichnisLog + FileExtention.GetFilenameWithDateTime("response.html"), true);
+                XmlFileManipulation.SaveAsXmlFile(xmlResponse, _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime("response.html"), true);
                 return -64;
             }
 

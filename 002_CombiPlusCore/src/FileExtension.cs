@@ -2,7 +2,7 @@ namespace CombiPlusCore;
 
 using System;
 
-public static class FileExtention
+public static class FileExtension
 {
     public static string GetFilenameWithDateTime(this string additionalName)
     {
