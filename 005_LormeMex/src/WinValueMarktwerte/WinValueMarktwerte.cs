@@ -342,7 +342,7 @@ namespace LormeMex.WinValueMarktwerte
    
             // The appraisal's subfolder is appended to the configured PDF root after the separator
             // has been ensured.
-            path = CombiPlusCore.PathExtention.CheckBackslash(path);
+            path = CombiPlusCore.PathExtension.CheckBackslash(path);
             path += comAcc.GetGutachtenPdfPfad(_gutachtenId);
 
             return path;

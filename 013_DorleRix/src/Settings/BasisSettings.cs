@@ -28,8 +28,8 @@ namespace DorleRix.Settings
         public string VerzeichnisBild
         {
             // An empty folder falls back to the current directory ".\\"; any other value goes
-            // through PathExtention.CheckBackslash.
-            get { return string.IsNullOrEmpty(_verzeichnisBild) ? ".\\" : PathExtention.CheckBackslash(_verzeichnisBild); }
+            // through PathExtension.CheckBackslash.
+            get { return string.IsNullOrEmpty(_verzeichnisBild) ? ".\\" : PathExtension.CheckBackslash(_verzeichnisBild); }
             set { _verzeichnisBild = value; }
         }
 
@@ -37,7 +37,7 @@ namespace DorleRix.Settings
 
         public string VerzeichnisLog
         {
-            get { return string.IsNullOrEmpty(_verzeichnisLog) ? ".\\" : PathExtention.CheckBackslash(_verzeichnisLog); }
+            get { return string.IsNullOrEmpty(_verzeichnisLog) ? ".\\" : PathExtension.CheckBackslash(_verzeichnisLog); }
             set { _verzeichnisLog = value; }
         }
 
@@ -45,7 +45,7 @@ namespace DorleRix.Settings
 
         public string VerzeichnisPdf
         {
-            get { return string.IsNullOrEmpty(_verzeichnisPdf) ? ".\\" : PathExtention.CheckBackslash(_verzeichnisPdf); }
+            get { return string.IsNullOrEmpty(_verzeichnisPdf) ? ".\\" : PathExtension.CheckBackslash(_verzeichnisPdf); }
             set { _verzeichnisPdf = value; }
         }
 
@@ -53,7 +53,7 @@ namespace DorleRix.Settings
 
         public string VerzeichnisTransfer
         {
-            get { return string.IsNullOrEmpty(_verzeichnisTransfer) ? ".\\" : PathExtention.CheckBackslash(_verzeichnisTransfer); }
+            get { return string.IsNullOrEmpty(_verzeichnisTransfer) ? ".\\" : PathExtension.CheckBackslash(_verzeichnisTransfer); }
             set { _verzeichnisTransfer = value; }
         }
 

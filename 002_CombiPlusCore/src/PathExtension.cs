@@ -1,6 +1,6 @@
 namespace CombiPlusCore;
 
-public static class PathExtention
+public static class PathExtension
 {
     public static string CheckBackslash(this string path)
     {
