@@ -963,7 +963,7 @@ namespace PRBilderAusEmailEntfernen
             catch (Exception ex)
             {
                 LogInformation(ex.ToString());
-                MessageBox.Show(ExceptionExtention.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ExceptionExtension.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1079,7 +1079,7 @@ namespace PRBilderAusEmailEntfernen
             catch (Exception ex)
             {
                 LogInformation(ex.ToString());
-                MessageBox.Show(ExceptionExtention.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ExceptionExtension.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1195,7 +1195,7 @@ namespace PRBilderAusEmailEntfernen
             catch (Exception ex)
             {
                 LogInformation(ex.ToString());
-                MessageBox.Show(ExceptionExtention.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ExceptionExtension.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1292,7 +1292,7 @@ namespace PRBilderAusEmailEntfernen
             catch (Exception ex)
             {
                 LogInformation(ex.ToString());
-                MessageBox.Show(ExceptionExtention.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ExceptionExtension.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1404,7 +1404,7 @@ namespace PRBilderAusEmailEntfernen
             catch (Exception ex)
             {
                 LogInformation(ex.ToString());
-                MessageBox.Show(ExceptionExtention.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ExceptionExtension.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1500,7 +1500,7 @@ namespace PRBilderAusEmailEntfernen
             catch (Exception ex)
             {
                 LogInformation(ex.ToString());
-                MessageBox.Show(ExceptionExtention.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ExceptionExtension.GetExceptionText(ex), "Fehler ...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -141,7 +141,7 @@ namespace LormeMex.Foto
 						}
 						catch (Exception ex)
 						{
-							AddToErrorText(ExceptionExtention.GetExceptionText(ex));
+							AddToErrorText(ExceptionExtension.GetExceptionText(ex));
 						}
 					}
 
@@ -174,7 +174,7 @@ namespace LormeMex.Foto
 				}
 					catch(Exception ex)
 					{
-						AddToErrorText(ExceptionExtention.GetExceptionText(ex));
+						AddToErrorText(ExceptionExtension.GetExceptionText(ex));
 					}
 			}
 
@@ -229,7 +229,7 @@ namespace LormeMex.Foto
 				}
 				catch (Exception ex)
 				{
-					AddToErrorText(ExceptionExtention.GetExceptionText(ex));
+					AddToErrorText(ExceptionExtension.GetExceptionText(ex));
 				}
 
 				if (!FileManipulation.FileExists(miniaturDateiname))

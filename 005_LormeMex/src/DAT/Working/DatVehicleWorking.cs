@@ -291,7 +291,7 @@ namespace LormeMex.DAT.Working
 			}
 			catch (Exception ex)
 			{
-				ErrorText = ExceptionExtention.GetExceptionText(ex);
+				ErrorText = ExceptionExtension.GetExceptionText(ex);
 				gutachten = null;
 				fahrzeug = null;
 				fahrzeugDatVinData = null;

@@ -262,7 +262,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             }
             catch (Exception ex)
             {
-                ErrorText = ExceptionExtention.GetExceptionText(ex);
+                ErrorText = ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
         }
@@ -421,7 +421,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             }
             catch (Exception ex)
             {
-                ErrorText = ExceptionExtention.GetExceptionText(ex);
+                ErrorText = ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 
@@ -589,7 +589,7 @@ namespace LormeMex.RestwertBoersen.CarTvCon2013
             }
             catch (Exception ex)
             {
-                ErrorText = ExceptionExtention.GetExceptionText(ex);
+                ErrorText = ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 

@@ -219,7 +219,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             }
             catch (Exception ex)
             {
-                ErrorText = CombiPlusCore.ExceptionExtention.GetExceptionText(ex);
+                ErrorText = CombiPlusCore.ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
         }
@@ -349,7 +349,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             }
             catch (Exception ex)
             {
-                ErrorText = CombiPlusCore.ExceptionExtention.GetExceptionText(ex);
+                ErrorText = CombiPlusCore.ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 
@@ -533,7 +533,7 @@ namespace LormeMex.RestwertBoersen.Ecx
             }
             catch (Exception ex)
             {
-                ErrorText = CombiPlusCore.ExceptionExtention.GetExceptionText(ex);
+                ErrorText = CombiPlusCore.ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 

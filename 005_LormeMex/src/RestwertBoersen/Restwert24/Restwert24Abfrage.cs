@@ -225,7 +225,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
             }
             catch (Exception ex)
             {
-                ErrorText = ExceptionExtention.GetExceptionText(ex);
+                ErrorText = ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 
@@ -368,7 +368,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
             }
             catch (Exception ex)
             {
-                ErrorText = ExceptionExtention.GetExceptionText(ex);
+                ErrorText = ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 
@@ -496,7 +496,7 @@ namespace LormeMex.RestwertBoersen.Restwert24
             }
             catch (Exception ex)
             {
-                ErrorText = ExceptionExtention.GetExceptionText(ex);
+                ErrorText = ExceptionExtension.GetExceptionText(ex);
                 return -2;
             }
 

@@ -3,7 +3,7 @@ namespace CombiPlusCore;
 using System;
 using System.Text;
 
-public static class ExceptionExtention
+public static class ExceptionExtension
 {
     public static string GetExceptionText(this Exception exception)
     {
