@@ -2,7 +2,7 @@ namespace CombiPlusCore;
 
 using System;
 
-public static class DateTimeExtention
+public static class DateTimeExtension
 {
     public static bool EqualsWithoutSecond(this DateTime input, DateTime toEquals)
     {
