@@ -28,9 +28,9 @@ namespace LormeMex.ClassicData {
         /// These path segments are appended to UrlWebService, which must end with "/". They select
         /// create, fetch URL and export document.
         /// </summary>
-        private const string UrlExtentionCreate = @"c/";
-        private const string UrlExtentionGetUrl = @"r/";
-        private const string UrlExtentionExportDocument = @"e/";
+        private const string UrlExtensionCreate = @"c/";
+        private const string UrlExtensionGetUrl = @"r/";
+        private const string UrlExtensionExportDocument = @"e/";
 
         private const string FilenameGutachtenToken = @"classicdatatoken.txt";
 
@@ -122,7 +122,7 @@ namespace LormeMex.ClassicData {
             webSrv.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
 
             // WebRequest durchführen
-            var requestResult = webSrv.CreatePostRequest(xmlInput, $"{_settings.UrlWebService}{UrlExtentionCreate}", headerValue);
+            var requestResult = webSrv.CreatePostRequest(xmlInput, $"{_settings.UrlWebService}{UrlExtensionCreate}", headerValue);
 
             // Only 201 Created counts as success. Every other status, including 200, goes to
             // SaveWebErrorToFile.
@@ -227,7 +227,7 @@ namespace LormeMex.ClassicData {
             webSrv.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
 
             // WebRequest durchführen
-            var requestResult = webSrv.CreatePostRequest(string.Empty, $"{_settings.UrlWebService}{UrlExtentionGetUrl}", headerValue);
+            var requestResult = webSrv.CreatePostRequest(string.Empty, $"{_settings.UrlWebService}{UrlExtensionGetUrl}", headerValue);
 
             if (webSrv.StatusCode == HttpStatusCode.Created) {
                 // Only a non-empty redirect URL opens the browser. Without it the call still
@@ -326,7 +326,7 @@ namespace LormeMex.ClassicData {
             var webSrv = new XmlWebServiceBasis();
             webSrv.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
 
-            var requestResult = webSrv.CreatePostRequest(string.Empty, $"{_settings.UrlWebService}{UrlExtentionExportDocument}", headerValue);
+            var requestResult = webSrv.CreatePostRequest(string.Empty, $"{_settings.UrlWebService}{UrlExtensionExportDocument}", headerValue);
 
             if (webSrv.StatusCode == HttpStatusCode.Created) {
                 //Laden in Gutachten
