@@ -16,7 +16,7 @@ namespace LormeMex
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                filename = CheckXmlExtention(filename);
+                filename = CheckXmlExtension(filename);
                 string altUTF8Filename;
                 try
                 {
@@ -45,7 +45,7 @@ namespace LormeMex
             }
         }
 
-        private static string CheckXmlExtention(string filename)
+        private static string CheckXmlExtension(string filename)
         {
             if (!filename.ToLower().EndsWith(".xml"))
             {
