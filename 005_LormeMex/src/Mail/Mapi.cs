@@ -455,9 +455,9 @@ namespace LormeMex.Mail
         /// Formt Dateinamen im Format MapiText_20190530_152259.{extension}
         /// </summary>
         /// <param name="dirName">Katalog für temporaere Datei</param>
-        /// <param name="filenameWithoutExtention">Dateiname - Basis ohne Extension(MapiText)</param>
-        /// <param name="fileExtention">Extension für Datei</param>
-        private string BuildNewFileName(string dirName, string filenameWithoutExtention, string fileExtention)
+        /// <param name="filenameWithoutExtension">Dateiname - Basis ohne Extension(MapiText)</param>
+        /// <param name="fileExtension">Extension für Datei</param>
+        private string BuildNewFileName(string dirName, string filenameWithoutExtension, string fileExtension)
         {
             string dateTimeFormat = string.Empty;
             var now = DateTime.Now;
@@ -466,7 +466,7 @@ namespace LormeMex.Mail
             // the same name and AppendAllText adds to the file.
             dateTimeFormat = $"{now.Year:d4}{now.Month:d2}{now.Day:d2}_{now.Hour:d2}{now.Minute:d2}{now.Second:d2}";
 
-            string fileName = dirName + filenameWithoutExtention + "_" + dateTimeFormat + fileExtention;
+            string fileName = dirName + filenameWithoutExtension + "_" + dateTimeFormat + fileExtension;
 
             return fileName;
         }
