@@ -509,7 +509,7 @@ namespace LormeMex.Altedex
                 SaveToLogFile(url.Replace(token, "... Token ..."));
 
                 WebBrowserHelper helper = new WebBrowserHelper(_dbEngine);
-                helper.StartBowser(url);
+                helper.StartBrowser(url);
 
                 return true;
 

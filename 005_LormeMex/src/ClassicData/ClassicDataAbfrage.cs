@@ -235,7 +235,7 @@ namespace LormeMex.ClassicData {
                 var gutachtenUrl = ExtractUrlZumGutachten(requestResult);
                 if (!string.IsNullOrEmpty(gutachtenUrl)) {
                     var webBrowser = new WebBrowserHelper(_dbEngine.ConnectionParams.DatabaseName);
-                    webBrowser.StartBowser(gutachtenUrl);
+                    webBrowser.StartBrowser(gutachtenUrl);
                 }
                 return 0;
             }

@@ -824,7 +824,7 @@ namespace LormeMex.Gtmotive
         {
             if (!string.IsNullOrEmpty(urlToCase))
             {
-                new WebBrowserHelper(_settings.DbName).StartBowser(urlToCase);
+                new WebBrowserHelper(_settings.DbName).StartBrowser(urlToCase);
             }
         }
 

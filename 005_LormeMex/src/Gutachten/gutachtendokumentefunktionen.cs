@@ -172,7 +172,7 @@ namespace LormeMex.Gutachten
                         if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                             System.Diagnostics.Process.Start(pdfFileName);
                         else
-                            new WebBrowser.WebBrowserHelper(dbEngine.ConnectionParams.DatabaseName).StartBowser(new System.IO.FileInfo(pdfFileName).FullName);
+                            new WebBrowser.WebBrowserHelper(dbEngine.ConnectionParams.DatabaseName).StartBrowser(new System.IO.FileInfo(pdfFileName).FullName);
                     }
                 }
             }

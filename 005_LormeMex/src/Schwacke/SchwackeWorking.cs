@@ -227,7 +227,7 @@ namespace LormeMex.Schwacke
             if (erfolg && !string.IsNullOrEmpty(fahrzeugSchwacke.Browserurl))
             {
                 var browserHelper = new WebBrowserHelper(_dbEngine.ConnectionParams.DatabaseName);
-                browserHelper.StartBowser(fahrzeugSchwacke.Browserurl);
+                browserHelper.StartBrowser(fahrzeugSchwacke.Browserurl);
             }
             return erfolg;
         }
@@ -564,7 +564,7 @@ namespace LormeMex.Schwacke
             if (erfolg && !string.IsNullOrEmpty(fahrzeugSchwacke.Browserurl))
             {
                 var browserHelper = new WebBrowserHelper(_dbEngine.ConnectionParams.DatabaseName);
-                browserHelper.StartBowser(fahrzeugSchwacke.Browserurl);
+                browserHelper.StartBrowser(fahrzeugSchwacke.Browserurl);
             }
 
             return erfolg;

@@ -21,7 +21,7 @@ namespace LormeMex.WebBrowser
         {
         }
 
-        public void StartBowser(string url)
+        public void StartBrowser(string url)
         {
             bool connected = _dbEngine.IsConnected;
             if (!connected)

@@ -188,7 +188,7 @@ namespace LormeMex.WinValueMarktwerte
             if (this.LastError.Code.Equals(0))
             {
                 WebBrowserHelper hlp = new WebBrowserHelper(_engine.ConnectionParams.DatabaseName);
-                hlp.StartBowser(over?.AutologinUrl);
+                hlp.StartBrowser(over?.AutologinUrl);
             }   
            
             _engine.Disconnect();

@@ -2153,7 +2153,7 @@ namespace LormeMex.Audatex.AudapadWS
         private void StartBrowser(string url)
         {
             var browser = new WebBrowserHelper(_dbEngine.ConnectionParams.DatabaseName);
-            browser.StartBowser(url);
+            browser.StartBrowser(url);
         }
 
         #endregion

@@ -195,7 +195,7 @@ namespace LormeMex.CarTv.Check
         WieberschaffungswertData _ws = new WieberschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
         if (_ws.Gu_id > 0 && !string.IsNullOrEmpty(_ws.Auftrag1))
         {
-          new WebBrowserHelper(_settings.DbName).StartBowser(_ws.Auftrag1);
+          new WebBrowserHelper(_settings.DbName).StartBrowser(_ws.Auftrag1);
         }
       }
       finally

@@ -478,7 +478,7 @@ namespace LormeMex.Copart.PriceFinder
             // Vorgang Öffnen
             string url = data.AutologinUrl + "?t=" + _token.AccessToken;
             WebBrowserHelper wbHelper = new WebBrowserHelper(_dbName);
-            wbHelper.StartBowser(url);
+            wbHelper.StartBrowser(url);
 
             return true;
         }

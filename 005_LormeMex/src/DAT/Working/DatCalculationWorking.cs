@@ -249,7 +249,7 @@ namespace LormeMex.DAT.Working
                     url = "\"" + url + "\"";
 
                     WebBrowserHelper wbh = new WebBrowserHelper(_dbEngine.ConnectionParams.DatabaseName);
-                    wbh.StartBowser(url);
+                    wbh.StartBrowser(url);
                     return true;
                 }
                 FileInfo fileInfo = new FileInfo(filename);

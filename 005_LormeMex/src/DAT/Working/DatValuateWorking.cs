@@ -155,7 +155,7 @@ namespace LormeMex.DAT.Working
                 string argUrl = string.Format("\"file:///{0}?contractId={1}&{2}\"", htmlHost, datBewertungId, _datAuthentication.AuthenticationHtml);
                 argUrl = argUrl.Replace("\\", "/");
                 var webBrowserHelper = new WebBrowserHelper(_dbEngine.ConnectionParams.DatabaseName);
-                webBrowserHelper.StartBowser(argUrl);
+                webBrowserHelper.StartBrowser(argUrl);
             }
             else
             {
