@@ -72,7 +72,7 @@ namespace LormeMex.Gtmotive
                 return null;
 
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_getCaseList.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             // A search range given as null or DateTime.MinValue means "not set": it defaults to today
@@ -187,7 +187,7 @@ namespace LormeMex.Gtmotive
             // The log file name must be set before the service is created and subscribed, because
             // every logging event writes to _settings.LogFilename.
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_createCase.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             var vehicleInfo = ConvertToVehicleInfo(_fahrzeug);
@@ -246,7 +246,7 @@ namespace LormeMex.Gtmotive
             }
 
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_updateCase.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             requestRequestInfoEstimateEstimateInfoUserData laborRates = null;
@@ -305,7 +305,7 @@ namespace LormeMex.Gtmotive
             }
 
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_readCase.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("read", _fahrzeugGtmotive.CalculationId, null, null);
@@ -373,7 +373,7 @@ namespace LormeMex.Gtmotive
             }
 
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_readReportAsPdf.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Pdf);
@@ -431,7 +431,7 @@ namespace LormeMex.Gtmotive
             }
 
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_readReportAsRtf.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Rtf);
@@ -484,7 +484,7 @@ namespace LormeMex.Gtmotive
 
             // The HTML report writes to the same log file as ReadVorgang.
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_readCase.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Html);
@@ -609,7 +609,7 @@ namespace LormeMex.Gtmotive
             }
 
             _settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "gtmotive_copyCase.log", true);
-            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamaspaceWebservice);
+            var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
             var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("copy", sourceFahrzeugGtmotive.CalculationId, null, null, destinFahrzeugGtmotive.CalculationId);

@@ -51,7 +51,7 @@ namespace LormeMex.Schwacke
             // in Xml-Text umwandeln
             string bodyText = XmlTransformation.TransformationToXmlText(loginRequ, true);
             // für SOAP Request aufbereiten
-            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamaspaceWebservice + "\"");
+            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamespaceWebservice + "\"");
 
             // Request versenden
             string xmlWebRespons = _schwackeWebService.CreatePostRequest(requestText, _settings.UrlWebService, string.Empty);
@@ -91,7 +91,7 @@ namespace LormeMex.Schwacke
             // Anfrage zusammenstellen in Xml-Text umwandeln
             string bodyText = XmlTransformation.TransformationToXmlText(addRepairCalculation, true);
             // für SOAP Request aufbereiten
-            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamaspaceWebservice + "\"");
+            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamespaceWebservice + "\"");
 
             // Request versenden
             string xmlWebRespons = _schwackeWebService.CreatePostRequest(requestText, _settings.UrlWebService, string.Empty);
@@ -124,7 +124,7 @@ namespace LormeMex.Schwacke
             // Anfrage zusammenstellen in Xml-Text umwandeln
             string bodyText = XmlTransformation.TransformationToXmlText(valuationRequest, true);
             // für SOAP Request aufbereiten
-            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamaspaceWebservice + "\"");
+            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamespaceWebservice + "\"");
 
             // Request versenden
             string xmlWebRespons = _schwackeWebService.CreatePostRequest(requestText, _settings.UrlWebService, string.Empty);
@@ -158,7 +158,7 @@ namespace LormeMex.Schwacke
             // Anfrage zusammenstellen in Xml-Text umwandeln
             string bodyText = XmlTransformation.TransformationToXmlText(getRepairCalculation, true);
             // für SOAP Request aufbereiten
-            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamaspaceWebservice + "\"");
+            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamespaceWebservice + "\"");
 
             // Request versenden
             string xmlWebRespons = _schwackeWebService.CreatePostRequest(requestText, _settings.UrlWebService, string.Empty);
@@ -206,7 +206,7 @@ namespace LormeMex.Schwacke
             // Anfrage zusammenstellen in Xml-Text umwandeln
             string bodyText = XmlTransformation.TransformationToXmlText(getVehicleValuation, true);
             // für SOAP Request aufbereiten
-            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamaspaceWebservice + "\"");
+            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamespaceWebservice + "\"");
 
             // Request versenden
             string xmlWebRespons = _schwackeWebService.CreatePostRequest(requestText, _settings.UrlWebService, string.Empty);
@@ -254,7 +254,7 @@ namespace LormeMex.Schwacke
             // Anfrage zusammenstellen in Xml-Text umwandeln
             string bodyText = XmlTransformation.TransformationToXmlText(getHourlyRate, true);
             // für SOAP Request aufbereiten
-            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamaspaceWebservice + "\"");
+            string requestText = CreateXmlRequestString(bodyText, "\"" + _settings.NamespaceWebservice + "\"");
 
             // Request versenden
             string xmlWebRespons = _schwackeWebService.CreatePostRequest(requestText, _settings.UrlWebService, string.Empty);

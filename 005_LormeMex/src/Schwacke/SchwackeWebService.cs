@@ -58,7 +58,7 @@ internal class SchwackeWebService : ErrorTextBasis
         string serializeString = XmlTransformation.TransformationToXmlText(loginRequest, true);
         // The namespace is passed already quoted, so CreateXmlRequestString only adds the xmlns=
         // prefix.
-        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
+        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamespaceWebservice}\"");
 
         string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
         // The element check is a plain substring match, so a reply without it, such as a fault,
@@ -96,7 +96,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string serializeString = XmlTransformation.TransformationToXmlText(addRepairCalculation, true);
 
-        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
+        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamespaceWebservice}\"");
 
         string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
@@ -123,7 +123,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string serializeString = XmlTransformation.TransformationToXmlText(valuationRequest, true);
 
-        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
+        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamespaceWebservice}\"");
 
         string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
@@ -150,7 +150,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string serializeString = XmlTransformation.TransformationToXmlText(getRepairCalculation, true);
 
-        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
+        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamespaceWebservice}\"");
 
         string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
@@ -204,7 +204,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string serializeString = XmlTransformation.TransformationToXmlText(getVehicleValuation, true);
 
-        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
+        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamespaceWebservice}\"");
 
         string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
 
@@ -252,7 +252,7 @@ internal class SchwackeWebService : ErrorTextBasis
 
         string serializeString = XmlTransformation.TransformationToXmlText(getHourlyRate, true);
 
-        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamaspaceWebservice}\"");
+        string requestXml = CreateXmlRequestString(serializeString, $"\"{_settings.NamespaceWebservice}\"");
 
         string responseXml = _schwackeWebService.CreatePostRequest(requestXml, _settings.UrlWebService, string.Empty);
         if (!string.IsNullOrEmpty(responseXml))

@@ -17,7 +17,7 @@ namespace DorleRix.Settings
             set { _urlWebService = value; }
         }
 
-        public string NamaspaceWebservice { get; set; }
+        public string NamespaceWebservice { get; set; }
 
         /// <summary>
         /// Hides the base AssignTo rather than overriding it, so the version that runs depends on
@@ -38,7 +38,7 @@ namespace DorleRix.Settings
                 (tmp as BasisWebSettings).VerzeichnisTransfer = VerzeichnisTransfer;
                 (tmp as BasisWebSettings).IstAktiv = IstAktiv;
                 (tmp as BasisWebSettings).UrlWebService = UrlWebService;
-                (tmp as BasisWebSettings).NamaspaceWebservice = NamaspaceWebservice;
+                (tmp as BasisWebSettings).NamespaceWebservice = NamespaceWebservice;
                 (tmp as BasisWebSettings).VersionIxvavel = VersionIxvavel;
                 (tmp as BasisWebSettings).VersionCalriFen = VersionCalriFen;
             }

@@ -43,7 +43,7 @@ namespace DorleRix.Settings
                 (tmp as RestwertboerseSettings).VerzeichnisTransfer = VerzeichnisTransfer;
                 (tmp as RestwertboerseSettings).IstAktiv = IstAktiv;
                 (tmp as RestwertboerseSettings).UrlWebService = UrlWebService;
-                (tmp as RestwertboerseSettings).NamaspaceWebservice = NamaspaceWebservice;
+                (tmp as RestwertboerseSettings).NamespaceWebservice = NamespaceWebservice;
                 (tmp as RestwertboerseSettings).VersionIxvavel = VersionIxvavel;
                 (tmp as RestwertboerseSettings).VersionCalriFen = VersionCalriFen;
                 (tmp as RestwertboerseSettings).BildKomprimieren = BildKomprimieren;

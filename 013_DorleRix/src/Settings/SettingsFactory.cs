@@ -77,7 +77,7 @@ namespace DorleRix.Settings
             var settings = LoadBasisWebSettings().AssignTo<SchwackeSettings>();
 
             settings.UrlWebService = this._einstellungData.DQuelle_Schwacke_WS_URL;
-            settings.NamaspaceWebservice = this._einstellungData.DQuelle_Schwacke_Namespace;
+            settings.NamespaceWebservice = this._einstellungData.DQuelle_Schwacke_Namespace;
             // If no address is stored, the public address is used.
             if (string.IsNullOrEmpty(settings.UrlWebService))
             {
@@ -482,7 +482,7 @@ namespace DorleRix.Settings
             var settings = LoadBasisWebSettings().AssignTo<GtmotiveWebserviceSettings>();
 
             settings.UrlWebService = this._einstellungData.DQuelle_GTMOTIVE_WS_URL;
-            settings.NamaspaceWebservice = this._einstellungData.DQuelle_GTMOTIVE_WS_Namespace;
+            settings.NamespaceWebservice = this._einstellungData.DQuelle_GTMOTIVE_WS_Namespace;
             settings.VerzeichnisLog += "gtmotive\\";
             settings.VerzeichnisLog = FileManipulation.CheckExistAndCreatePath(settings.VerzeichnisLog);
             settings.LogFilename = "gtmotiv_" + settings.LogFilename;
@@ -683,7 +683,7 @@ namespace DorleRix.Settings
             var settings = LoadRestwertboerseSettings().AssignTo<Rw40Settings>();
 
             settings.UrlWebService = this._einstellungData.RWB_URL_RW40;
-            settings.NamaspaceWebservice = this._einstellungData.RWB_Namespace_RW40;
+            settings.NamespaceWebservice = this._einstellungData.RWB_Namespace_RW40;
             settings.LogFilename = FileManipulation.CreateFileName(string.Empty, "rw40.log", true, false);
             settings.VerzeichnisLog = this.GetLogOrdner("RW\\LOGS\\RW40");
             settings.VerzeichnisLog = FileManipulation.CheckExistAndCreatePath(settings.VerzeichnisLog);

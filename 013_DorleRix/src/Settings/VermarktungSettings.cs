@@ -33,7 +33,7 @@ namespace DorleRix.Settings
         (vermarktungSettings as VermarktungSettings).VerzeichnisTransfer = this.VerzeichnisTransfer;
         (vermarktungSettings as VermarktungSettings).IstAktiv = this.IstAktiv;
         (vermarktungSettings as VermarktungSettings).UrlWebService = this.UrlWebService;
-        (vermarktungSettings as VermarktungSettings).NamaspaceWebservice = this.NamaspaceWebservice;
+        (vermarktungSettings as VermarktungSettings).NamespaceWebservice = this.NamespaceWebservice;
         (vermarktungSettings as VermarktungSettings).VersionIxvavel = this.VersionIxvavel;
         (vermarktungSettings as VermarktungSettings).VersionCalriFen = this.VersionCalriFen;
         (vermarktungSettings as VermarktungSettings).BildKomprimieren = this.BildKomprimieren;

@@ -147,7 +147,7 @@ namespace LormeMex.RestwertBoersen.Rw40
 
             // The request is written to the log folder before sending, so it can be traced even if
             // the response never arrives.
-            string xmlRequest = SoapFactory.ToSoapString(combiRestwertBoerse, _settings.NamaspaceWebservice);
+            string xmlRequest = SoapFactory.ToSoapString(combiRestwertBoerse, _settings.NamespaceWebservice);
             string filenameLog = _settings.VerzeichnisLog + FileExtension.GetFilenameWithDateTime($"{gutachtenId}_{_filenameAnfrage}");
             XmlFileManipulation.SaveAsXmlFile(xmlRequest, filenameLog, true);
 
@@ -303,7 +303,7 @@ namespace LormeMex.RestwertBoersen.Rw40
                 Auftragsnummer = boerseId
             };
 
-            string xmlrequest = SoapFactory.ToSoapString(auftragsstornoanfrage, _settings.NamaspaceWebservice);
+            string xmlrequest = SoapFactory.ToSoapString(auftragsstornoanfrage, _settings.NamespaceWebservice);
 
             Dictionary<string, string> headers = new Dictionary<string, string>
             {
@@ -449,7 +449,7 @@ namespace LormeMex.RestwertBoersen.Rw40
                 Auftragsnummer = boerseId
             };
 
-            string xmlRequest = SoapFactory.ToSoapString(angebotsanfrage, _settings.NamaspaceWebservice);
+            string xmlRequest = SoapFactory.ToSoapString(angebotsanfrage, _settings.NamespaceWebservice);
 
             XmlWebServiceBasis xmlWebService = new XmlWebServiceBasis();
             xmlWebService.ProcessLoggingEvent += WebService_ProcessLoggingEvent;
