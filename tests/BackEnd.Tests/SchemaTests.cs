@@ -84,8 +84,8 @@ namespace BackEnd.Tests
             using (var engine = Connect())
             {
                 // the two queries of the archive job (ArchivierungDataAccess.LoadTableColumnInfo)
-                var tables = engine.ExecuteQuery<SysTablesColumsName>("SELECT NAME AS TableName, REFSCOLUMN AS ColumnsName FROM SYSFKCONSTRAINTS WHERE REFDTBNAME = 'T_GU_GD' ORDER BY NAME ");
-                tables.AddRange(engine.ExecuteQuery<SysTablesColumsName>("SELECT TBNAME AS TableName, NAME AS ColumnsName FROM SYSCOLUMNS WHERE NAME = 'GU_ID' "
+                var tables = engine.ExecuteQuery<SysTablesColumnsName>("SELECT NAME AS TableName, REFSCOLUMN AS ColumnsName FROM SYSFKCONSTRAINTS WHERE REFDTBNAME = 'T_GU_GD' ORDER BY NAME ");
+                tables.AddRange(engine.ExecuteQuery<SysTablesColumnsName>("SELECT TBNAME AS TableName, NAME AS ColumnsName FROM SYSCOLUMNS WHERE NAME = 'GU_ID' "
                     + "AND TBNAME NOT IN (SELECT NAME FROM SYSFKCONSTRAINTS WHERE REFDTBNAME = 'T_GU_GD') AND TBNAME NOT IN ( 'T_GU_GD') ORDER BY TBNAME "));
                 var names = tables.Select(t => t.TableName).ToList();
 

@@ -190,14 +190,14 @@ namespace LormeMex.DataAccess
         /// Collects every table that refers to T_GU_GD: tables with a GU_ID column but no foreign
         /// key come first, then the tables with a foreign key.
         /// </summary>
-        private List<SysTablesColumsName> LoadTableColumnInfo()
+        private List<SysTablesColumnsName> LoadTableColumnInfo()
         {
             StringBuilder query1 = new StringBuilder();            
             query1.AppendLine("SELECT NAME AS TableName, REFSCOLUMN AS ColumnsName ");
             query1.AppendLine("FROM SYSFKCONSTRAINTS ");
             query1.AppendLine("WHERE REFDTBNAME = 'T_GU_GD' ");
             query1.AppendLine("ORDER BY NAME ");
-            var result1 = Engine.ExecuteQuery<SysTablesColumsName>(query1.ToString());
+            var result1 = Engine.ExecuteQuery<SysTablesColumnsName>(query1.ToString());
 
             StringBuilder query2 = new StringBuilder();
             query2.AppendLine("SELECT TBNAME AS TableName, NAME AS ColumnsName ");
@@ -210,9 +210,9 @@ namespace LormeMex.DataAccess
             // here.
             query2.AppendLine("AND TBNAME NOT IN ( 'T_GU_GD') ");
             query2.AppendLine("ORDER BY TBNAME ");
-            var result2 = Engine.ExecuteQuery<SysTablesColumsName>(query2.ToString());
+            var result2 = Engine.ExecuteQuery<SysTablesColumnsName>(query2.ToString());
 
-            var result = new List<SysTablesColumsName>();
+            var result = new List<SysTablesColumnsName>();
             result.AddRange(result2);
             result.AddRange(result1);
             return result;

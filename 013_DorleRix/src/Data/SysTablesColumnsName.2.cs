@@ -3,7 +3,7 @@ namespace DorleRix.Data
     /// <summary>
     /// Klasse zum Serialisieren der Gupta Schematabellen Daten (Columns, Table. Indexes) die Table Daten in ein Datenobjekt schreibt
     /// </summary>
-    public class SysTablesColumsName
+    public class SysTablesColumnsName
     {
         /// <summary>
         /// A pair of table name and column name, used to list the schema.

@@ -3,7 +3,7 @@ namespace DorleRix.Data
     /// <summary>
     /// Pairs a table name with one column name, both as plain strings.
     /// </summary>
-    public class SysTablesColumsName
+    public class SysTablesColumnsName
     {
         public string TableName { get; set; }
 
