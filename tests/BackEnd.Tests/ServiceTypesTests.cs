@@ -110,7 +110,7 @@ namespace BackEnd.Tests
             {
                 vin = new RensaFenGtmotive.Objects.Request.requestRequestInfoEstimateEstimateInfoVehicleInfoVin { value = "VF1ABC" }
             };
-            var request = new RensaFenGtmotive.GtmotiveWebRequestsFaktory(auth).CreateRequest(
+            var request = new RensaFenGtmotive.GtmotiveWebRequestsFactory(auth).CreateRequest(
                 RensaFenGtmotive.GtmotiveWebConstants.OperationCreate, "E-1", vehicleInfo, null, null, true);
             XElement xml = XElement.Parse(XmlTransformation.TransformationToXmlText(request, true));
             Assert.Equal("request", xml.Name.LocalName);

@@ -86,7 +86,7 @@ namespace LormeMex.Gtmotive
             {
                 createTo = DateTime.Now.Date.AddDays(1);
             }
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequestSearchCases(createFrom.Value, createTo.Value);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequestSearchCases(createFrom.Value, createTo.Value);
 
             List<estimateType> estimates = webservice.GetCaseListFromSearche(request);
             // With a service error the list is still filtered if it came back; without a list the
@@ -192,7 +192,7 @@ namespace LormeMex.Gtmotive
 
             var vehicleInfo = ConvertToVehicleInfo(_fahrzeug);
             var userData = ConvertToUserData(_gutachten, _fahrzeug);
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("create", _fahrzeugGtmotive.CalculationId, vehicleInfo, userData);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("create", _fahrzeugGtmotive.CalculationId, vehicleInfo, userData);
 
             // Request senden
             codeurl url = webservice.CreateCase(request);
@@ -257,7 +257,7 @@ namespace LormeMex.Gtmotive
                 laborRates = new GtmotiveLohnfaktoren(_dbEngine).GetLohnfaktoren(_gutachten.GutachtenId, false);
             }
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("update", _fahrzeugGtmotive.CalculationId, null, laborRates);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("update", _fahrzeugGtmotive.CalculationId, null, laborRates);
             // Request senden
             codeurl url = webservice.UpdateCase(request);
             if (url == null)
@@ -308,7 +308,7 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("read", _fahrzeugGtmotive.CalculationId, null, null);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("read", _fahrzeugGtmotive.CalculationId, null, null);
             // Request senden
             RensaFenGtmotive.Objects.Response.estimate estimate = webservice.ReadCase(request);
             if (estimate == null)
@@ -376,7 +376,7 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Pdf);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Pdf);
             // Request senden
             report report = webservice.ReadReports(request);
             if (report == null)
@@ -434,7 +434,7 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Rtf);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Rtf);
             // Request senden
             report report = webservice.ReadReports(request);
             if (report == null)
@@ -487,7 +487,7 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Html);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("report", _fahrzeugGtmotive.CalculationId, null, null, null, false, GtmotiveReportTypeFormats.Html);
             // Request senden
             report report = webservice.ReadReports(request);
             if (report == null)
@@ -612,7 +612,7 @@ namespace LormeMex.Gtmotive
             var webservice = new GtmotiveWebService(_settings.UrlWebService, _settings.NamespaceWebservice);
             webservice.ProcessLoggingEvent += GtmotiveWebService_ProcessLoggingEvent;
 
-            var request = new GtmotiveWebRequestsFaktory(_autenticationData).CreateRequest("copy", sourceFahrzeugGtmotive.CalculationId, null, null, destinFahrzeugGtmotive.CalculationId);
+            var request = new GtmotiveWebRequestsFactory(_autenticationData).CreateRequest("copy", sourceFahrzeugGtmotive.CalculationId, null, null, destinFahrzeugGtmotive.CalculationId);
             // Request senden
             string rslt = webservice.CopyDossier(request);
             // CopyDossier returns an empty result on success; any text means failure.

@@ -1,5 +1,5 @@
 // The request document of the Gtmotive estimate service (GtmotiveWebService posts it inside GtRequestXml),
-// with the members that GtmotiveWebRequestsFaktory and 005_LormeMex/src/Gtmotive set and read.
+// with the members that GtmotiveWebRequestsFactory and 005_LormeMex/src/Gtmotive set and read.
 namespace RensaFenGtmotive.Objects.Request
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]

@@ -1,5 +1,5 @@
 // Answer documents of the Gtmotive estimate service (estimate tree, codeurl, error, estimateList),
-// with the members that GtmotiveWebRequestsFaktory and 005_LormeMex/src/Gtmotive set and read.
+// with the members that GtmotiveWebRequestsFactory and 005_LormeMex/src/Gtmotive set and read.
 using RensaFenGtmotive.Objects.Estimate;
 
 namespace RensaFenGtmotive.Objects.Response

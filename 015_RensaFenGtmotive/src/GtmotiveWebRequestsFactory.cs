@@ -10,11 +10,11 @@ namespace RensaFenGtmotive
     /// Builds request objects for the estimate service; every request it returns carries the same
     /// authentication data given to the constructor.
     /// </summary>
-    public class GtmotiveWebRequestsFaktory
+    public class GtmotiveWebRequestsFactory
     {
         private readonly requestAutenticationData _autenticationData;
 
-        public GtmotiveWebRequestsFaktory(requestAutenticationData autenticationData)
+        public GtmotiveWebRequestsFactory(requestAutenticationData autenticationData)
         {
             _autenticationData = autenticationData;
         }
