@@ -8,7 +8,7 @@ using LormeMex.DataAccess;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.CalculateExpert;
 using LormeMex.DAT.Common;
-using LormeMex.DAT.VehicleIndentification;
+using LormeMex.DAT.VehicleIdentification;
 using LormeMex.Datenquellen;
 using LormeMex.Gutachten;
 using LormeMex.Kalkulation;
@@ -828,9 +828,9 @@ namespace LormeMex.DAT.Working
             else if (!string.IsNullOrEmpty(fahrzeugDatVin.DatContainer))
                 container = fahrzeugDatVin.DatContainer;
 
-            DatVehicleIndentificationWebClient datVehicleIndentificationWebClient = new DatVehicleIndentificationWebClient(_datAuthentication, _datSettings);
+            DatVehicleIdentificationWebClient datVehicleIdentificationWebClient = new DatVehicleIdentificationWebClient(_datAuthentication, _datSettings);
             //Vehicle ist ein Optionsparameter
-            Dossier dossierTranslated = datVehicleIndentificationWebClient
+            Dossier dossierTranslated = datVehicleIdentificationWebClient
                 .GetVehicleTranslationDossier(vinDossier?.Vehicle, dat_ecode, constructiontime, container,
                                               releaseRestriction.release3);
             // If translation fails, the VIN dossier is used instead. When that dossier has no

@@ -10,7 +10,7 @@ using LormeMex.DAT.Common;
 using LormeMex.DAT.Enums;
 using LormeMex.DAT.Search;
 using LormeMex.DAT.ValuateExpert;
-using LormeMex.DAT.VehicleIndentification;
+using LormeMex.DAT.VehicleIdentification;
 using LormeMex.DAT.VehicleSelection;
 using LormeMex.DataAccess;
 using LormeMex.Datenquellen;
@@ -833,7 +833,7 @@ namespace LormeMex.DAT.Working
             else if (!string.IsNullOrEmpty(fahrzeugDatVin.DatContainer))
                 container = fahrzeugDatVin.DatContainer;
 
-            var datVehicleTranslation = new DatVehicleIndentificationWebClient(_datAuthentication.Clone(), _datSettings);
+            var datVehicleTranslation = new DatVehicleIdentificationWebClient(_datAuthentication.Clone(), _datSettings);
             var translation = datVehicleTranslation.GetVehicleTranslationDossier(vinDossier?.Vehicle, datECode, constructionTime, container,
                                                                                     releaseRestriction.DAT | releaseRestriction.Internet | releaseRestriction.SilverDAT);
             // When translation fails, the VIN dossier itself is used, and the VIN is taken from

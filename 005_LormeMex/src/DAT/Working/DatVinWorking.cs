@@ -7,7 +7,7 @@ using DorleRix.Enums;
 using DorleRix.Settings;
 using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;
-using LormeMex.DAT.VehicleIndentification;
+using LormeMex.DAT.VehicleIdentification;
 using LormeMex.Datenquellen;
 using LormeMex.DataAccess;
 using RensaFen.DatWebService;
@@ -86,20 +86,20 @@ namespace LormeMex.DAT.Working
             var gutachtenData = new GutachtenDataAccess(_dbEngine).Load(gutachtenId);
             _dbEngine.Disconnect();
 
-            var datVehicleIndentificationWebClient = new DatVehicleIndentificationWebClient(_datAuthentication, _datSettings);
-            var dossier = datVehicleIndentificationWebClient.GetVehicleIdentificationByVin(fahrzeugIdentNummer, paramRestriction);
+            var datVehicleIdentificationWebClient = new DatVehicleIdentificationWebClient(_datAuthentication, _datSettings);
+            var dossier = datVehicleIdentificationWebClient.GetVehicleIdentificationByVin(fahrzeugIdentNummer, paramRestriction);
             if (dossier == null)
             {
                 // A translated German text takes precedence; only when none exists for the fault
                 // code are the raw code and the client's error text shown.
-                var fehlertext = DatErrorTextFactory.GetGermanyTextToError(datVehicleIndentificationWebClient.FaultErrorCode);
+                var fehlertext = DatErrorTextFactory.GetGermanyTextToError(datVehicleIdentificationWebClient.FaultErrorCode);
                 if (!string.IsNullOrEmpty(fehlertext))
                 {
                     AddToErrorText(fehlertext);
                 }
                 else
                 {
-                    AddToErrorText("DAT ErrorCode: " + datVehicleIndentificationWebClient.FaultErrorCode + Environment.NewLine + "Text: " + datVehicleIndentificationWebClient.ErrorText);
+                    AddToErrorText("DAT ErrorCode: " + datVehicleIdentificationWebClient.FaultErrorCode + Environment.NewLine + "Text: " + datVehicleIdentificationWebClient.ErrorText);
                 }
                 return false;
             }

@@ -8,9 +8,9 @@ using LormeMex.DAT.Basis;
 using LormeMex.DAT.Common;
 using RensaFen.DatWebService;
 
-namespace LormeMex.DAT.VehicleIndentification
+namespace LormeMex.DAT.VehicleIdentification
 {
-	public class DatVehicleIndentificationWebClient : DatBasisFunctions
+	public class DatVehicleIdentificationWebClient : DatBasisFunctions
 	{
 		private VehicleIdentificationServiceClient _vehicleIdentificationServiceClient;
 		/// <summary>
@@ -36,7 +36,7 @@ namespace LormeMex.DAT.VehicleIndentification
 			}
 		}
 
-		public DatVehicleIndentificationWebClient(DatAuthentication authentication, DatSettings settings) : 
+		public DatVehicleIdentificationWebClient(DatAuthentication authentication, DatSettings settings) : 
 			base(authentication, settings)
 		{ }
 
