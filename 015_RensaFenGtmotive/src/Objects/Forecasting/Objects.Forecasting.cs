@@ -1,4 +1,4 @@
-namespace RensaFenGtmotive.Objects.Forcasting
+namespace RensaFenGtmotive.Objects.Forecasting
 {
 	using System;
 	using System.CodeDom.Compiler;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace RensaFenGtmotive.Objects.Forcasting
+namespace RensaFenGtmotive.Objects.Forecasting
 {
 	[Serializable()]
 	[GeneratedCode("xsd", "4.7.3081.0")]

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace RensaFenGtmotive.Objects.Forcasting
+namespace RensaFenGtmotive.Objects.Forecasting
 {
     [Serializable]
     [DesignerCategory("code")]
