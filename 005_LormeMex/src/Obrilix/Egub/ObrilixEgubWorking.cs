@@ -1019,7 +1019,7 @@ namespace LormeMex.Obrilix.Egub
         Zeit = DateTime.Now,
         Text = text.ToString()
       };
-      new RechnungsHistrorieDataAccess(dbEngine).SaveOnlyInsert(rechnungsHistorie);
+      new RechnungsHistorieDataAccess(dbEngine).SaveOnlyInsert(rechnungsHistorie);
       if (!isConnected) dbEngine.Disconnect();
     }
 

@@ -9,9 +9,9 @@ namespace DorleRix.DataAccess
     /// <summary>
     /// Insert-only access to invoice history entries in T_RG_HIS.
     /// </summary>
-    public class RechnungsHistrorieDataAccess : DataAccessBase<RechnungsHistorieData>
+    public class RechnungsHistorieDataAccess : DataAccessBase<RechnungsHistorieData>
     {
-        public RechnungsHistrorieDataAccess(DatabaseEngine engine)
+        public RechnungsHistorieDataAccess(DatabaseEngine engine)
             : base( engine )
         {
         }
