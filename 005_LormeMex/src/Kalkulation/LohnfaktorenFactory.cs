@@ -368,7 +368,7 @@ namespace LormeMex.Kalkulation
 
                 if (address is { Lfa: > 0 })
                 {
-                    var lfaDa = new LohnfaktorenAudatextDataAccess(_dbEngine);
+                    var lfaDa = new LohnfaktorenAudatexDataAccess(_dbEngine);
                     lohnfaktoren = lfaDa.Load(address.Lfa);
                 }
             }

@@ -10,9 +10,9 @@ namespace DorleRix.DataAccess
     /// <summary>
     /// Read-only access to labour rate sets in T_ADR_LOHN_AUDA.
     /// </summary>
-    public class LohnfaktorenAudatextDataAccess : DataAccessBase<LohnfaktorenAudatexData>
+    public class LohnfaktorenAudatexDataAccess : DataAccessBase<LohnfaktorenAudatexData>
     {
-        public LohnfaktorenAudatextDataAccess(DatabaseEngine engine)
+        public LohnfaktorenAudatexDataAccess(DatabaseEngine engine)
             : base( engine )
         {
         }
