@@ -24,20 +24,20 @@ namespace DorleRix.Data
       {
         if (string.IsNullOrEmpty(value))
         {
-          AnwendungNameEnum = AnwendnungEnum.Leer;
+          AnwendungNameEnum = AnwendungEnum.Leer;
         }
-        else if (Enum.TryParse(value, out AnwendnungEnum enumResult))
+        else if (Enum.TryParse(value, out AnwendungEnum enumResult))
         {
           AnwendungNameEnum = enumResult;
         }
         else
         {
-          AnwendungNameEnum = AnwendnungEnum.Leer;
+          AnwendungNameEnum = AnwendungEnum.Leer;
         }
       }
     }
 
-    public AnwendnungEnum AnwendungNameEnum { get; set; }
+    public AnwendungEnum AnwendungNameEnum { get; set; }
 
     public string Anmelder { get; set; }
   }

@@ -6,7 +6,7 @@ namespace DorleRix.Enums
     /// Description texts are module names; several differ from the member name, e.g.
     /// EinstellungenSSHModul uses "EinstellSSHMod".
     /// </summary>
-    public enum AnwendnungEnum
+    public enum AnwendungEnum
     {
         /// <summary>
         /// Value 0 with an empty description stands for no module.
