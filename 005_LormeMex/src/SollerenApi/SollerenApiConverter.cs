@@ -1698,28 +1698,28 @@ namespace LormeMex.SollerenApi
                 return null;
             }
 
-            int? caseSettigTypeId = null;
+            int? caseSettingTypeId = null;
             switch (calculationProviderName)
             {
                 case "AudaPad3":
                     break;
                 case "GtMotive":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "GtMotiveCalculationId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "GtMotiveCalculationId");
                     break;
                 case "QapterClaims":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
                     break;
                 case "Schwacke":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
                     break;
                 case "SilverDat2":
                     break;
                 case "SilverDat3":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "CalculationDossierId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "CalculationDossierId");
                     break;
             }
 
-            var setting = caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId);
+            var setting = caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId);
             return setting;
         }
 
@@ -1749,7 +1749,7 @@ namespace LormeMex.SollerenApi
                 caseDto.CaseSettings = new List<CaseSettingDto>();
             }
 
-            int? caseSettigTypeId = null;
+            int? caseSettingTypeId = null;
             int? calcProvId = null;
             switch (datenquelle.QuelleId)
             {
@@ -1758,12 +1758,12 @@ namespace LormeMex.SollerenApi
                     break;
                 case 7: //QapterClaims
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = qapterClaimsTaskId
                         });
                     }
@@ -1775,12 +1775,12 @@ namespace LormeMex.SollerenApi
                     break;
                 case 4: //SilverDat3
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "CalculationDossierId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "CalculationDossierId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = silverDatcalculationId
                         });
                     }
@@ -1792,12 +1792,12 @@ namespace LormeMex.SollerenApi
                     break;
                 case 9: //GtMotive
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "GtMotiveCalculationId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "GtMotiveCalculationId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = gtMotiveCalculationId
                         });
                     }
@@ -1819,26 +1819,26 @@ namespace LormeMex.SollerenApi
                     caseDto.InsurantVehicle.SchwackeCode = fahrzeugSchwacke?.Schwackecode ?? null;
                     caseDto.InsurantVehicle.SchwackeWeNumber = fahrzeugSchwacke?.WeNummer ?? null;
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         // For source 8, fahrzeugSchwacke must not be null here, even though the
                         // lines above allow null.
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = fahrzeugSchwacke.CalculationId.ToString()
                         });
                     }
 
                     if (fahrzeugSchwacke.LoginId != null)
                     {
-                        caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeLoginId");
-                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                        caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeLoginId");
+                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                         {
                             caseDto.CaseSettings.Add(new CaseSettingDto()
                             {
-                                CaseSettingTypeId = caseSettigTypeId,
+                                CaseSettingTypeId = caseSettingTypeId,
                                 Value = fahrzeugSchwacke.LoginId.ToString()
                             });
                         }
@@ -1846,12 +1846,12 @@ namespace LormeMex.SollerenApi
 
                     if (!string.IsNullOrEmpty(fahrzeugSchwacke.Tocken))
                     {
-                        caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeToken");
-                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                        caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeToken");
+                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                         {
                             caseDto.CaseSettings.Add(new CaseSettingDto()
                             {
-                                CaseSettingTypeId = caseSettigTypeId,
+                                CaseSettingTypeId = caseSettingTypeId,
                                 Value = fahrzeugSchwacke.Tocken
                             });
                         }
@@ -1879,32 +1879,32 @@ namespace LormeMex.SollerenApi
                 return null;
             }
 
-            int? caseSettigTypeId = null;
+            int? caseSettingTypeId = null;
             switch (valuationProviderName)
             {
                 case "AudaPad3":
                     break;
                 case "GtMotive":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "GtMotiveCalculationId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "GtMotiveCalculationId");
                     break;
                 case "QapterClaims":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
                     break;
                 case "Schwacke":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
                     break;
                 case "SilverDat2":
                     break;
                 case "SilverDat3":
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "CalculationDossierId");
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "CalculationDossierId");
                     break;
             }
 
             // Whatever the provider, the lookup always uses the valuation dossier type, because
             // this overwrites the switch result.
-            caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "ValuationDossierId");
+            caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "ValuationDossierId");
 
-            var setting = caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId);
+            var setting = caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId);
             return setting;
         }
 
@@ -1931,7 +1931,7 @@ namespace LormeMex.SollerenApi
                 caseDto.CaseSettings = new List<CaseSettingDto>();
             }
 
-            int? caseSettigTypeId = null;
+            int? caseSettingTypeId = null;
             int? valProvId = null;
             switch (datenquelle.QuelleId)
             {
@@ -1940,12 +1940,12 @@ namespace LormeMex.SollerenApi
                     break;
                 case 7: //QapterClaims
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "QapterClaimsCalculationId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = qapterClaimsTaskId
                         });
                     }
@@ -1957,12 +1957,12 @@ namespace LormeMex.SollerenApi
                     break;
                 case 4: //SilverDat3
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "ValuationDossierId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "ValuationDossierId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = silverDatValuationId
                         });
                     }
@@ -1990,24 +1990,24 @@ namespace LormeMex.SollerenApi
                     caseDto.InsurantVehicle.SchwackeCode = fahrzeugSchwacke?.Schwackecode ?? null;
                     caseDto.InsurantVehicle.SchwackeWeNumber = fahrzeugSchwacke?.WeNummer ?? null;
 
-                    caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
-                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                    caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeCalculationId");
+                    if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                     {
                         caseDto.CaseSettings.Add(new CaseSettingDto()
                         {
-                            CaseSettingTypeId = caseSettigTypeId,
+                            CaseSettingTypeId = caseSettingTypeId,
                             Value = fahrzeugSchwacke.CalculationId.ToString()
                         });
                     }
 
                     if (fahrzeugSchwacke.LoginId != null)
                     {
-                        caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeLoginId");
-                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                        caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeLoginId");
+                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                         {
                             caseDto.CaseSettings.Add(new CaseSettingDto()
                             {
-                                CaseSettingTypeId = caseSettigTypeId,
+                                CaseSettingTypeId = caseSettingTypeId,
                                 Value = fahrzeugSchwacke.LoginId.ToString()
                             });
                         }
@@ -2015,12 +2015,12 @@ namespace LormeMex.SollerenApi
 
                     if (!string.IsNullOrEmpty(fahrzeugSchwacke.Tocken))
                     {
-                        caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeToken");
-                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+                        caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "SchwackeToken");
+                        if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
                         {
                             caseDto.CaseSettings.Add(new CaseSettingDto()
                             {
-                                CaseSettingTypeId = caseSettigTypeId,
+                                CaseSettingTypeId = caseSettingTypeId,
                                 Value = fahrzeugSchwacke.Tocken
                             });
                         }
@@ -2114,14 +2114,14 @@ namespace LormeMex.SollerenApi
                 caseDto.CaseSettings = new List<CaseSettingDto>();
             }
 
-            var caseSettigTypeId = _enumFactory.GetIdFromName("CaseSettingType", "ExternalAssignmentNumber");
-            if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) == null)
+            var caseSettingTypeId = _enumFactory.GetIdFromName("CaseSettingType", "ExternalAssignmentNumber");
+            if (caseDto.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) == null)
             {
                 GutachtenGdvAuftragData assignemntData = gdvAuftraege.LastOrDefault();
 
                 caseDto.CaseSettings.Add(new CaseSettingDto()
                 {
-                    CaseSettingTypeId = caseSettigTypeId,
+                    CaseSettingTypeId = caseSettingTypeId,
                     Value = assignemntData.Auftragsnr
                 });
             }

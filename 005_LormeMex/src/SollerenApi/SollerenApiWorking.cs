@@ -2251,11 +2251,11 @@ namespace LormeMex.SollerenApi
                     GutachtenFunktionen.SetStatusKennzeichenZurueck(gutachten);
                     new GutachtenDataAccess(_dbEngine).Save(gutachten);
 
-                    int? caseSettigTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeToken");
-                    CaseSettingDto schwackeToken = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId);
+                    int? caseSettingTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeToken");
+                    CaseSettingDto schwackeToken = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId);
 
-                    caseSettigTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeLoginId");
-                    CaseSettingDto schwackeLoginId = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId);
+                    caseSettingTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeLoginId");
+                    CaseSettingDto schwackeLoginId = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId);
 
                     var fahrzeugSchwackeDataAccess = new FahrzeugSchwackeDataAccess(_dbEngine);
                     var fahrzeugSchwacke = fahrzeugSchwackeDataAccess.GetErster(gutachten.GutachtenId);
@@ -2571,11 +2571,11 @@ namespace LormeMex.SollerenApi
                     GutachtenFunktionen.SetStatusKennzeichenZurueck(gutachten);
                     new GutachtenDataAccess(_dbEngine).Save(gutachten);
 
-                    int? caseSettigTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeToken");
-                    CaseSettingDto schwackeToken = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId);
+                    int? caseSettingTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeToken");
+                    CaseSettingDto schwackeToken = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId);
 
-                    caseSettigTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeLoginId");
-                    CaseSettingDto schwackeLoginId = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId);
+                    caseSettingTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "SchwackeLoginId");
+                    CaseSettingDto schwackeLoginId = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId);
 
                     var fahrzeugSchwackeDataAccess = new FahrzeugSchwackeDataAccess(_dbEngine);
                     var fahrzeugSchwacke = fahrzeugSchwackeDataAccess.GetErster(gutachten.GutachtenId);
@@ -3149,8 +3149,8 @@ namespace LormeMex.SollerenApi
                 return;
             }
 
-            int? caseSettigTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "CopartDossierId");
-            CaseSettingDto caseSettingDto = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettigTypeId) ?? new CaseSettingDto();
+            int? caseSettingTypeId = enumFactoryLocal.GetIdFromName("CaseSettingType", "CopartDossierId");
+            CaseSettingDto caseSettingDto = sollerenCase.CaseSettings.Find(match => match.CaseSettingTypeId == caseSettingTypeId) ?? new CaseSettingDto();
             if (!string.IsNullOrEmpty(caseSettingDto.Value))
             {
                 RestwertboerseData restwertboerseData = new RestwertboerseData
