@@ -202,58 +202,58 @@ namespace RensaFenGtmotive
         /// Root element test: only a response whose root element is "error" is treated as an
         /// error; the word inside data values does not count.
         /// </summary>
-        private bool IsErrorResponse(string repsonseResultXml)
+        private bool IsErrorResponse(string responseResultXml)
         {
-            return Regex.IsMatch(repsonseResultXml, @"^\uFEFF?\s*(?:(?:<\?.*?\?>|<!--.*?-->)\s*)*<(?:[\w.-]+:)?error[\s/>]", RegexOptions.Singleline);
+            return Regex.IsMatch(responseResultXml, @"^\uFEFF?\s*(?:(?:<\?.*?\?>|<!--.*?-->)\s*)*<(?:[\w.-]+:)?error[\s/>]", RegexOptions.Singleline);
         }
 
-        private error GetError(string repsonseResultXml)
+        private error GetError(string responseResultXml)
         {
-            return XmlTransformation.TransformationToObject<error>(repsonseResultXml);
+            return XmlTransformation.TransformationToObject<error>(responseResultXml);
         }
 
-        private bool IsEstimateResponse(string repsonseResultXml)
+        private bool IsEstimateResponse(string responseResultXml)
         {
-            return repsonseResultXml.Contains("estimate");
+            return responseResultXml.Contains("estimate");
         }
 
-        private estimate GetEstimate(string repsonseResultXml)
+        private estimate GetEstimate(string responseResultXml)
         {
-            return XmlTransformation.TransformationToObject<estimate>(repsonseResultXml);
+            return XmlTransformation.TransformationToObject<estimate>(responseResultXml);
         }
 
-        private bool IsCodeUrlResponse(string repsonseResultXml)
+        private bool IsCodeUrlResponse(string responseResultXml)
         {
-            return repsonseResultXml.Contains("codeurl");
+            return responseResultXml.Contains("codeurl");
         }
 
-        private codeurl GetCodeUrl(string repsonseResultXml)
+        private codeurl GetCodeUrl(string responseResultXml)
         {
-            return XmlTransformation.TransformationToObject<codeurl>(repsonseResultXml);
+            return XmlTransformation.TransformationToObject<codeurl>(responseResultXml);
         }
 
-        private bool IsReportsResponse(string repsonseResultXml)
+        private bool IsReportsResponse(string responseResultXml)
         {
             // Also true for any text containing "report", so it matches more than the report root
             // element.
-            return repsonseResultXml.Contains("report");
+            return responseResultXml.Contains("report");
         }
 
-        private report GetReports(string repsonseResultXml)
+        private report GetReports(string responseResultXml)
         {
-            return XmlTransformation.TransformationToObject<report>(repsonseResultXml);
+            return XmlTransformation.TransformationToObject<report>(responseResultXml);
         }
 
-        private bool IsEstimateListResponse(string repsonseResultXml)
+        private bool IsEstimateListResponse(string responseResultXml)
         {
             // "estimateList" also contains "estimate", so IsEstimateResponse is true for list
             // answers as well.
-            return repsonseResultXml.Contains("estimateList");
+            return responseResultXml.Contains("estimateList");
         }
 
-        private List<estimateType> GetEstimateList(string repsonseResultXml)
+        private List<estimateType> GetEstimateList(string responseResultXml)
         {
-            var list = XmlTransformation.TransformationToObject<estimateList>(repsonseResultXml);
+            var list = XmlTransformation.TransformationToObject<estimateList>(responseResultXml);
             // A list without estimate entries yields an empty list rather than null.
             return (list.estimate == null) ? new List<estimateType>() : list.estimate.ToList();
         }

@@ -190,9 +190,9 @@ namespace LormeMex.Gtmotive
 
 
 
-        private static estimate GetEstimate(string repsonseResultXml)
+        private static estimate GetEstimate(string responseResultXml)
         {
-            return XmlTransformation.TransformationToObject<estimate>(repsonseResultXml);
+            return XmlTransformation.TransformationToObject<estimate>(responseResultXml);
         }
 
         /// <summary>
