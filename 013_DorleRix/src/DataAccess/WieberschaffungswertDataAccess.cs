@@ -10,7 +10,7 @@ namespace DorleRix.DataAccess
     /// <summary>
     /// Data access for T_GU_WBW, keyed by GU_ID and GKZ.
     /// </summary>
-    public class WieberschaffungswertDataAccess : DataAccessBase<WieberschaffungswertData>
+    public class WieberschaffungswertDataAccess : DataAccessBase<WiederbeschaffungswertData>
     {
         #region Constructors
         public WieberschaffungswertDataAccess(DatabaseEngine engine)
@@ -25,7 +25,7 @@ namespace DorleRix.DataAccess
         /// when no row matches, a new empty object is returned, so callers have to tell "not found"
         /// apart by its content.
         /// </summary>
-        public WieberschaffungswertData Load(int gutachtenId, string gkz = "car.tv check")
+        public WiederbeschaffungswertData Load(int gutachtenId, string gkz = "car.tv check")
         {
             var sb = new StringBuilder();
             sb.AppendLine("select ");
@@ -36,15 +36,15 @@ namespace DorleRix.DataAccess
             Engine.ClearParameters();
             Engine.AddParameter("pGU_ID", gutachtenId);
             Engine.AddParameter("pGKZ", gkz);
-            var result = Engine.ExecuteQuery<WieberschaffungswertData>(sb.ToString());
+            var result = Engine.ExecuteQuery<WiederbeschaffungswertData>(sb.ToString());
             if (result != null && result.Count > 0)
             {
                 // The list is searched again for an exact key match; a row that passes the SQL
                 // filter but fails Equals, for example through a difference in case or trailing
                 // spaces, yields the empty object.
-                return result.Find(match => match.Gu_id.Equals(gutachtenId) && match.Gkz.Equals(gkz)) ?? new WieberschaffungswertData();
+                return result.Find(match => match.Gu_id.Equals(gutachtenId) && match.Gkz.Equals(gkz)) ?? new WiederbeschaffungswertData();
             }
-            return new WieberschaffungswertData();
+            return new WiederbeschaffungswertData();
         }
         #endregion Load
 
@@ -54,7 +54,7 @@ namespace DorleRix.DataAccess
         /// <summary>
         /// Deletes by GU_ID and GKZ only.
         /// </summary>
-        protected override void OnDelete(WieberschaffungswertData value)
+        protected override void OnDelete(WiederbeschaffungswertData value)
         {
             var sb = new StringBuilder();
             sb.AppendLine("delete from T_GU_WBW ");
@@ -68,7 +68,7 @@ namespace DorleRix.DataAccess
             Engine.ExecuteNonQuery();
         }
 
-        protected override void OnInsert(WieberschaffungswertData value)
+        protected override void OnInsert(WiederbeschaffungswertData value)
         {
             var sb = new StringBuilder();
             sb.AppendLine("insert into T_GU_WBW ( ");
@@ -104,7 +104,7 @@ namespace DorleRix.DataAccess
         /// GU_ID and GKZ are the key and are not changed; all other columns are overwritten, so
         /// fields left empty on the object replace the stored values.
         /// </summary>
-        protected override void OnUpdate(WieberschaffungswertData value)
+        protected override void OnUpdate(WiederbeschaffungswertData value)
         {
             var sb = new StringBuilder();
             sb.AppendLine("update T_GU_WBW set ");
@@ -129,7 +129,7 @@ namespace DorleRix.DataAccess
         /// A null object or one that fails its own Validate leaves its message in ErrorText and
         /// returns false.
         /// </summary>
-        protected override bool OnValidate(WieberschaffungswertData value)
+        protected override bool OnValidate(WiederbeschaffungswertData value)
         {
             if (value == null)
             {
@@ -147,7 +147,7 @@ namespace DorleRix.DataAccess
         #endregion
 
         #region private methods
-        private void SetSqlParameters(WieberschaffungswertData value)
+        private void SetSqlParameters(WiederbeschaffungswertData value)
         {
             Engine.SetValue("pGU_ID", value.Gu_id);
             Engine.SetValue("pGKZ", value.Gkz);

@@ -5,7 +5,7 @@ namespace DorleRix.Data
     /// <summary>
     /// Replacement value result, keyed by Gu_id, which starts at the int.MinValue sentinel.
     /// </summary>
-    public class WieberschaffungswertData
+    public class WiederbeschaffungswertData
     {
         public int Gu_id { get; set; }
         public string Gkz { get; set; }
@@ -18,7 +18,7 @@ namespace DorleRix.Data
         public string RwPrognosePdf { get; set; }
         public string Restwertangebot { get; set; }
 
-        public WieberschaffungswertData()
+        public WiederbeschaffungswertData()
         { Gu_id = int.MinValue; }
 
         /// <summary>
