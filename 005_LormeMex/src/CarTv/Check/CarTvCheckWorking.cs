@@ -192,7 +192,7 @@ namespace LormeMex.CarTv.Check
       {
         if (_settings == null)
           _settings = new SettingsFactory(_dbEngine).GetCartvCheckSettings();
-        WiederbeschaffungswertData _ws = new WieberschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
+        WiederbeschaffungswertData _ws = new WiederbeschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
         if (_ws.Gu_id > 0 && !string.IsNullOrEmpty(_ws.Auftrag1))
         {
           new WebBrowserHelper(_settings.DbName).StartBrowser(_ws.Auftrag1);
@@ -220,7 +220,7 @@ namespace LormeMex.CarTv.Check
                             out ErgebnisData ergebnis, out GutachtenAdresseData adresseBesichtigung, out var equipments))
           return false;
 
-        WiederbeschaffungswertData ws = new WieberschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
+        WiederbeschaffungswertData ws = new WiederbeschaffungswertDataAccess(_dbEngine).Load(gutachtenId, Caption);
         // A Gu_id that is not positive (the empty object holds int.MinValue) means no session row
         // was saved for this case by CreateVorgang, so there are no links to fetch from.
         if (ws.Gu_id <= 0)
@@ -389,7 +389,7 @@ namespace LormeMex.CarTv.Check
                     Gu_id = gutachtenId,
                     Gkz = Caption
                   };
-        var _wsAccess = new WieberschaffungswertDataAccess(_dbEngine);
+        var _wsAccess = new WiederbeschaffungswertDataAccess(_dbEngine);
         // A service message counts as failure: its type and text replace ErrorText and no session
         // row is written; a row is saved only when a non-empty session id came back.
         if (rootGetCarTvCheckSessionID == null)

@@ -10,10 +10,10 @@ namespace DorleRix.DataAccess
     /// <summary>
     /// Data access for T_GU_WBW, keyed by GU_ID and GKZ.
     /// </summary>
-    public class WieberschaffungswertDataAccess : DataAccessBase<WiederbeschaffungswertData>
+    public class WiederbeschaffungswertDataAccess : DataAccessBase<WiederbeschaffungswertData>
     {
         #region Constructors
-        public WieberschaffungswertDataAccess(DatabaseEngine engine)
+        public WiederbeschaffungswertDataAccess(DatabaseEngine engine)
             : base(engine)
         { }
         #endregion
