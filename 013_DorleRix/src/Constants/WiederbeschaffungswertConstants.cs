@@ -3,7 +3,7 @@ namespace DorleRix.Constants
     /// <summary>
     /// Konstanten für den Wiederbeschaffungswert.
     /// </summary>
-    public class WieberschaffungswertConstants
+    public class WiederbeschaffungswertConstants
     {
         #region public constants
 

@@ -1,6 +1,6 @@
 namespace DorleRix.Constants
 {
-    public class WieberschaffungswertConstants
+    public class WiederbeschaffungswertConstants
     {
         /// <summary>
         /// This is a string key, so it is compared by its exact text.
