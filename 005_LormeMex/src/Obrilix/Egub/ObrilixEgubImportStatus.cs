@@ -21,8 +21,8 @@ namespace LormeMex.Obrilix.Egub
 		public int AnzahlNichtImportiertenRechnungsbericht { get; set; }
         public int AnzahlNichtImportiertenStornoBericht { get; set; }
         public int AnzahlNichtImportiertenStornoMitarbeiterGutschrift { get; set; }
-        public int AnzahlNichtImportiertenStornoGutachriftNutzungsverguetung { get; set; }
-		public int AnzahlImportiertenStornoGutachriftNutzungsverguetung { get; set; }
+        public int AnzahlNichtImportiertenStornoGutschriftNutzungsverguetung { get; set; }
+		public int AnzahlImportiertenStornoGutschriftNutzungsverguetung { get; set; }
 		public int AnzahlNichtImportiertenStornoZahlungsuerbersicht { get; set; }
         public int AnzahlNichtImportiertenZahlungsuebericht { get; set; }
         public int AnzahlUnbekanntenBelegarten { get; set; }
@@ -47,7 +47,7 @@ namespace LormeMex.Obrilix.Egub
             if (AnzahlStornoRechnungenNeu > 0) str.AppendLine(string.Format("{0}- Stornorechnungen neu = {1}", "\t", AnzahlStornoRechnungenNeu));
             if (AnzahlRechnungenOhneEntgelt > 0) str.AppendLine(string.Format("{0}- Rechnungen ohne Entgelte = {1}", "\t", AnzahlRechnungenOhneEntgelt));
             if (AnzahlImportiertenGutschriftNutzungsverguetung > 0) str.AppendLine(string.Format("{0}- importierte Gutschriften Nutzungsvergütungen ohne Rechnung = {1}", "\t", AnzahlImportiertenGutschriftNutzungsverguetung));
-            if (AnzahlImportiertenStornoGutachriftNutzungsverguetung > 0) str.AppendLine(string.Format("{0}- importierte Storno Gutschriften Nutzungsvergütungen ohne Rechnung = {1}", "\t", AnzahlImportiertenStornoGutachriftNutzungsverguetung));
+            if (AnzahlImportiertenStornoGutschriftNutzungsverguetung > 0) str.AppendLine(string.Format("{0}- importierte Storno Gutschriften Nutzungsvergütungen ohne Rechnung = {1}", "\t", AnzahlImportiertenStornoGutschriftNutzungsverguetung));
 
             // The additional positions belong to the invoices counted above, so a second line
             // names those invoice groups.
@@ -65,7 +65,7 @@ namespace LormeMex.Obrilix.Egub
             if (AnzahlNichtImportiertenRechnungsbericht > 0) str.AppendLine(string.Format("{0}- nicht importierte Rechnungsberichte = {1}", "\t", AnzahlNichtImportiertenRechnungsbericht));
             if (AnzahlNichtImportiertenStornoBericht > 0) str.AppendLine(string.Format("{0}- nicht importierte Stornoberichte = {1}", "\t", AnzahlNichtImportiertenStornoBericht));
             if (AnzahlNichtImportiertenStornoMitarbeiterGutschrift > 0) str.AppendLine(string.Format("{0}- nicht importierte Storno Mitarbeitergutschriften = {1}", "\t", AnzahlNichtImportiertenStornoMitarbeiterGutschrift));
-            if (AnzahlNichtImportiertenStornoGutachriftNutzungsverguetung > 0) str.AppendLine(string.Format("{0}- nicht importierte Storno Gutschriften Nutzungsvergütungen = {1}", "\t", AnzahlNichtImportiertenStornoGutachriftNutzungsverguetung));
+            if (AnzahlNichtImportiertenStornoGutschriftNutzungsverguetung > 0) str.AppendLine(string.Format("{0}- nicht importierte Storno Gutschriften Nutzungsvergütungen = {1}", "\t", AnzahlNichtImportiertenStornoGutschriftNutzungsverguetung));
             if (AnzahlNichtImportiertenStornoZahlungsuerbersicht > 0) str.AppendLine(string.Format("{0}- nicht importierte Storno Zahlungsübersichten = {1}", "\t", AnzahlNichtImportiertenStornoZahlungsuerbersicht));
             if (AnzahlNichtImportiertenZahlungsuebericht > 0) str.AppendLine(string.Format("{0}- nicht importierte Zahlungsüberichten = {1}", "\t", AnzahlNichtImportiertenZahlungsuebericht));
             if (AnzahlUnbekanntenBelegarten > 0) str.AppendLine(string.Format("{0}- unbekannte Belegarten = {1}", "\t", AnzahlUnbekanntenBelegarten));

@@ -1269,7 +1269,7 @@ namespace LormeMex.Obrilix.Egub
       // this point.
       if (rechnungsdaten.Nutzungsverguetung == 0)
       {
-        ImportStatus.AnzahlNichtImportiertenStornoGutachriftNutzungsverguetung++;
+        ImportStatus.AnzahlNichtImportiertenStornoGutschriftNutzungsverguetung++;
       }
 
       RechnungData rechnung = new RechnungDataAccess(dbEngine).LoadFromRechnungNr(rechnungsdaten.RechnungsNr);
@@ -1285,7 +1285,7 @@ namespace LormeMex.Obrilix.Egub
       var rechnungStorno = rechnungDataAccess.LoadFromRechnungNr(rechnungsdaten.Referenz2);
       if (rechnungStorno == null || rechnungStorno.Id <= 0)
       {
-        ImportStatus.AnzahlNichtImportiertenStornoGutachriftNutzungsverguetung++;
+        ImportStatus.AnzahlNichtImportiertenStornoGutschriftNutzungsverguetung++;
         return;
       }
 
@@ -1306,7 +1306,7 @@ namespace LormeMex.Obrilix.Egub
       rechnungDataAccess.Save(rechnungStorno);
 
       ProzessRechnungPdf(dbEngine, rechnungsdaten, gutachtenStorniert);
-      ImportStatus.AnzahlImportiertenStornoGutachriftNutzungsverguetung++;
+      ImportStatus.AnzahlImportiertenStornoGutschriftNutzungsverguetung++;
     }
 
     private bool ProzessPdfBelegeOnline(DatabaseEngine dbEngine, GutachtenData gutachten, Rechnungsdaten rechnungsdaten, string dateiname)
