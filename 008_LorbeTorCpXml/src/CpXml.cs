@@ -560,6 +560,10 @@ namespace LorbeTor.CpXml {
 			this.RG_SSH = CpXmlBooleanT.ItemUnknown;
 		}
 	
+		public GUGUTACHTEN Clone() {
+			return (GUGUTACHTEN)this.MemberwiseClone();
+		}
+	
 		public bool ShouldSerializeGNR() {
 			return !string.IsNullOrEmpty(this.GNR);
 		}

@@ -65,8 +65,8 @@ namespace LorbeTor.CpXml
 
         /// <summary>
         /// Builds import data from this export. EXTRA_ZU_SMID, EXTRA_ART, GURECHNUNG and
-        /// ZUZSCHREIBEN are not carried over. The child objects and lists are assigned by
-        /// reference, not copied.
+        /// ZUZSCHREIBEN are not carried over. GUGUTACHTEN is copied; the other child objects and
+        /// lists are assigned by reference.
         /// </summary>
         public XML_IMPORT_DATA ToXmlImportData()
         {
@@ -78,7 +78,7 @@ namespace LorbeTor.CpXml
                 DAT_CALCULATE_ID = this.DAT_CALCULATE_ID,
                 DAT_VALUATE_ID = this.DAT_VALUATE_ID,
                 RECHNUNGSNR = this.RECHNUNGSNR,
-                GUGUTACHTEN = this.GUGUTACHTEN,
+                GUGUTACHTEN = this.GUGUTACHTEN?.Clone(),
                 GUADRESSE = this.GUADRESSE,
                 GUFAHRZEUG = this.GUFAHRZEUG,
                 ERGEBNISSE = this.ERGEBNISSE,
@@ -89,8 +89,8 @@ namespace LorbeTor.CpXml
                 ANHANGLISTE = this.ANHANGLISTE
             };
 
-            // GUGUTACHTEN is the same instance this export holds. Clearing the branch and print
-            // fields below therefore also changes this export object.
+            // GUGUTACHTEN is a copy, so clearing the branch and print fields below leaves this
+            // export object as it is.
             if(dataExport.GUGUTACHTEN != null)
             {
                 // Empty strings make the matching ShouldSerialize filters, if GUGUTACHTEN has

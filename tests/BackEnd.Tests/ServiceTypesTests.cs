@@ -99,6 +99,24 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void CpXmlExportKeepsItsReportDataWhenMadeIntoImportData()
+        {
+            var export = new LorbeTor.CpXml.XML_EXPORT_DATA
+            {
+                GUGUTACHTEN = new LorbeTor.CpXml.GUGUTACHTEN { GNR = "G-1", FILIALE = "Nord", VUNR = "4711", GUTACHTEN_PDF = "g.pdf", DRUCKDATUM = new System.DateTime(2024, 5, 2) }
+            };
+            var import = export.ToXmlImportData();
+            Assert.Equal("G-1", import.GUGUTACHTEN.GNR);
+            Assert.Equal(string.Empty, import.GUGUTACHTEN.FILIALE);
+            Assert.Null(import.GUGUTACHTEN.DRUCKDATUM);
+            XElement xml = XElement.Parse(XmlTransformation.TransformationToXmlText(export, true));
+            Assert.Equal("Nord", (string)xml.Element("GUGUTACHTEN").Element("FILIALE"));
+            Assert.Equal("4711", (string)xml.Element("GUGUTACHTEN").Element("VUNR"));
+            Assert.Equal("g.pdf", (string)xml.Element("GUGUTACHTEN").Element("GUTACHTEN_PDF"));
+            Assert.Equal("2024-05-02", (string)xml.Element("GUGUTACHTEN").Element("DRUCKDATUM"));
+        }
+
+        [Fact]
         public void GtmotiveCreateRequestAndEstimateAnswer()
         {
             var auth = new RensaFenGtmotive.Objects.Request.requestAutenticationData
