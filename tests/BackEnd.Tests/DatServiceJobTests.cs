@@ -38,7 +38,7 @@ namespace BackEnd.Tests
             Run("delete from T_EINST_STR where ID = 106");
             if (_pdfFolder is string old)
                 Run("insert into T_EINST_STR (ID, WERT) values (106, :p0)", old);
-            foreach (string table in new[] { "T_GU_KALK", "T_GU_LT", "T_GU_DOKUMENTE", "T_GU_FZ_DATVIN", "T_GU_QUELLE", "T_GU_ADR", "T_GU_HIS" })
+            foreach (string table in new[] { "T_GU_KALK", "T_GU_LT", "T_GU_DOKUMENTE", "T_GU_FZ_DATVIN", "T_GU_QUELLE", "T_GU_ADR", "T_GU_HIS", "T_GU_DATBEWERTUNG" })
                 Run("delete from " + table + " where GU_ID = :p0", _id);
             foreach (string table in new[] { "T_GU_FZ", "T_GU_ERGEBNIS", "T_GU_GD2", "T_GU_GD", "T_ADR_LOHN_DAT" })
                 Run("delete from " + table + " where ID = :p0", _id);
@@ -129,6 +129,21 @@ namespace BackEnd.Tests
             Assert.StartsWith("%PDF", File.ReadAllText(folder + "DATKalkulationsprotokoll.pdf"));
             Assert.Equal("DATKalkulationsprotokoll.pdf", Scalar("select DATEINAME from T_GU_DOKUMENTE where GU_ID = :p0 and GKZ = 'DATONLINE_KALKULATIONSPROTOKOLL'", _id));
             Assert.Contains("Summe netto 120.00", File.ReadAllText(folder + "DAT/DATKalk.txt"));
+        }
+
+        [Fact]
+        public void ValuationImportKeepsTheResultsTaxRates()
+        {
+            Run("insert into T_GU_ERGEBNIS (ID, MWSTPROZ, DIFFSTPROZ) values (:p0, 19, 2.5)", _id);
+            string file = _root + "DATBewertung.xml";
+            Directory.CreateDirectory(_root);
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><Dossiers xmlns=\"http://www.dat.de/vxs\"><Dossier><DossierId>4711</DossierId>" +
+                "<Vehicle><DatECode>019990010010001</DatECode><Container>DE001</Container><ConstructionTime>5010</ConstructionTime></Vehicle>" +
+                "<Valuation><SalesPriceGross>11900</SalesPriceGross></Valuation><VAT><VatType>regular</VatType></VAT></Dossier></Dossiers>");
+            object valuation = Create("DAT.ValuateNGVorgang");
+
+            Assert.Equal(true, Call(valuation, "ImportDossierFromFilename", _id.ToString(), file, "true"));
+            Assert.Equal("11900|10000|19|2.5", Scalar("select VWERTB || '|' || VWERTN || '|' || MWSTPROZ || '|' || DIFFSTPROZ from T_GU_ERGEBNIS where ID = :p0", _id));
         }
     }
 }

@@ -979,7 +979,9 @@ namespace LormeMex.DAT.Working
 
             var datBewertung = new DatBewertung
             {
-                Gu_id = ergebnis.Id
+                Gu_id = ergebnis.Id,
+                Mwstproz = ergebnis.Mwstproz,
+                Diffstproz = ergebnis.Diffstproz
             };
             var wtext = "differenzbesteuert";
             if (dossier.VAT?.VatType != null)
@@ -1156,7 +1158,7 @@ namespace LormeMex.DAT.Working
             ergebnis.Wwertb = bewertung.Wwertb;
             ergebnis.Wwertm = bewertung.Wwertm;
             ergebnis.Wwertn = bewertung.Wwertn;
-            // These copy the rates held on the report object, which SetBewertung never assigns.
+            // These copy the rates held on the report object, which SetBewertung takes from the result.
             ergebnis.Diffstproz = bewertung.Diffstproz;
             ergebnis.Mwstproz = bewertung.Mwstproz;
 
