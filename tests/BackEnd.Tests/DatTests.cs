@@ -108,5 +108,11 @@ namespace BackEnd.Tests
             Assert.Equal("0710/124", Value("select FKBA from T_GU_FZ where ID = :p0"));
             Assert.True(string.IsNullOrWhiteSpace(Value("select EC from T_GU_FZ where ID = :p0")));
         }
+
+        [Fact]
+        public void InterfaceAuthorizationErrorGetsItsOwnText()
+        {
+            Assert.Contains("Interface-Partner Nummer nicht autorisiert.", DatErrorTextFactory.GetGermanyTextToError("error.vinserver.failed.authorization.interface"));
+        }
     }
 }

@@ -142,6 +142,11 @@ namespace LormeMex.DAT.Common
             }
 
             #region startDatDate
+            else if (faultErrorCode.ToLower().Contains("error.vinserver.failed.authorization.interface") ||
+                     faultErrorCode.ToLower().Contains("error.vinserver.failed.authorisation.interface"))
+            {
+                stringBuilder.AppendLine("Interface-Partner Nummer nicht autorisiert.");
+            }
             else if (faultErrorCode.ToLower().Contains("error.vinserver.failed.authorization") ||
                      faultErrorCode.ToLower().Contains("error.vinserver.failed.authorisation"))
             {
@@ -155,11 +160,6 @@ namespace LormeMex.DAT.Common
                 stringBuilder.AppendLine("Vielen Dank für Ihr Interesse an unserer VIN-Abfrage.");
                 stringBuilder.AppendLine("Zur Nutzung der VIN-Abfrage benötigen Sie eine Zusatzvereinbarung zu Ihrem bestehenden SilverDAT-Lizenzvertrag.");
                 stringBuilder.AppendLine("Für weitere Information steht Ihnen unser Vertrieb unter der Tel: 0711/4503-140 zur Verfügung.");
-            }
-            else if (faultErrorCode.ToLower().Contains("error.vinserver.failed.authorization.interface") ||
-                     faultErrorCode.ToLower().Contains("error.vinserver.failed.authorisation.interface"))
-            {
-                stringBuilder.AppendLine("Interface-Partner Nummer nicht autorisiert.");
             }
             else if (faultErrorCode.ToLower().Contains("error.vinserver.inaccessible.vin"))
             {
