@@ -91,6 +91,7 @@ namespace LormeMex.DAT.Working
                         // dialog.
                         if (dossierToValuate.Valuation?.OriginalPrice == null && dossierToValuate.Vehicle?.OriginalPrice != null)
                         {
+                            dossierToValuate.Valuation = dossierToValuate.Valuation ?? new Valuation();
                             dossierToValuate.Valuation.OriginalPrice = dossierToValuate.Vehicle.OriginalPrice;
                         }
                         var datValuateNgPreise = new DatValuateNgPreiseFreiesAktenzeichen(_datSettings.DbName);
