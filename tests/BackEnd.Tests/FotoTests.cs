@@ -127,6 +127,19 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ThumbStripSitsBesideItsScrollBar()
+        {
+            using (var panel = new ThumbPanel { Size = new Size(200, 300) })
+            {
+                panel.PerformLayout();
+                var strip = panel.Controls.OfType<ThumbControl>().Single();
+                var bar = panel.Controls.OfType<VScrollBar>().Single();
+                Assert.Equal(bar.Left, strip.Right);
+                Assert.Equal(300, strip.Height);
+            }
+        }
+
+        [Fact]
         public void ReportPhotoCaptionIsSavedToItsRow()
         {
             int id = 91100 + new Random().Next(900);

@@ -14,8 +14,8 @@ namespace Jalvivik.Foto.Controls {
       ScrollBar.Dock = DockStyle.Right ;
       ThumbControl = new ThumbControl() ;
       ThumbControl.Dock = DockStyle.Fill ;
-      Controls.Add(ScrollBar);
       Controls.Add(ThumbControl);
+      Controls.Add(ScrollBar);
       // Assigned after both controls are added. The setter subscribes to the bar's Scroll event
       // and sizes it from the current layout.
       ThumbControl.ScrollBar = ScrollBar ;
