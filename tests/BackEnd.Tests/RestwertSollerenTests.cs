@@ -117,5 +117,21 @@ namespace BackEnd.Tests
                 Assert.Contains("{\"op\": \"add\",\"path\": \"/CaseNumber\",\"value\":\"RW" + _id + "\"}", body);
             }
         }
+
+        [Fact]
+        public void SollerenContactListedFirstAsInvoiceContactKeepsTheInvoiceMarkOnItsAddress()
+        {
+            var enums = new EnumCollectionDto { Enums = new List<EnumDto> { new EnumDto { Key = "ContactType", Value = new List<BaseEnumDto>
+                { new BaseEnumDto { Id = 7, Name = "InvoiceContact" }, new BaseEnumDto { Id = 1, Name = "Insurant" } } } } };
+            var caseDto = new CaseDto { Contacts = new List<ContactDto> { new ContactDto { Name1 = "Clara", Communications = new List<CommunicationDto>(),
+                ContactTypes = new List<ContactTypeDto> { new ContactTypeDto { Id = 7, Name = "InvoiceContact" }, new ContactTypeDto { Id = 1, Name = "Insurant" } } } } };
+            var converterType = typeof(SollerenApiWorking).Assembly.GetType("LormeMex.SollerenApi.SollerenApiConverter");
+            var addresses = (List<GutachtenAdresseData>)converterType.GetMethod("ToAddress", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Activator.CreateInstance(converterType, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new object[] { enums }, null), new object[] { caseDto });
+
+            var address = Assert.Single(addresses);
+            Assert.Equal(DorleRix.Constants.GutachtenAdressArtConstants.Versicherungsnehmer, address.Adr_id);
+            Assert.Equal(1, address.Rechadr);
+        }
     }
 }

@@ -1014,13 +1014,10 @@ namespace LormeMex.SollerenApi
                 {
                     GutachtenAdresseData add = contact.Clone();
 
-                    // The invoice and case flags go only on the first copy. They are cleared after
-                    // use so that no other address of the same contact gets them.
+                    // The invoice and case flags go only on the first kept copy. They are cleared
+                    // once it is kept so that no other address of the same contact gets them.
                     add.Rechadr = (isInvoiceContact) ? 1 : 0;
                     add.Gutaadr = (isCaseContact) ? 1 : 0;
-
-                    isInvoiceContact = false;
-                    isCaseContact = false;
 
                     var name = _enumFactory.GetName("ContactType", contactTypeDto.Id);
                     switch (name)
@@ -1096,6 +1093,8 @@ namespace LormeMex.SollerenApi
                     if (add.Adr_id > int.MinValue)
                     {
                         contactList.Add(add);
+                        isInvoiceContact = false;
+                        isCaseContact = false;
                     }
                 }
             }
