@@ -110,6 +110,28 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void StatusTrackingFromTheTableKeepsTheProblemOfAnEarlierReportAfterALaterSend()
+        {
+            int other = _id - 1;
+            Run("insert into T_GU_GD (ID, GNR, FILIALE_ID) values (:p0, :p1, 0)", other, "P" + other);
+            Run("insert into T_GU_GD2 (ID) values (:p0)", other);
+            try
+            {
+                foreach (int report in new[] { other, _id })
+                    Run("insert into T_STATUSVERFOLG (GU_ID, EVENTDATUM, STATUS, STATDATUM, AUFTRAGSNR) values (:p0, '2026-03-05 10:00', '140', '2026-03-05T10:00:00', 'GDV-2601-1')", report);
+                object tracking = InteropHost.Program.Create("Statusverfolgung.Statusverfolgung", new[] { Name, "1" });
+
+                Call(tracking, "SendStateFromTable");
+                Assert.Equal(100, Convert.ToInt32(Scalar("select RETURNCODE from T_STATUSVERFOLG where GU_ID = :p0 and STATUS = '140'", _id)));
+                Assert.Contains("Gutachten-Nr. P" + other + ": Filiale nicht ausgewählt.", ErrorText(tracking));
+            }
+            finally
+            {
+                DeleteReport(other);
+            }
+        }
+
+        [Fact]
         public void SollerenUploadsTheReportReadsItsAppointmentBackAndDownloadsACaseFromTheList()
         {
             Run("insert into T_SV (ID, NAME, SVCMNAME) values (:p0, 'Müller', 'mueller@sv-buero.example')", _id);

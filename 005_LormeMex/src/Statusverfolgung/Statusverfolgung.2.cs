@@ -108,6 +108,8 @@ namespace LormeMex.Statusverfolgung
         /// </summary>
         public int SendState(int gutachtenId, int stateNumber, DateTime stateDate, string stateMessage = null, int stateNumberToSave = 0)
         {
+            ErrorText = string.Empty;
+
             using (DatabaseEngine dbEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName)))
             {
                 dbEngine.Connect();
@@ -189,6 +191,8 @@ namespace LormeMex.Statusverfolgung
         /// </summary>
         public int SendStateFromTable()
         {
+            ErrorText = string.Empty;
+
             using (DatabaseEngine dbEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName)))
             {
                 dbEngine.Connect();
@@ -285,7 +289,8 @@ namespace LormeMex.Statusverfolgung
 
         private int SendStateOnly(string username, string password, AssignmentTrackingData assignmentTrackingData)
         {
-            // Request
+            // Request; the text of this send is added after the problems already in ErrorText.
+            string errorText = ErrorText;
             ErrorText = string.Empty;
 
             // A new service client is created for every send, and the logging handler is attached
@@ -296,6 +301,9 @@ namespace LormeMex.Statusverfolgung
 
             // Response
             int errorCode = ResponseToErrorCode(response);
+            string sendText = ErrorText;
+            ErrorText = errorText;
+            AddToErrorText(sendText);
 
             return errorCode;
         }
@@ -402,8 +410,8 @@ namespace LormeMex.Statusverfolgung
         }
 
         /// <summary>
-        /// Any text returned by the logger is added to ErrorText. A later SendStateOnly call clears
-        /// it.
+        /// Any text returned by the logger is added to ErrorText. The send's own result text then
+        /// replaces it.
         /// </summary>
         private void SaveToLogFile(string toLog)
         {

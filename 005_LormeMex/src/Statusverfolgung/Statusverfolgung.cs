@@ -117,6 +117,7 @@ namespace LormeMex.Statusverfolgung
 		/// <returns>Rückgabecode des Schadennetz</returns>
 		public int SendState(int gutachtenId, int stateNumber, DateTime stateDate, string stateMessage = null, int stateNumberToSave = 0)
 		{
+			ErrorText = string.Empty;
 			using (var dbEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName)))
 			{
 				dbEngine.Connect();
@@ -223,6 +224,7 @@ namespace LormeMex.Statusverfolgung
 		/// <returns>Rückgabecode des Schadennetz</returns>
 		public int SendStateFromTable()
 		{
+			ErrorText = string.Empty;
 			using (var dbEngine = new DatabaseEngine(new DatabaseConnectionParams(_dbName)))
 			{
 				dbEngine.Connect();
@@ -352,16 +354,20 @@ namespace LormeMex.Statusverfolgung
 
 		/// <summary>
 		/// Each send uses a fresh service instance, so the logging handler is attached to that
-		/// instance only. ErrorText afterwards reflects just this send.
+		/// instance only. The text of this send is added after the problems already in ErrorText.
 		/// </summary>
 		private int SendStateOnly(string username, string password, AssignmentTrackingData assignmentTrackingData)
 		{
+			var errorText = ErrorText;
 			ErrorText = string.Empty;
 
 			var service = new AssignmentTrackingService(new Uri(_einstellungen.URL_Webservice1));
 			service.ProcessLoggingEvent += AssignmentTracking_ProcessLoggingEvent;
 			var response = service.SendState(username, password, assignmentTrackingData);
 			var errorCode = ResponseToErrorCode(response);
+			var sendText = ErrorText;
+			ErrorText = errorText;
+			AddToErrorText(sendText);
 
 			return errorCode;
 		}
