@@ -207,6 +207,36 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AltedexSaveDataTakesThePreviousOwnersFromTheOwnerCountWhenTheyAreNotUnknown()
+        {
+            int userId = 9000 + Ids.Next(900000);
+            int id = NewGutachten(userId, 15, "ALTEDEX", out string folder);
+            try
+            {
+                var document = new RensaFen.Altedex.docType
+                {
+                    @case = new RensaFen.Altedex.caseType
+                    {
+                        vehicle = new RensaFen.Altedex.vehicleType { count_owner_unknown = false, count_owner_unknownSpecified = true, count_owner = 3, count_ownerSpecified = true },
+                        calculation = new RensaFen.Altedex.calculationType { calculation1 = "Kalkulation" }
+                    }
+                };
+                XmlFileManipulation.SaveAsXmlFile(document, folder + "altedexCase.xml", true);
+
+                var altedex = new CombiPlusInterop.Altedex.Altedex(TestDb.Name, userId);
+                InteropHost.Program.Call(altedex, "SetDatenquelleUebernahmeOptionen", Enumerable.Range(0, 27).Select(i => (i == 11).ToString()).ToArray(), out _, out _);
+                Assert.True(altedex.SaveDataInVorgang(id, false, false, false, false, false, false), altedex.ErrorText);
+
+                Assert.Equal(2, Convert.ToInt32(Sql("select VORBESITZER from T_GU_FZ where ID = :p0", id)));
+                Assert.Equal(0, Convert.ToInt32(Sql("select VORBESITZ_UN from T_GU_FZ where ID = :p0", id)));
+            }
+            finally
+            {
+                Delete(id, userId);
+            }
+        }
+
+        [Fact]
         public void AltedexSaveDataWithoutCaseFileFails()
         {
             int userId = 9000 + Ids.Next(900000);

@@ -900,15 +900,15 @@ namespace LormeMex.Altedex
 
                 #region Vorbesitzer
 
-                // An explicit previous-owner count comes first, then the unknown flag, then the
-                // total owner count. The current owner is subtracted from the total, so 3 owners
+                // An explicit previous-owner count comes first, then the unknown flag when set, then
+                // the total owner count. The current owner is subtracted from the total, so 3 owners
                 // gives 2 previous owners and 1 owner gives none.
                 if (!string.IsNullOrEmpty(vehicle.count_previous_owner))
                 {
                     fahrzeug.Vorbesitzer = vehicle.count_previous_owner.TryGetInt();
                     fahrzeug.Vorbesitz_un = (int) UnbekanntJaNeinKennzeichen.Nein;
                 }
-                else if (vehicle.count_owner_unknownSpecified)
+                else if (vehicle.count_owner_unknownSpecified && vehicle.count_owner_unknown)
                 {
                     fahrzeug.Vorbesitzer = null;
                     fahrzeug.Vorbesitz_un = (int)UnbekanntJaNeinKennzeichen.Ja;
