@@ -5,7 +5,7 @@ using System;
 namespace CombiPlusInterop.Statusverfolgung
 {
     /// <summary>
-    /// Each call copies the inner ErrorText, so it always reflects the most recent send.
+    /// Each call copies the inner ErrorText, so it always reflects the most recent call.
     /// </summary>
     public class Statusverfolgung : BasisInterop
     {
