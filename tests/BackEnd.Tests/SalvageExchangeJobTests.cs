@@ -202,6 +202,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void Rw40RefusesASecondPostWhileItsListingIsOpen()
+        {
+            Run("insert into T_GU_RW_GEB (GU_ID, GKZ, LOCALID, BOERSEID, GEBOTID, GEBOTWERT) values (:p0, 'car.tv', 'CT9', 'CT9', '1', 3800)", _id);
+            Job("Rw40", "StartEinstellung", 0, _id, false);
+            Job("Rw40", "StartEinstellung", -1, _id, false);
+            Assert.Equal(1, Count("select count(*) from T_GU_RW where GU_ID = :p0"));
+        }
+
+        [Fact]
         public void Restwert24UploadsFetchesBidsWithTheirSheetAndCancels()
         {
             Job("Restwert24", "StartAuftragEinstellen", 0, _id, false);

@@ -115,7 +115,7 @@ namespace LormeMex.RestwertBoersen.Rw40
         {
             ErrorText = string.Empty;
 
-            if (!PruefungVorEinstellung(gutachtenId)) return 0;
+            if (!PruefungVorEinstellung(gutachtenId)) return -1;
 
             // Must run before any access to _settings, because it loads the settings and the login
             // data.
