@@ -200,6 +200,26 @@ namespace BackEnd.Tests
             // A new request on the report reports the stored error instead of success.
             Assert.Equal(40040, new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a).StartRequest(50));
         }
+
+        /// <summary>A local URL on which nothing listens.</summary>
+        private static string ClosedUrl(string path)
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return "http://127.0.0.1:" + port + "/" + path;
+        }
+
+        [Fact]
+        public void WinValueResultFromAnUnreachableServerIsAnError()
+        {
+            int a = Report();
+            Run("insert into T_GU_WINVALUE_MARKTWERTE (GU_ID, WINVALUE_ID, AUTOLOGINURL, RESULTURL) values (:p0, 7001, 'x', :p1)", a, ClosedUrl("winvalue/result/7001"));
+            var winValue = new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a);
+            Assert.NotEqual(0, winValue.StartResponse());
+            Assert.NotEqual(0L, Convert.ToInt64(Scalar("select ERRORCODE from T_GU_WINVALUE_MARKTWERTE where GU_ID = :p0", a)));
+        }
     
         /// <summary>A Copart Price Finder case linked to the report, its exchange row and one bid.</summary>
         private int CopartCase()

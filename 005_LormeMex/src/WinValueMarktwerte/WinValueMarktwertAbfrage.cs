@@ -209,9 +209,9 @@ namespace LormeMex.WinValueMarktwerte
         }
 
         /// <summary>
-        /// Returns the error parsed from the last failed call, or one with Code 0. The field is
-        /// reset only when a new WebException is handled, so a successful call keeps the previous
-        /// error.
+        /// Returns the error parsed from the last failed call (the WebException's status when no
+        /// HTTP response came), or one with Code 0. The field is reset only when a new WebException
+        /// is handled, so a successful call keeps the previous error.
         /// </summary>
         public VehicleSearchError GetLastError()
         {
@@ -234,9 +234,11 @@ namespace LormeMex.WinValueMarktwerte
             HttpWebResponse errorResponse = exception.Response as HttpWebResponse;
 
             // No HTTP response is attached, for example when the connection could not be made.
-            // Only the exception message is logged.
+            // The exception's status and message become the error, so callers do not take the
+            // call for a success, and the message is logged.
             if (errorResponse == null)
             {
+                _vehicleSearchError = new VehicleSearchError { Code = (int)exception.Status, Reason = exception.Message };
                 this.LogException(exception);
                 return;
             }
