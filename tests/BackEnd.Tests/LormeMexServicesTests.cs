@@ -45,10 +45,12 @@ namespace BackEnd.Tests
                 foreach (var table in new[] { "T_GU_RG", "T_GU_KALK", "T_GU_ADR", "T_GU_DOKUMENTE", "T_GU_HIS", "T_GU_WINVALUE_MARKTWERTE", "T_GU_COPART_MARKTWERTE", "T_GU_RW", "T_GU_RW_GEB", "T_GU_WBW" })
                     Run("delete from " + table + " where GU_ID = :p0", id);
                 Run("delete from T_GU_ERGEBNIS where ID = :p0", id);
+                Run("delete from T_GU_FZ where ID = :p0", id);
                 Run("delete from T_GU_GD2 where ID = :p0", id);
                 Run("delete from T_GU_GD where ID = :p0", id);
             }
             Run("delete from T_USER_PW where USER_ID = :p0", _user);
+            Run("delete from T_USER where ID = :p0", _user);
             Run("delete from T_NUTZAUSFALL where GRUPPE = :p0", "I" + _user);
             Run("delete from T_MIETWAGEN where GRUPPE = :p0", _user.ToString());
             Run("delete from T_EINST_INT where ID in (1380, 1381, 1400, 1401)");
@@ -209,6 +211,33 @@ namespace BackEnd.Tests
             int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return "http://127.0.0.1:" + port + "/" + path;
+        }
+
+        /// <summary>Sets text setting id to value (none for null); gives the value it had.</summary>
+        private static object Setting(int id, object value)
+        {
+            object old = Scalar("select WERT from T_EINST_STR where ID = :p0", id);
+            Run("delete from T_EINST_STR where ID = :p0", id);
+            if (value != null && value != DBNull.Value)
+                Run("insert into T_EINST_STR (ID, WERT) values (:p0, :p1)", id, value);
+            return old;
+        }
+
+        [Fact]
+        public void WinValueRequestToAnUnreachableServerIsAnError()
+        {
+            int a = Report();
+            Run("insert into T_GU_FZ (ID, GKZ, FFABRIKAT, FTYP, EZULASS1, KM_GELESEN_WERT) values (:p0, 0, 'VW', 'Golf', :p1, 120000)", a, new DateTime(2006, 3, 14));
+            Run("insert into T_USER (ID, WINVALUE_MARKTWERTE_APIKEY) values (:p0, 'wv-key')", _user);
+            object url = Setting(1240, ClosedUrl("winvalue/vehiclesearch"));
+            try
+            {
+                Assert.NotEqual(0, new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, _user, a).StartRequest(0));
+            }
+            finally
+            {
+                Setting(1240, url);
+            }
         }
 
         [Fact]

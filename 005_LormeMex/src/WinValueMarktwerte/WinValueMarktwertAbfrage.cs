@@ -77,9 +77,6 @@ namespace LormeMex.WinValueMarktwerte
                 request.ContentType = "application/xml";
 
                 var requestSerializer = new XmlSerializer(typeof(VehicleSearchRequest));
-                // The XML body must be written into the request stream before GetResponse is
-                // called.
-                requestSerializer.Serialize(request.GetRequestStream(), vehicleSearchRequest);
 
                 // A timestamped copy of the request goes to LogPath whether or not the call
                 // succeeds.
@@ -87,6 +84,9 @@ namespace LormeMex.WinValueMarktwerte
 
                 try
                 {
+                    // The XML body must be written into the request stream before GetResponse is
+                    // called.
+                    requestSerializer.Serialize(request.GetRequestStream(), vehicleSearchRequest);
                     response = request.GetResponse() as HttpWebResponse;
                 }
                 catch (WebException executable)
