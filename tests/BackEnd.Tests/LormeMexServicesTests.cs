@@ -249,6 +249,23 @@ namespace BackEnd.Tests
             Assert.NotEqual(0, winValue.StartResponse());
             Assert.NotEqual(0L, Convert.ToInt64(Scalar("select ERRORCODE from T_GU_WINVALUE_MARKTWERTE where GU_ID = :p0", a)));
         }
+
+        [Fact]
+        public void FraunhoferQueryToAnUnreachableServerGivesItsMessage()
+        {
+            string request = _root + "abfrage.xml";
+            Directory.CreateDirectory(_root);
+            File.WriteAllText(request, "<Abfrage/>");
+            object url = Setting(450, ClosedUrl("fraunhofer/abfrage"));
+            try
+            {
+                Assert.NotEmpty(new LormeMex.Fraunhofer.FraunhoferAbfrage(TestDb.Name).StartRequest(request, _root + "ergebnis.zip"));
+            }
+            finally
+            {
+                Setting(450, url);
+            }
+        }
     
         /// <summary>A Copart Price Finder case linked to the report, its exchange row and one bid.</summary>
         private int CopartCase()

@@ -65,10 +65,10 @@ namespace LormeMex.Fraunhofer
                     UTF8Encoding encoding = new UTF8Encoding();
                     // The request is sent as UTF-8, matching how the file was read.
                     byte[] bytes = encoding.GetBytes(request);
-                    webRequest.GetRequestStream().Write(bytes, 0, bytes.Length);
 
                     try
                     {
+                        webRequest.GetRequestStream().Write(bytes, 0, bytes.Length);
                         response = webRequest.GetResponse() as HttpWebResponse;
                     }
                     catch (WebException exWebExc)
