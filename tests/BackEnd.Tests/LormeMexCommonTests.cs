@@ -148,6 +148,14 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void XmlExportOfAnUnreachableDatabaseGivesErrorText()
+        {
+            var export = new XmlExport("NOSUCHDB", 1);
+            Assert.Equal(string.Empty, export.CreateXmlClassicData(1));
+            Assert.Contains("NOSUCHDB", export.ErrorText);
+        }
+
+        [Fact]
         public void XmlImportRejectsXmlAgainstSchema()
         {
             var import = new XmlImport(TestDb.Name, 1);

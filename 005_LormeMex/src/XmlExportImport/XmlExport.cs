@@ -82,13 +82,14 @@ namespace LormeMex.XmlExportImport
             out List<GutachtenAdresseData> adressListe, out List<ReifenData> reifenListe)
         {
             var bConnected = _dbEngine.IsConnected;
-            if (!bConnected)
-            {
-                _dbEngine.Connect();
-            }
 
             try
             {
+                if (!bConnected)
+                {
+                    _dbEngine.Connect();
+                }
+
                 var result = true;
 
                 gutachten = new GutachtenDataAccess(_dbEngine).Load(gutachtenId);
