@@ -13,6 +13,7 @@ namespace BackEnd.Tests
     /// PDF folders (settings 105/106 + FPVERZ) under a temp folder; export folder relative, upper case.
     /// Needs MONO_IOMAP=all (the code builds paths with "\").
     /// </summary>
+    [Collection("PDF folder setting")]
     public class ArchivTests : IDisposable
     {
         private static readonly Random Ids = new Random();

@@ -18,7 +18,7 @@ namespace BackEnd.Tests
     /// (setting 106) is a temp folder, report folders (FPVERZ) lie below it; needs MONO_IOMAP=all (the
     /// code joins paths with "\"). ArchivTests sets 106 too: both run in its collection, one after the other.
     /// </summary>
-    [Collection("Test collection for BackEnd.Tests.ArchivTests")]
+    [Collection("PDF folder setting")]
     public class LormeMexServicesTests : IDisposable
     {
         private static readonly Random Ids = new Random();

@@ -15,6 +15,7 @@ namespace BackEnd.Tests
     /// its own (insurer 5501 in T_VUNR, a branch with the claims network login T_SNETZ 2601), with the PDF folder
     /// (setting 106) in a temp folder for the run.
     /// </summary>
+    [Collection("PDF folder setting")]
     public class PortalServiceJobTests : IDisposable
     {
         private static readonly Random Ids = new Random();

@@ -18,6 +18,7 @@ namespace BackEnd.Tests
     /// exchanges and the addresses the marketers require is posted, its bids are fetched.
     /// The PDF folder (setting 106) points at a folder of the run.
     /// </summary>
+    [Collection("PDF folder setting")]
     public class SalvageExchangeJobTests : IDisposable
     {
         private static readonly Random Ids = new Random();
