@@ -203,16 +203,6 @@ namespace BackEnd.Tests
             Assert.Equal(40040, new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a).StartRequest(50));
         }
 
-        /// <summary>A local URL on which nothing listens.</summary>
-        private static string ClosedUrl(string path)
-        {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return "http://127.0.0.1:" + port + "/" + path;
-        }
-
         /// <summary>Sets text setting id to value (none for null); gives the value it had.</summary>
         private static object Setting(int id, object value)
         {
@@ -229,7 +219,7 @@ namespace BackEnd.Tests
             int a = Report();
             Run("insert into T_GU_FZ (ID, GKZ, FFABRIKAT, FTYP, EZULASS1, KM_GELESEN_WERT) values (:p0, 0, 'VW', 'Golf', :p1, 120000)", a, new DateTime(2006, 3, 14));
             Run("insert into T_USER (ID, WINVALUE_MARKTWERTE_APIKEY) values (:p0, 'wv-key')", _user);
-            object url = Setting(1240, ClosedUrl("winvalue/vehiclesearch"));
+            object url = Setting(1240, StandIns.ClosedUrl("winvalue/vehiclesearch"));
             try
             {
                 Assert.NotEqual(0, new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, _user, a).StartRequest(0));
@@ -244,7 +234,7 @@ namespace BackEnd.Tests
         public void WinValueResultFromAnUnreachableServerIsAnError()
         {
             int a = Report();
-            Run("insert into T_GU_WINVALUE_MARKTWERTE (GU_ID, WINVALUE_ID, AUTOLOGINURL, RESULTURL) values (:p0, 7001, 'x', :p1)", a, ClosedUrl("winvalue/result/7001"));
+            Run("insert into T_GU_WINVALUE_MARKTWERTE (GU_ID, WINVALUE_ID, AUTOLOGINURL, RESULTURL) values (:p0, 7001, 'x', :p1)", a, StandIns.ClosedUrl("winvalue/result/7001"));
             var winValue = new CombiPlusInterop.WinValueMarktwerte(TestDb.Name, 1, a);
             Assert.NotEqual(0, winValue.StartResponse());
             Assert.NotEqual(0L, Convert.ToInt64(Scalar("select ERRORCODE from T_GU_WINVALUE_MARKTWERTE where GU_ID = :p0", a)));
@@ -256,7 +246,7 @@ namespace BackEnd.Tests
             string request = _root + "abfrage.xml";
             Directory.CreateDirectory(_root);
             File.WriteAllText(request, "<Abfrage/>");
-            object url = Setting(450, ClosedUrl("fraunhofer/abfrage"));
+            object url = Setting(450, StandIns.ClosedUrl("fraunhofer/abfrage"));
             try
             {
                 Assert.NotEmpty(new LormeMex.Fraunhofer.FraunhoferAbfrage(TestDb.Name).StartRequest(request, _root + "ergebnis.zip"));

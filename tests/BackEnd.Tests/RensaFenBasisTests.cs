@@ -89,16 +89,12 @@ namespace BackEnd.Tests
         [Fact]
         public void UploadFileToHostThatIsNotListeningGivesErrorText()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string file = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllText(file, "<Auftrag/>");
             try
             {
                 var service = new RensaFenBasis.JsonWebServiceBasis();
-                string answer = service.UploadFile(file, "http://127.0.0.1:" + port + "/upload", "Bearer x");
+                string answer = service.UploadFile(file, StandIns.ClosedUrl("upload"), "Bearer x");
 
                 Assert.False(string.IsNullOrEmpty(service.ErrorText));
                 Assert.Equal(service.ErrorText, answer);

@@ -38,5 +38,15 @@ namespace BackEnd.Tests
                     throw new InvalidOperationException("settings.sql: " + errors);
             }
         }
+
+        /// <summary>A local URL on which nothing listens.</summary>
+        public static string ClosedUrl(string path)
+        {
+            var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return "http://127.0.0.1:" + port + "/" + path;
+        }
     }
 }
