@@ -241,6 +241,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void WinValueKeyKeptAsLoginOfOlderDatabasesIsFound()
+        {
+            // Databases without T_USER.WINVALUE_MARKTWERTE_APIKEY keep the key as Pw1 of interface 17.
+            Login(17);
+            using (var engine = Connect())
+                Assert.Equal("kunde", new DorleRix.DataAccess.UserPasswordDataAccess(engine).Load(_user, DorleRix.Enums.UserPasswordSchnittstellen.API_Marktwert).Pw1);
+        }
+
+        [Fact]
         public void FraunhoferQueryToAnUnreachableServerGivesItsMessage()
         {
             string request = _root + "abfrage.xml";

@@ -74,6 +74,7 @@ public class UserPasswordData
         14 => UserPasswordSchnittstellen.CopartPriceFinder,
         15 => UserPasswordSchnittstellen.Altedex,
         16 => UserPasswordSchnittstellen.MaxCheck,
+        17 => UserPasswordSchnittstellen.API_Marktwert,
         _ => UserPasswordSchnittstellen.UNBEKANNT
     };
 }
